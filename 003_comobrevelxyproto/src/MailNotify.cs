@@ -1,0 +1,10 @@
+namespace com.obrevel.xy.proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MailNotify")]
+  public class MailNotify : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,26 @@
+namespace com.obrevel.xy.proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MpRevertState")]
+  public class MpRevertState : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    private int _mp = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"mp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int mp
+    {
+      get { return _mp; }
+      set { _mp = value; }
+    }
+    private GameVideoTargetState _parentMpRevertState = null;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"parentMpRevertState", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public GameVideoTargetState parentMpRevertState
+    {
+      get { return _parentMpRevertState; }
+      set { _parentMpRevertState = value; }
+    }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

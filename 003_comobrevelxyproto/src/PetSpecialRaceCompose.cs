@@ -1,0 +1,58 @@
+namespace com.obrevel.xy.proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PetSpecialRaceCompose")]
+  public class PetSpecialRaceCompose : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    private int _id = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+    private int _petId = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"petId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int petId
+    {
+      get { return _petId; }
+      set { _petId = value; }
+    }
+    private int _raceId = default(int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"raceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int raceId
+    {
+      get { return _raceId; }
+      set { _raceId = value; }
+    }
+    private int _resultPetId = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"resultPetId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int resultPetId
+    {
+      get { return _resultPetId; }
+      set { _resultPetId = value; }
+    }
+    private int _composeMaterialId = default(int);
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"composeMaterialId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int composeMaterialId
+    {
+      get { return _composeMaterialId; }
+      set { _composeMaterialId = value; }
+    }
+    private int _composeMaterialNum = default(int);
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"composeMaterialNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int composeMaterialNum
+    {
+      get { return _composeMaterialNum; }
+      set { _composeMaterialNum = value; }
+    }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,34 @@
+namespace com.obrevel.xy.proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SubmitCondition_2")]
+  public class SubmitCondition_2 : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    private SubmitCondition _parentSubmitCondition_2 = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSubmitCondition_2", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public SubmitCondition parentSubmitCondition_2
+    {
+      get { return _parentSubmitCondition_2; }
+      set { _parentSubmitCondition_2 = value; }
+    }
+    private int _itemId = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int itemId
+    {
+      get { return _itemId; }
+      set { _itemId = value; }
+    }
+    private int _itemCount = default(int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"itemCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int itemCount
+    {
+      get { return _itemCount; }
+      set { _itemCount = value; }
+    }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

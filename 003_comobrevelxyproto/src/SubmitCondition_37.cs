@@ -1,0 +1,34 @@
+namespace com.obrevel.xy.proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SubmitCondition_37")]
+  public class SubmitCondition_37 : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    private CycleSubmitCondition _parentSubmitCondition_37 = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSubmitCondition_37", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public CycleSubmitCondition parentSubmitCondition_37
+    {
+      get { return _parentSubmitCondition_37; }
+      set { _parentSubmitCondition_37 = value; }
+    }
+    private int _equipmentId = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"equipmentId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int equipmentId
+    {
+      get { return _equipmentId; }
+      set { _equipmentId = value; }
+    }
+    private int _refreshCount = default(int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"refreshCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int refreshCount
+    {
+      get { return _refreshCount; }
+      set { _refreshCount = value; }
+    }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
