@@ -122,7 +122,7 @@ namespace com.obrevel.xy.proto
                                 var token = ProtoReader.StartSubItem(reader);
                                 // Passing null gives every element its own fresh instance instead
                                 // of merging into a shared one.
-                                PlayerCornucopiaBodyDto item = Read(null, reader);
+                                PlayerCornucopiaBodyDto item = Read((PlayerCornucopiaBodyDto)null, reader);
                                 ProtoReader.EndSubItem(token, reader);
                                 list.Add(item);
                             }
@@ -454,7 +454,7 @@ namespace com.obrevel.xy.proto
                                 List<DressDto> list = val4;
                                 var token = ProtoReader.StartSubItem(reader);
                                 // Every outfit entry is read into its own new DressDto.
-                                DressDto item = Read(null, reader);
+                                DressDto item = Read((DressDto)null, reader);
                                 ProtoReader.EndSubItem(token, reader);
                                 list.Add(item);
                             }
@@ -685,7 +685,7 @@ namespace com.obrevel.xy.proto
                             {
                                 List<FriendRelationDto> list = val4;
                                 var token = ProtoReader.StartSubItem(reader);
-                                FriendRelationDto item = Read(null, reader);
+                                FriendRelationDto item = Read((FriendRelationDto)null, reader);
                                 ProtoReader.EndSubItem(token, reader);
                                 list.Add(item);
                             }

@@ -75,7 +75,7 @@ namespace com.obrevel.xy.proto {
             if ((__sceneId != 0)) {
                 // As a varint, 300 takes 2 bytes (0xAC 0x02), but any negative int32 takes 10
                 // bytes because it is sign-extended to 64 bits.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__sceneId, dest);
             }
             float __x = instance.x;
@@ -93,7 +93,7 @@ namespace com.obrevel.xy.proto {
             }
             int __moveSpeed = instance.moveSpeed;
             if ((__moveSpeed != 0)) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__moveSpeed, dest);
             }
             // Fields captured as extension data on read are written after the known fields. This
@@ -182,79 +182,79 @@ namespace com.obrevel.xy.proto {
             }
             int __id = instance.id;
             if ((__id != 0)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__id, dest);
             }
             int __physique = instance.physique;
             if ((__physique != 0)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__physique, dest);
             }
             int __power = instance.power;
             if ((__power != 0)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__power, dest);
             }
             int __spirituality = instance.spirituality;
             if ((__spirituality != 0)) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__spirituality, dest);
             }
             int __shenfa = instance.shenfa;
             if ((__shenfa != 0)) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__shenfa, dest);
             }
             int __hp = instance.hp;
             if ((__hp != 0)) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__hp, dest);
             }
             int __maxHp = instance.maxHp;
             if ((__maxHp != 0)) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__maxHp, dest);
             }
             int __phyAttack = instance.phyAttack;
             if ((__phyAttack != 0)) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__phyAttack, dest);
             }
             int __phyDefense = instance.phyDefense;
             if ((__phyDefense != 0)) {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__phyDefense, dest);
             }
             int __magicAttack = instance.magicAttack;
             if ((__magicAttack != 0)) {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__magicAttack, dest);
             }
             int __magicDefense = instance.magicDefense;
             if ((__magicDefense != 0)) {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__magicDefense, dest);
             }
             int __hit = instance.hit;
             if ((__hit != 0)) {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__hit, dest);
             }
             int __escape = instance.escape;
             if ((__escape != 0)) {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__escape, dest);
             }
             int __crit = instance.crit;
             if ((__crit != 0)) {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__crit, dest);
             }
             // 15 is the last field number whose header fits in one byte ((15 << 3) = 120 < 128).
             // Field 16 would need the two bytes 0x80 0x01.
             int __uprising = instance.uprising;
             if ((__uprising != 0)) {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__uprising, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -427,7 +427,7 @@ namespace com.obrevel.xy.proto {
             }
             int __id = instance.id;
             if ((__id != 0)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__id, dest);
             }
             float __min = instance.min;
@@ -502,17 +502,17 @@ namespace com.obrevel.xy.proto {
             }
             int __id = instance.id;
             if ((__id != 0)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__id, dest);
             }
             int __gradeLowerLimit = instance.gradeLowerLimit;
             if ((__gradeLowerLimit != 0)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__gradeLowerLimit, dest);
             }
             int __gradeUpperLimit = instance.gradeUpperLimit;
             if ((__gradeUpperLimit != 0)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__gradeUpperLimit, dest);
             }
             // A null list and an empty list both write nothing, so a reader cannot tell them
@@ -521,34 +521,34 @@ namespace com.obrevel.xy.proto {
             List<int> __minEffect = instance.minEffect;
             if ((__minEffect != null)) {
                 foreach (int __item in __minEffect) {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(__item, dest);
                 }
             }
             List<int> __maxEffect = instance.maxEffect;
             if ((__maxEffect != null)) {
                 foreach (int __item in __maxEffect) {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(__item, dest);
                 }
             }
             List<int> __propertyId = instance.propertyId;
             if ((__propertyId != null)) {
                 foreach (int __item in __propertyId) {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(__item, dest);
                 }
             }
             List<int> __identityMaxEffect = instance.identityMaxEffect;
             if ((__identityMaxEffect != null)) {
                 foreach (int __item in __identityMaxEffect) {
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(__item, dest);
                 }
             }
             int __seat = instance.seat;
             if ((__seat != 0)) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__seat, dest);
             }
             // Doubles go out as Fixed64 under header 0x49 ((9 << 3) | 1), so each element costs 9
@@ -571,7 +571,7 @@ namespace com.obrevel.xy.proto {
             List<int> __formula = instance.formula;
             if ((__formula != null)) {
                 foreach (int __item in __formula) {
-                    ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(__item, dest);
                 }
             }
@@ -645,7 +645,7 @@ namespace com.obrevel.xy.proto {
                         // the next header is read.
                         SubItemToken __token = ProtoReader.StartSubItem(source);
                         for (
-                        ; ProtoReader.HasSubValue(WireType.Varint, source); 
+                        ; ProtoReader.HasSubValue(WireType.Variant, source); 
                         ) {
                             __minEffect.Add(source.ReadInt32());
                         }
@@ -673,7 +673,7 @@ namespace com.obrevel.xy.proto {
                     else {
                         SubItemToken __token = ProtoReader.StartSubItem(source);
                         for (
-                        ; ProtoReader.HasSubValue(WireType.Varint, source); 
+                        ; ProtoReader.HasSubValue(WireType.Variant, source); 
                         ) {
                             __maxEffect.Add(source.ReadInt32());
                         }
@@ -701,7 +701,7 @@ namespace com.obrevel.xy.proto {
                     else {
                         SubItemToken __token = ProtoReader.StartSubItem(source);
                         for (
-                        ; ProtoReader.HasSubValue(WireType.Varint, source); 
+                        ; ProtoReader.HasSubValue(WireType.Variant, source); 
                         ) {
                             __propertyId.Add(source.ReadInt32());
                         }
@@ -729,7 +729,7 @@ namespace com.obrevel.xy.proto {
                     else {
                         SubItemToken __token = ProtoReader.StartSubItem(source);
                         for (
-                        ; ProtoReader.HasSubValue(WireType.Varint, source); 
+                        ; ProtoReader.HasSubValue(WireType.Variant, source); 
                         ) {
                             __identityMaxEffect.Add(source.ReadInt32());
                         }
@@ -826,7 +826,7 @@ namespace com.obrevel.xy.proto {
                     else {
                         SubItemToken __token = ProtoReader.StartSubItem(source);
                         for (
-                        ; ProtoReader.HasSubValue(WireType.Varint, source); 
+                        ; ProtoReader.HasSubValue(WireType.Variant, source); 
                         ) {
                             __formula.Add(source.ReadInt32());
                         }

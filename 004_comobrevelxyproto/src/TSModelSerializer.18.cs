@@ -28,17 +28,17 @@ namespace com.obrevel.xy.proto {
             // Varint example: logicId 50 is written as 0x10 0x32, where the header is (2 << 3) | 0
             // and 50 fits in one byte. A negative int32 always takes 10 bytes on the wire.
             if(tmp1_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp1_0, writer);
             }
             int tmp2_0 = obj.targetType;
             if(tmp2_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp2_0, writer);
             }
             bool tmp3_0 = obj.applyNow;
             if(tmp3_0 != default(bool)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp3_0, writer);
             }
             GameObjectTypedMessage tmp4_0 = obj.propsParam;
@@ -50,12 +50,12 @@ namespace com.obrevel.xy.proto {
             }
             int tmp5_0 = obj.targetSelectType;
             if(tmp5_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp5_0, writer);
             }
             int tmp6_0 = obj.subItemType;
             if(tmp6_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp6_0, writer);
             }
             string tmp7_0 = obj.applyTip;
@@ -69,7 +69,7 @@ namespace com.obrevel.xy.proto {
             if(tmp8_0 != default(bool)) {
                 // Header for field 10 is (10 << 3) | 0 = 0x50. true is written as the single byte
                 // 0x01.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp8_0, writer);
             }
         // Unknown fields kept from an earlier read are written last, after the known fields. A
@@ -195,7 +195,7 @@ namespace com.obrevel.xy.proto {
             // Int32 survives a round trip.
             int tmp0_0 = (int)obj.id;
             if(tmp0_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp0_0, writer);
             }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -246,7 +246,7 @@ namespace com.obrevel.xy.proto {
             // value for probability, which need not be 0.
             int tmp1_0 = obj.probability;
             if(tmp1_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp1_0, writer);
             }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -308,7 +308,7 @@ namespace com.obrevel.xy.proto {
             // negative values cost 10 bytes each.
             int tmp1_0 = obj.hp;
             if(tmp1_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp1_0, writer);
             }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -371,17 +371,17 @@ namespace com.obrevel.xy.proto {
             // all three at zero holds only the optional field 1 plus any kept unknown fields.
             int tmp1_0 = obj.rate;
             if(tmp1_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp1_0, writer);
             }
             int tmp2_0 = obj.round;
             if(tmp2_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp2_0, writer);
             }
             int tmp3_0 = obj.buffId;
             if(tmp3_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp3_0, writer);
             }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -453,17 +453,17 @@ namespace com.obrevel.xy.proto {
             }
             int tmp1_0 = obj.rate;
             if(tmp1_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp1_0, writer);
             }
             int tmp2_0 = obj.round;
             if(tmp2_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp2_0, writer);
             }
             int tmp3_0 = obj.buffId;
             if(tmp3_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp3_0, writer);
             }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -531,17 +531,17 @@ namespace com.obrevel.xy.proto {
             }
             int tmp1_0 = obj.rate;
             if(tmp1_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp1_0, writer);
             }
             int tmp2_0 = obj.round;
             if(tmp2_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp2_0, writer);
             }
             int tmp3_0 = obj.buffId;
             if(tmp3_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp3_0, writer);
             }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -608,17 +608,17 @@ namespace com.obrevel.xy.proto {
             }
             int tmp1_0 = obj.rate;
             if(tmp1_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp1_0, writer);
             }
             int tmp2_0 = obj.round;
             if(tmp2_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp2_0, writer);
             }
             int tmp3_0 = obj.buffId;
             if(tmp3_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp3_0, writer);
             }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -685,7 +685,7 @@ namespace com.obrevel.xy.proto {
             }
             int tmp1_0 = obj.hp;
             if(tmp1_0 != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp1_0, writer);
             }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

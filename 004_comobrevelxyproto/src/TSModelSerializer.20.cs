@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using TSModel;
 
 namespace com.obrevel.xy.proto
 {

@@ -142,7 +142,7 @@ namespace com.obrevel.xy.proto
                 // already holds. Zero and "not sent" mean the same thing here.
                 if (value != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     // WriteInt32 with Varint sign-extends negative values to 64 bits. For example,
                     // 300 costs two bytes (AC 02), but -1 costs ten bytes.
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
@@ -160,7 +160,7 @@ namespace com.obrevel.xy.proto
                         int item = enumerator.Current;
                         // Each element costs one header byte plus its varint. For example, [5,
                         // 300] costs 1+1 + 1+2 = 5 bytes.
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                     }
                 }
@@ -193,7 +193,7 @@ namespace com.obrevel.xy.proto
                     while (enumerator.MoveNext())
                     {
                         int item = enumerator.Current;
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                     }
                 }
@@ -214,7 +214,7 @@ namespace com.obrevel.xy.proto
                     while (enumerator.MoveNext())
                     {
                         int item = enumerator.Current;
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                     }
                 }
@@ -241,7 +241,7 @@ namespace com.obrevel.xy.proto
                 int value = instance.toX;
                 if (value != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -249,7 +249,7 @@ namespace com.obrevel.xy.proto
                 int value = instance.toY;
                 if (value != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -257,7 +257,7 @@ namespace com.obrevel.xy.proto
                 int value = instance.shotId;
                 if (value != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -265,7 +265,7 @@ namespace com.obrevel.xy.proto
                 int value = instance.radius;
                 if (value != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -329,7 +329,7 @@ namespace com.obrevel.xy.proto
                                 // In a packed block, HasSubValue turns false once the length given
                                 // by the prefix is used up. A zero-length block adds nothing.
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) list1.Add(source.ReadInt32());
+                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) list1.Add(source.ReadInt32());
                                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                             }
                             break;
@@ -385,7 +385,7 @@ namespace com.obrevel.xy.proto
                             else
                             {
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) list1.Add(source.ReadInt32());
+                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) list1.Add(source.ReadInt32());
                                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                             }
                             break;
@@ -425,7 +425,7 @@ namespace com.obrevel.xy.proto
                             else
                             {
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) list1.Add(source.ReadInt32());
+                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) list1.Add(source.ReadInt32());
                                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                             }
                             break;
@@ -545,7 +545,7 @@ namespace com.obrevel.xy.proto
                 int value = instance.plotId;
                 if (value != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -565,7 +565,7 @@ namespace com.obrevel.xy.proto
                 int value = instance.sceneId;
                 if (value != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -748,7 +748,7 @@ namespace com.obrevel.xy.proto
                 int value = instance.point;
                 if (value != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -850,7 +850,7 @@ namespace com.obrevel.xy.proto
                 int value = instance.fallItemId;
                 if (value != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -952,7 +952,7 @@ namespace com.obrevel.xy.proto
                 int value = instance.fallPetId;
                 if (value != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -1054,7 +1054,7 @@ namespace com.obrevel.xy.proto
                 int value = instance.rate;
                 if (value != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -1062,7 +1062,7 @@ namespace com.obrevel.xy.proto
                 int value = instance.round;
                 if (value != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -1070,7 +1070,7 @@ namespace com.obrevel.xy.proto
                 int value = instance.buffId;
                 if (value != default(int))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -1208,7 +1208,7 @@ namespace com.obrevel.xy.proto
                     while (enumerator.MoveNext())
                     {
                         int item = enumerator.Current;
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                     }
                 }
@@ -1222,7 +1222,7 @@ namespace com.obrevel.xy.proto
                     while (enumerator.MoveNext())
                     {
                         int item = enumerator.Current;
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                     }
                 }

@@ -11,7 +11,7 @@ namespace com.obrevel.xy.proto{
 /// numbers and wire types here form the wire contract with peers, so changing either breaks
 /// compatibility.
 /// </summary>
-public sealed class TSModelSerializer : TypeModel {
+public sealed partial class TSModelSerializer : TypeModel {
     private static void Write(QueueInNotify obj, ProtoWriter dest)
     {
         // Only this exact type is accepted. A subclass would lose its extra members without
@@ -23,7 +23,7 @@ public sealed class TSModelSerializer : TypeModel {
         if(npcId != default(int))
         {
             // Field 1 as a varint gives header byte 08, so npcId 5 encodes as 08 05.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(npcId, dest);
         }
         var playerInfo = (SeatPlayerInfoDto)obj.playerInfo;
@@ -39,7 +39,7 @@ public sealed class TSModelSerializer : TypeModel {
         var pos = obj.pos;
         if(pos != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(pos, dest);
         }
         // Unknown fields captured by Read are re-emitted after the known ones, so data from a peer
@@ -97,7 +97,7 @@ public sealed class TSModelSerializer : TypeModel {
         var npcId = obj.npcId;
         if(npcId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(npcId, dest);
         }
         var playerInfo = (SeatPlayerInfoDto)obj.playerInfo;
@@ -111,7 +111,7 @@ public sealed class TSModelSerializer : TypeModel {
         var pos = obj.pos;
         if(pos != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(pos, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -155,7 +155,7 @@ public sealed class TSModelSerializer : TypeModel {
         {
             // Int32 goes out as a plain varint, not zigzag. 300 takes two bytes, but -1 is
             // sign-extended and takes ten.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(id, dest);
         }
         var name = (string)obj.name;
@@ -197,26 +197,26 @@ public sealed class TSModelSerializer : TypeModel {
         var npcId = obj.npcId;
         if(npcId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(npcId, dest);
         }
         var acceptable = obj.acceptable;
         // False is the default and is omitted. True goes out as varint 1.
         if(acceptable != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(acceptable, dest);
         }
         var progress = obj.progress;
         if(progress != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(progress, dest);
         }
         var submitable = obj.submitable;
         if(submitable != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(submitable, dest);
         }
         // Here x and y are integer varints, unlike the Fixed32 floats in RandomPoint, so the two
@@ -224,13 +224,13 @@ public sealed class TSModelSerializer : TypeModel {
         var x = obj.x;
         if(x != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         var y = obj.y;
         if(y != default(int))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(y, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -279,13 +279,13 @@ public sealed class TSModelSerializer : TypeModel {
         var id = obj.id;
         if(id != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(id, dest);
         }
         var sceneId = obj.sceneId;
         if(sceneId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(sceneId, dest);
         }
         var x = obj.x;
@@ -312,13 +312,13 @@ public sealed class TSModelSerializer : TypeModel {
         var minGrade = obj.minGrade;
         if(minGrade != default(int))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(minGrade, dest);
         }
         var maxGrade = obj.maxGrade;
         if(maxGrade != default(int))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(maxGrade, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -371,13 +371,13 @@ public sealed class TSModelSerializer : TypeModel {
         var fldshopId = obj.shopId;
         if(fldshopId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fldshopId, dest);
         }
         var fldrefreshRemainTime = obj.refreshRemainTime;
         if(fldrefreshRemainTime != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fldrefreshRemainTime, dest);
         }
         var items = (IEnumerable)obj.items;
@@ -467,19 +467,19 @@ public sealed class TSModelSerializer : TypeModel {
         var fldrate = obj.rate;
         if(fldrate != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fldrate, dest);
         }
         var fldmaxBuyTimes = obj.maxBuyTimes;
         if(fldmaxBuyTimes != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fldmaxBuyTimes, dest);
         }
         var fldvalueable = obj.valueable;
         if(fldvalueable != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(fldvalueable, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -527,13 +527,13 @@ public sealed class TSModelSerializer : TypeModel {
         var shopItemId = obj.shopItemId;
         if(shopItemId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(shopItemId, dest);
         }
         var remainBuyTimes = obj.remainBuyTimes;
         if(remainBuyTimes != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(remainBuyTimes, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -566,7 +566,7 @@ public sealed class TSModelSerializer : TypeModel {
         var fldid = obj.id;
         if(fldid != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fldid, dest);
         }
         var fldtollgateRandomMonsterId = (IEnumerable)obj.tollgateRandomMonsterId;
@@ -575,7 +575,7 @@ public sealed class TSModelSerializer : TypeModel {
             // Values go out unpacked, one field-7 header and varint each, in list order. The
             // reader above also takes the packed form that other peers may send.
             foreach (int item in fldtollgateRandomMonsterId) { 
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(item, dest);
             }
         }
@@ -601,7 +601,7 @@ public sealed class TSModelSerializer : TypeModel {
                         var token = ProtoReader.StartSubItem(source);
                         // HasSubValue turns false at the end of the length-delimited block, so a
                         // packed run of zero length adds nothing.
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             toldsTollgateRandomMonsterId.Add(source.ReadInt32());
                         }

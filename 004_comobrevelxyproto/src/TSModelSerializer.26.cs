@@ -12,7 +12,7 @@ namespace com.obrevel.xy.proto
       // default of 0. Zero and "absent" cannot be told apart on the wire.
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
       else
@@ -178,7 +178,7 @@ namespace com.obrevel.xy.proto
       // 0xAC 0x02.
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         // WriteInt32 encodes a negative value as a 64-bit varint, so any negative id costs 10
         // bytes.
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
@@ -207,7 +207,7 @@ namespace com.obrevel.xy.proto
       value = instance.remainResource;
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
       else
@@ -313,7 +313,7 @@ namespace com.obrevel.xy.proto
       int value = instance.npcId;
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
       else
@@ -322,7 +322,7 @@ namespace com.obrevel.xy.proto
       value = instance.remainResource;
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
       else
@@ -416,7 +416,7 @@ namespace com.obrevel.xy.proto
       int value = instance.npcId;
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
       else
@@ -425,7 +425,7 @@ namespace com.obrevel.xy.proto
       value = instance.pos;
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
       else
@@ -544,7 +544,7 @@ namespace com.obrevel.xy.proto
       int value = instance.round;
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
       else
@@ -553,7 +553,7 @@ namespace com.obrevel.xy.proto
       value = instance.orderNo;
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
       else
@@ -562,7 +562,7 @@ namespace com.obrevel.xy.proto
       value = instance.buffId;
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
       else
@@ -571,7 +571,7 @@ namespace com.obrevel.xy.proto
       value = instance.effect;
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
       else
@@ -677,7 +677,7 @@ namespace com.obrevel.xy.proto
       int value = instance.round;
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
       else
@@ -693,7 +693,7 @@ namespace com.obrevel.xy.proto
           while (en.MoveNext())
           {
             int item = en.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(item, dest);
           }
         }
@@ -708,7 +708,7 @@ namespace com.obrevel.xy.proto
           while (en.MoveNext())
           {
             int item = en.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(item, dest);
           }
         }
@@ -721,7 +721,7 @@ namespace com.obrevel.xy.proto
           while (en.MoveNext())
           {
             int item = en.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(item, dest);
           }
         }
@@ -780,7 +780,7 @@ namespace com.obrevel.xy.proto
               {
                 // HasSubValue turns false at the end of the packed block, which stops the loop. An
                 // empty packed block adds nothing.
-                if (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source) == false)
+                if (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) == false)
                 {
                   break;
                 }
@@ -820,7 +820,7 @@ namespace com.obrevel.xy.proto
               ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
               while (true)
               {
-                if (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source) == false)
+                if (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) == false)
                 {
                   break;
                 }
@@ -860,7 +860,7 @@ namespace com.obrevel.xy.proto
               ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
               while (true)
               {
-                if (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source) == false)
+                if (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source) == false)
                 {
                   break;
                 }
@@ -986,7 +986,7 @@ namespace com.obrevel.xy.proto
       int value = instance.sceneId;
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
       else
@@ -995,7 +995,7 @@ namespace com.obrevel.xy.proto
       value = instance.status;
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
       else
@@ -1006,7 +1006,7 @@ namespace com.obrevel.xy.proto
       long longValue = instance.refreshTimeRemain;
       if ((longValue != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(longValue, dest);
       }
       else
@@ -1015,7 +1015,7 @@ namespace com.obrevel.xy.proto
       value = instance.sceneBossId;
       if ((value != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
       else
@@ -1058,7 +1058,7 @@ namespace com.obrevel.xy.proto
       longValue = instance.bossRefreshTime;
       if ((longValue != 0))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(longValue, dest);
       }
       else

@@ -12,7 +12,7 @@ namespace com.obrevel.xy.proto
     /// absent. Unknown field numbers are carried through extension data so they survive a read
     /// followed by a write.
     /// </summary>
-    public sealed class TSModelSerializer : TypeModel
+    public sealed partial class TSModelSerializer : TypeModel
     {
         /// <summary>
         /// Merges a SceneBossDto from the current message or sub-item into x, or into a new

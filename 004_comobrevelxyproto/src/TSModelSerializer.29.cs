@@ -14,54 +14,54 @@ int field1 = obj.id;
 if (field1 != default(int)) {
 // Field numbers here must match the case labels in Read. Changing one without the other puts
 // values into the wrong member or into extension data.
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field1, writer);
 }
 int field2 = obj.shopId;
 if (field2 != default(int)) {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field2, writer);
 }
 int field3 = obj.itemId;
 if (field3 != default(int)) {
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field3, writer);
 }
 int field4 = obj.silver;
 if (field4 != default(int)) {
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field4, writer);
 }
 int field5 = obj.gold;
 if (field5 != default(int)) {
-ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field5, writer);
 }
 int field6 = obj.copper;
 if (field6 != default(int)) {
-ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field6, writer);
 }
 int field7 = obj.guildContribution;
 if (field7 != default(int)) {
-ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field7, writer);
 }
 bool field8 = obj.sell;
 // Only true is written, and false is left out like the zero ints.
 if (field8) {
-ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 ProtoWriter.WriteBoolean(field8, writer);
 }
 int field9 = obj.letter;
 if (field9 != default(int)) {
-ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field9, writer);
 }
 // For field 10 the varint header byte is (10 << 3) | 0 = 0x50.
 int field10 = obj.stairId;
 if (field10 != default(int)) {
-ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field10, writer);
 }
 // This goes last, after the known fields, and replays whatever unknown fields were captured on
@@ -239,17 +239,17 @@ ProtoWriter.EndSubItem(field1_token, writer);
 }
 int field2 = obj.key;
 if (field2 != default(int)) {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field2, writer);
 }
 int field3 = obj.type;
 if (field3 != default(int)) {
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field3, writer);
 }
 int field4 = obj.value;
 if (field4 != default(int)) {
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field4, writer);
 }
 ProtoWriter.AppendExtensionData(obj, writer);
@@ -413,19 +413,19 @@ private static void Write(ShortLineupPetDto obj, ProtoWriter writer) {
 if (obj.GetType() != typeof(ShortLineupPetDto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShortLineupPetDto), obj.GetType());
 int field1 = obj.petId;
 if (field1 != default(int)) {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field1, writer);
 }
 int field2 = obj.position;
 if (field2 != default(int)) {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field2, writer);
 }
 // Field number 3 is not used by this type. A field 3 arriving on the wire falls to the default
 // case and is kept as extension data.
 int field4 = obj.cultivationId;
 if (field4 != default(int)) {
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field4, writer);
 }
 ProtoWriter.AppendExtensionData(obj, writer);
@@ -464,12 +464,12 @@ private static void Write(ShortPackItemDto obj, ProtoWriter writer) {
 if (obj.GetType() != typeof(ShortPackItemDto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShortPackItemDto), obj.GetType());
 int field1 = obj.itemIndex;
 if (field1 != default(int)) {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field1, writer);
 }
 int field2 = obj.count;
 if (field2 != default(int)) {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field2, writer);
 }
 ProtoWriter.AppendExtensionData(obj, writer);
@@ -507,7 +507,7 @@ ProtoWriter.WriteString(field1, writer);
 }
 int field2 = obj.grade;
 if (field2 != default(int)) {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field2, writer);
 }
 // exp is written with WriteInt64, so values beyond the int range keep all 64 bits.
@@ -515,32 +515,32 @@ long field3 = obj.exp;
 if (field3 != default(long)) {
 // Negative values written as plain varints always take ten bytes, whether the value is an int or a
 // long.
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 ProtoWriter.WriteInt64(field3, writer);
 }
 int field4 = obj.power;
 if (field4 != default(int)) {
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field4, writer);
 }
 int field5 = obj.agility;
 if (field5 != default(int)) {
-ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field5, writer);
 }
 int field6 = obj.intelligence;
 if (field6 != default(int)) {
-ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field6, writer);
 }
 int field7 = obj.endurance;
 if (field7 != default(int)) {
-ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field7, writer);
 }
 int field8 = obj.spirit;
 if (field8 != default(int)) {
-ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 ProtoWriter.WriteInt32(field8, writer);
 }
 // Battle properties are nested as a length-delimited sub-message under field 9 and skipped

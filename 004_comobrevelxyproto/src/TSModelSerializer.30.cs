@@ -185,7 +185,7 @@ namespace com.obrevel.xy.proto {
 			if (id != 0) {
 				// Header byte is (field << 3) | wire type. Field 1 varint gives 0x08, and field 2
 				// length-delimited gives 0x12.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				// Int32 is a plain varint: 300 takes 2 bytes (0xAC 0x02). A negative value such as
 				// -1 is sign-extended to 64 bits and takes 10 bytes.
 				ProtoWriter.WriteInt32(id, writer);
@@ -294,17 +294,17 @@ namespace com.obrevel.xy.proto {
 			}
 			Int32 grade = obj.grade;
 			if (grade != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(grade, writer);
 			}
 			Int32 gender = obj.gender;
 			if (gender != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(gender, writer);
 			}
 			Int32 charm = obj.charm;
 			if (charm != 0) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(charm, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
@@ -396,7 +396,7 @@ namespace com.obrevel.xy.proto {
 			}
 			Int32 showType = obj.showType;
 			if (showType != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(showType, writer);
 			}
 			String playerId = obj.playerId;
@@ -485,49 +485,49 @@ namespace com.obrevel.xy.proto {
 			}
 			Int32 maxHp = obj.maxHp;
 			if (maxHp != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(maxHp, writer);
 			}
 			Int32 mp = obj.mp;
 			if (mp != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(mp, writer);
 			}
 			Int32 maxMp = obj.maxMp;
 			if (maxMp != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(maxMp, writer);
 			}
 			Int32 actionSpeed = obj.actionSpeed;
 			if (actionSpeed != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(actionSpeed, writer);
 			}
 			Int32 phyAttack = obj.phyAttack;
 			if (phyAttack != 0) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(phyAttack, writer);
 			}
 			Int32 phyDefense = obj.phyDefense;
 			if (phyDefense != 0) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(phyDefense, writer);
 			}
 			Int32 magicAttack = obj.magicAttack;
 			if (magicAttack != 0) {
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(magicAttack, writer);
 			}
 			Int32 magicDefense = obj.magicDefense;
 			if (magicDefense != 0) {
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(magicDefense, writer);
 			}
 			Int32 treatment = obj.treatment;
 			if (treatment != 0) {
 				// Field 10 varint gives header byte 0x50, still one byte. Numbers up to 15 keep a
 				// one-byte header.
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(treatment, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
@@ -663,14 +663,14 @@ namespace com.obrevel.xy.proto {
 			}
 			Int32 gameMapId = obj.gameMapId;
 			if (gameMapId != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(gameMapId, writer);
 			}
 			Boolean auto = obj.auto;
 			// A false bool is omitted like a zero int. Only true is written, as a single byte 0x01
 			// after header 0x30.
 			if (auto) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(auto, writer);
 			}
 			List<GameReport> gameReport = obj.gameReport;

@@ -67,7 +67,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
             // field 2 with wire type 0 gives tag 0x10. Negative int32 values are sign-extended and
             // take ten bytes.
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -77,7 +77,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
             // 0x04 0x18 0x07. A null list and an empty list both write nothing and cannot be told
             // apart on reading.
             if (__list != null) { foreach(int __item in __list) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__item, writer);
             }}
         }
@@ -139,7 +139,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                 // In the packed form, HasSubValue keeps returning true until the block's byte
                 // limit is reached, so an empty packed block adds nothing.
                 global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) skillAiType.Add(reader.ReadInt32());
+                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) skillAiType.Add(reader.ReadInt32());
                 global::ProtoBuf.ProtoReader.EndSubItem(__token, reader);
             }
             break;
@@ -168,7 +168,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
         {
             int __value = (int)obj.rate;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -232,21 +232,21 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
         {
             int __value = (int)obj.count;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             int __value = (int)obj.buffId;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             int __value = (int)obj.round;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -306,14 +306,14 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
         {
             int __value = (int)obj.mp;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             System.Collections.Generic.List<int> __list = obj.skillAiType;
             if (__list != null) { foreach(int __item in __list) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__item, writer);
             }}
         }
@@ -348,7 +348,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                 do skillAiType.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(__fieldNumber));
             } else {
                 global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) skillAiType.Add(reader.ReadInt32());
+                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) skillAiType.Add(reader.ReadInt32());
                 global::ProtoBuf.ProtoReader.EndSubItem(__token, reader);
             }
             break;
@@ -374,21 +374,21 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
         {
             int __value = (int)obj.id;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             System.Collections.Generic.List<int> __list = obj.skillId;
             if (__list != null) { foreach(int __item in __list) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__item, writer);
             }}
         }
         {
             System.Collections.Generic.List<int> __list = obj.skillPoint;
             if (__list != null) { foreach(int __item in __list) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__item, writer);
             }}
         }
@@ -424,7 +424,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                 do skillId.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(__fieldNumber));
             } else {
                 global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) skillId.Add(reader.ReadInt32());
+                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) skillId.Add(reader.ReadInt32());
                 global::ProtoBuf.ProtoReader.EndSubItem(__token, reader);
             }
             break;
@@ -437,7 +437,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                 do skillPoint.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(__fieldNumber));
             } else {
                 global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) skillPoint.Add(reader.ReadInt32());
+                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) skillPoint.Add(reader.ReadInt32());
                 global::ProtoBuf.ProtoReader.EndSubItem(__token, reader);
             }
             break;
@@ -459,14 +459,14 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
         {
             int __value = (int)obj.skillSeriesId;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             int __value = (int)obj.skillPoint;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -510,49 +510,49 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
         {
             int __value = (int)obj.mp;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             int __value = (int)obj.hp;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             int __value = (int)obj.phyAttack;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             int __value = (int)obj.phyDefense;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             int __value = (int)obj.magicAttack;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             int __value = (int)obj.magicDefense;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             int __value = (int)obj.actionSpeed;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -567,35 +567,35 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
             // Only true is written; false is the default and is omitted.
             bool __value = (bool)obj.dead;
             if (__value) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(__value, writer);
             }
         }
         {
             int __value = (int)obj.maxHp;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             int __value = (int)obj.petId;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             int __value = (int)obj.skillPoint;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             int __value = (int)obj.maxMp;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -603,21 +603,21 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
             // Series ids and trick ids are written unpacked, with one header per element.
             System.Collections.Generic.List<int> __list = obj.skillSeriesIds;
             if (__list != null) { foreach(int __item in __list) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__item, writer);
             }}
         }
         {
             System.Collections.Generic.List<int> __list = obj.trickIds;
             if (__list != null) { foreach(int __item in __list) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__item, writer);
             }}
         }
         {
             int __value = (int)obj.gameAiId;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -637,21 +637,21 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
             // the order written, decide how a reader maps them.
             int __value = (int)obj.grade;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             int __value = (int)obj.monsterId;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
         {
             int __value = (int)obj.cultivationId;
             if (__value != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }

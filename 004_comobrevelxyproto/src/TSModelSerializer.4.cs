@@ -84,7 +84,7 @@ namespace com.obrevel.xy.proto
                             // Each element is read with a null instance, so every entry becomes a
                             // new PlayerCycleRefreshMissonDto and never merges into an earlier
                             // one.
-                            global::com.obrevel.xy.proto.PlayerCycleRefreshMissonDto mission = Read(null, source);
+                            global::com.obrevel.xy.proto.PlayerCycleRefreshMissonDto mission = Read((global::com.obrevel.xy.proto.PlayerCycleRefreshMissonDto)null, source);
                             ProtoReader.EndSubItem(token, source);
                             target.Add(mission);
                         }
@@ -597,7 +597,7 @@ namespace com.obrevel.xy.proto
                             token = ProtoReader.StartSubItem(source);
                             // Each item is a new GameObjectTypedMessage read from its own
                             // length-delimited scope.
-                            global::com.obrevel.xy.proto.GameObjectTypedMessage item = Read(null, source);
+                            global::com.obrevel.xy.proto.GameObjectTypedMessage item = Read((global::com.obrevel.xy.proto.GameObjectTypedMessage)null, source);
                             ProtoReader.EndSubItem(token, source);
                             target.Add(item);
                         }

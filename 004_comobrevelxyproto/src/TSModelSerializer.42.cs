@@ -9,13 +9,13 @@ namespace com.obrevel.xy.proto {
 		/// null, even for an empty message. NoteObject runs on each new instance before any field
 		/// is set, so the reader registers it first.
 		/// </summary>
-		private static global::TSModel.SystemNotice Read(global::TSModel.SystemNotice obj, ProtoReader reader) {
+		private static global::com.obrevel.xy.proto.SystemNotice Read(global::com.obrevel.xy.proto.SystemNotice obj, ProtoReader reader) {
 			int field;
 			while((field = reader.ReadFieldHeader()) > 0) {int number;
 				switch (field) {
 					case 1: {
 						if((object)obj == null) {
-							global::TSModel.SystemNotice newObj = new global::TSModel.SystemNotice();
+							global::com.obrevel.xy.proto.SystemNotice newObj = new global::com.obrevel.xy.proto.SystemNotice();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -27,7 +27,7 @@ namespace com.obrevel.xy.proto {
 					}
 					case 2: {
 						if((object)obj == null) {
-							global::TSModel.SystemNotice newObj = new global::TSModel.SystemNotice();
+							global::com.obrevel.xy.proto.SystemNotice newObj = new global::com.obrevel.xy.proto.SystemNotice();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -40,7 +40,7 @@ namespace com.obrevel.xy.proto {
 					}
 					case 3: {
 						if((object)obj == null) {
-							global::TSModel.SystemNotice newObj = new global::TSModel.SystemNotice();
+							global::com.obrevel.xy.proto.SystemNotice newObj = new global::com.obrevel.xy.proto.SystemNotice();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -50,7 +50,7 @@ namespace com.obrevel.xy.proto {
 					}
 					case 4: {
 						if((object)obj == null) {
-							global::TSModel.SystemNotice newObj = new global::TSModel.SystemNotice();
+							global::com.obrevel.xy.proto.SystemNotice newObj = new global::com.obrevel.xy.proto.SystemNotice();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -61,7 +61,7 @@ namespace com.obrevel.xy.proto {
 					}
 					case 5: {
 						if((object)obj == null) {
-							global::TSModel.SystemNotice newObj = new global::TSModel.SystemNotice();
+							global::com.obrevel.xy.proto.SystemNotice newObj = new global::com.obrevel.xy.proto.SystemNotice();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -72,7 +72,7 @@ namespace com.obrevel.xy.proto {
 					}
 					case 6: {
 						if((object)obj == null) {
-							global::TSModel.SystemNotice newObj = new global::TSModel.SystemNotice();
+							global::com.obrevel.xy.proto.SystemNotice newObj = new global::com.obrevel.xy.proto.SystemNotice();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -117,7 +117,7 @@ namespace com.obrevel.xy.proto {
 				// InvalidCastException.
 				default:
 						if((object)obj == null) {
-							global::TSModel.SystemNotice newObj = new global::TSModel.SystemNotice();
+							global::com.obrevel.xy.proto.SystemNotice newObj = new global::com.obrevel.xy.proto.SystemNotice();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -128,7 +128,7 @@ namespace com.obrevel.xy.proto {
 			// Reached only when the message had no fields at all. A zero-length message still
 			// yields a fresh instance.
 			if((object)obj == null) {
-				global::TSModel.SystemNotice newObj = new global::TSModel.SystemNotice();
+				global::com.obrevel.xy.proto.SystemNotice newObj = new global::com.obrevel.xy.proto.SystemNotice();
 				ProtoReader.NoteObject(newObj, reader);
 				obj = newObj;
 			}
@@ -138,13 +138,13 @@ return obj;
 		/// Writes the known fields in ascending number order and skips null sub-messages. obj must
 		/// not be null, because GetType is called on it first.
 		/// </summary>
-		private static void Write(global::TSModel.SystemNoticeNotify_1 obj, ProtoWriter writer) {
+		private static void Write(global::com.obrevel.xy.proto.SystemNoticeNotify_1 obj, ProtoWriter writer) {
 			// Only the exact type is handled here. A derived type's extra members would be lost,
 			// so it is rejected with an exception instead.
-			if((object)obj.GetType() != (object)typeof(global::TSModel.SystemNoticeNotify_1))
-				ThrowUnexpectedSubtype(typeof(global::TSModel.SystemNoticeNotify_1), obj.GetType());
+			if((object)obj.GetType() != (object)typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_1))
+				ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_1), obj.GetType());
 			SubItemToken token;
-			global::TSModel.SystemNotify locparentSystemNoticeNotify_1 = obj.parentSystemNoticeNotify_1;
+			global::com.obrevel.xy.proto.SystemNotify locparentSystemNoticeNotify_1 = obj.parentSystemNoticeNotify_1;
 			if(null != locparentSystemNoticeNotify_1) {
 				// Nested messages use wire type String, which is length-delimited. The nested
 				// bytes are prefixed with their length once EndSubItem closes the token. Example:
@@ -154,14 +154,14 @@ return obj;
 				Write(locparentSystemNoticeNotify_1, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
-			global::TSModel.EquipmentDto locequipmentDto = obj.equipmentDto;
+			global::com.obrevel.xy.proto.EquipmentDto locequipmentDto = obj.equipmentDto;
 			if(null != locequipmentDto) {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(locequipmentDto, writer);
 				Write(locequipmentDto, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
-			global::TSModel.PlayerInfoNotify locplayerInfo = obj.playerInfo;
+			global::com.obrevel.xy.proto.PlayerInfoNotify locplayerInfo = obj.playerInfo;
 			if(null != locplayerInfo) {
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(locplayerInfo, writer);
@@ -175,7 +175,7 @@ return obj;
 		/// <summary>
 		/// Follows the same lazy-creation and never-null rules as the SystemNotice reader.
 		/// </summary>
-		private static global::TSModel.SystemNoticeNotify_1 Read(global::TSModel.SystemNoticeNotify_1 obj, ProtoReader reader) {
+		private static global::com.obrevel.xy.proto.SystemNoticeNotify_1 Read(global::com.obrevel.xy.proto.SystemNoticeNotify_1 obj, ProtoReader reader) {
 			int field;
 
 			while((field = reader.ReadFieldHeader()) > 0) {
@@ -183,16 +183,16 @@ return obj;
 				switch (field) {
 					case 1: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_1 newObj = new global::TSModel.SystemNoticeNotify_1();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_1 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_1();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
 						// Passing the existing child means a repeated field 1 merges into it
 						// instead of replacing it, which is the protobuf rule for embedded
 						// messages.
-						global::TSModel.SystemNotify existing = obj.parentSystemNoticeNotify_1;
+						global::com.obrevel.xy.proto.SystemNotify existing = obj.parentSystemNoticeNotify_1;
 						token = ProtoReader.StartSubItem(reader);
-						global::TSModel.SystemNotify parsed = Read(existing, reader);
+						global::com.obrevel.xy.proto.SystemNotify parsed = Read(existing, reader);
 						ProtoReader.EndSubItem(token, reader);
 						// The check keeps the existing child if a nested read yields nothing.
 						if (parsed != null) { obj.parentSystemNoticeNotify_1 = parsed; }
@@ -200,33 +200,33 @@ return obj;
 					}
 					case 2: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_1 newObj = new global::TSModel.SystemNoticeNotify_1();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_1 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_1();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
-						global::TSModel.EquipmentDto existing = obj.equipmentDto;
+						global::com.obrevel.xy.proto.EquipmentDto existing = obj.equipmentDto;
 						token = ProtoReader.StartSubItem(reader);
-						global::TSModel.EquipmentDto parsed = Read(existing, reader);
+						global::com.obrevel.xy.proto.EquipmentDto parsed = Read(existing, reader);
 						ProtoReader.EndSubItem(token, reader);
 						if (parsed != null) { obj.equipmentDto = parsed; }
 						continue;
 					}
 					case 3: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_1 newObj = new global::TSModel.SystemNoticeNotify_1();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_1 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_1();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
-						global::TSModel.PlayerInfoNotify existing = obj.playerInfo;
+						global::com.obrevel.xy.proto.PlayerInfoNotify existing = obj.playerInfo;
 						token = ProtoReader.StartSubItem(reader);
-						global::TSModel.PlayerInfoNotify parsed = Read(existing, reader);
+						global::com.obrevel.xy.proto.PlayerInfoNotify parsed = Read(existing, reader);
 						ProtoReader.EndSubItem(token, reader);
 						if (parsed != null) { obj.playerInfo = parsed; }
 						continue;
 					}
 				default:
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_1 newObj = new global::TSModel.SystemNoticeNotify_1();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_1 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_1();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -235,17 +235,17 @@ return obj;
 				}
 			}
 			if((object)obj == null) {
-				global::TSModel.SystemNoticeNotify_1 newObj = new global::TSModel.SystemNoticeNotify_1();
+				global::com.obrevel.xy.proto.SystemNoticeNotify_1 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_1();
 				ProtoReader.NoteObject(newObj, reader);
 				obj = newObj;
 			}
 return obj;
 		}
-		private static void Write(global::TSModel.SystemNoticeNotify_10 obj, ProtoWriter writer) {
-			if((object)obj.GetType() != (object)typeof(global::TSModel.SystemNoticeNotify_10))
-				ThrowUnexpectedSubtype(typeof(global::TSModel.SystemNoticeNotify_10), obj.GetType());
+		private static void Write(global::com.obrevel.xy.proto.SystemNoticeNotify_10 obj, ProtoWriter writer) {
+			if((object)obj.GetType() != (object)typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_10))
+				ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_10), obj.GetType());
 			SubItemToken token;
-			global::TSModel.SystemNotify locparentSystemNoticeNotify_10 = obj.parentSystemNoticeNotify_10;
+			global::com.obrevel.xy.proto.SystemNotify locparentSystemNoticeNotify_10 = obj.parentSystemNoticeNotify_10;
 			if(null != locparentSystemNoticeNotify_10) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(locparentSystemNoticeNotify_10, writer);
@@ -264,7 +264,7 @@ return obj;
 				ProtoWriter.WriteInt32(locpetId, writer);
 			}
 			
-			global::TSModel.PlayerInfoNotify locplayerInfo = obj.playerInfo;
+			global::com.obrevel.xy.proto.PlayerInfoNotify locplayerInfo = obj.playerInfo;
 			if(null != locplayerInfo) {
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(locplayerInfo, writer);
@@ -286,7 +286,7 @@ return obj;
 		/// Cases match by field number, so fields may arrive in any order. A field that arrives
 		/// twice merges (messages) or overwrites (ints) as in the other readers.
 		/// </summary>
-		private static global::TSModel.SystemNoticeNotify_10 Read(global::TSModel.SystemNoticeNotify_10 obj, ProtoReader reader) {
+		private static global::com.obrevel.xy.proto.SystemNoticeNotify_10 Read(global::com.obrevel.xy.proto.SystemNoticeNotify_10 obj, ProtoReader reader) {
 			int field;
 
 			while((field = reader.ReadFieldHeader()) > 0) {
@@ -295,20 +295,20 @@ return obj;
 				switch (field) {
 					case 1: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_10 newObj = new global::TSModel.SystemNoticeNotify_10();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_10 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_10();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
-						global::TSModel.SystemNotify existing = obj.parentSystemNoticeNotify_10;
+						global::com.obrevel.xy.proto.SystemNotify existing = obj.parentSystemNoticeNotify_10;
 						token = ProtoReader.StartSubItem(reader);
-						global::TSModel.SystemNotify parsed = Read(existing, reader);
+						global::com.obrevel.xy.proto.SystemNotify parsed = Read(existing, reader);
 						ProtoReader.EndSubItem(token, reader);
 						if (parsed != null) { obj.parentSystemNoticeNotify_10 = parsed; }
 						continue;
 					}
 					case 2: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_10 newObj = new global::TSModel.SystemNoticeNotify_10();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_10 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_10();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -318,20 +318,20 @@ return obj;
 					}
 					case 3: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_10 newObj = new global::TSModel.SystemNoticeNotify_10();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_10 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_10();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
-						global::TSModel.PlayerInfoNotify existing = obj.playerInfo;
+						global::com.obrevel.xy.proto.PlayerInfoNotify existing = obj.playerInfo;
 						token = ProtoReader.StartSubItem(reader);
-						global::TSModel.PlayerInfoNotify parsed = Read(existing, reader);
+						global::com.obrevel.xy.proto.PlayerInfoNotify parsed = Read(existing, reader);
 						ProtoReader.EndSubItem(token, reader);
 						if (parsed != null) { obj.playerInfo = parsed; }
 						continue;
 					}
 					case 4: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_10 newObj = new global::TSModel.SystemNoticeNotify_10();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_10 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_10();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -341,7 +341,7 @@ return obj;
 					}
 				default:
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_10 newObj = new global::TSModel.SystemNoticeNotify_10();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_10 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_10();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -350,7 +350,7 @@ return obj;
 				}
 			}
 			if((object)obj == null) {
-				global::TSModel.SystemNoticeNotify_10 newObj = new global::TSModel.SystemNoticeNotify_10();
+				global::com.obrevel.xy.proto.SystemNoticeNotify_10 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_10();
 				ProtoReader.NoteObject(newObj, reader);
 				obj = newObj;
 			}
@@ -360,11 +360,11 @@ return obj;
 		/// This type uses no field 2: petId is field 3 and playerInfo is field 4. These numbers
 		/// must match the reader below and the peer's schema.
 		/// </summary>
-		private static void Write(global::TSModel.SystemNoticeNotify_11 obj, ProtoWriter writer) {
-			if((object)obj.GetType() != (object)typeof(global::TSModel.SystemNoticeNotify_11))
-				ThrowUnexpectedSubtype(typeof(global::TSModel.SystemNoticeNotify_11), obj.GetType());
+		private static void Write(global::com.obrevel.xy.proto.SystemNoticeNotify_11 obj, ProtoWriter writer) {
+			if((object)obj.GetType() != (object)typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_11))
+				ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_11), obj.GetType());
 			SubItemToken token;
-			global::TSModel.SystemNotify locparentSystemNoticeNotify_11 = obj.parentSystemNoticeNotify_11;
+			global::com.obrevel.xy.proto.SystemNotify locparentSystemNoticeNotify_11 = obj.parentSystemNoticeNotify_11;
 			if(null != locparentSystemNoticeNotify_11) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(locparentSystemNoticeNotify_11, writer);
@@ -378,7 +378,7 @@ return obj;
 				ProtoWriter.WriteInt32(locpetId, writer);
 			}
 			
-			global::TSModel.PlayerInfoNotify locplayerInfo = obj.playerInfo;
+			global::com.obrevel.xy.proto.PlayerInfoNotify locplayerInfo = obj.playerInfo;
 			if(null != locplayerInfo) {
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(locplayerInfo, writer);
@@ -391,7 +391,7 @@ return obj;
 		/// There is no case for field 2, so an incoming field 2 takes the default branch into
 		/// extension data and is written back unchanged after the known fields.
 		/// </summary>
-		private static global::TSModel.SystemNoticeNotify_11 Read(global::TSModel.SystemNoticeNotify_11 obj, ProtoReader reader) {
+		private static global::com.obrevel.xy.proto.SystemNoticeNotify_11 Read(global::com.obrevel.xy.proto.SystemNoticeNotify_11 obj, ProtoReader reader) {
 			int field;
 
 			while((field = reader.ReadFieldHeader()) > 0) {
@@ -400,20 +400,20 @@ return obj;
 				switch (field) {
 					case 1: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_11 newObj = new global::TSModel.SystemNoticeNotify_11();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_11 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_11();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
-						global::TSModel.SystemNotify existing = obj.parentSystemNoticeNotify_11;
+						global::com.obrevel.xy.proto.SystemNotify existing = obj.parentSystemNoticeNotify_11;
 						token = ProtoReader.StartSubItem(reader);
-						global::TSModel.SystemNotify parsed = Read(existing, reader);
+						global::com.obrevel.xy.proto.SystemNotify parsed = Read(existing, reader);
 						ProtoReader.EndSubItem(token, reader);
 						if (parsed != null) { obj.parentSystemNoticeNotify_11 = parsed; }
 						continue;
 					}
 					case 3: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_11 newObj = new global::TSModel.SystemNoticeNotify_11();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_11 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_11();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -423,20 +423,20 @@ return obj;
 					}
 					case 4: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_11 newObj = new global::TSModel.SystemNoticeNotify_11();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_11 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_11();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
-						global::TSModel.PlayerInfoNotify existing = obj.playerInfo;
+						global::com.obrevel.xy.proto.PlayerInfoNotify existing = obj.playerInfo;
 						token = ProtoReader.StartSubItem(reader);
-						global::TSModel.PlayerInfoNotify parsed = Read(existing, reader);
+						global::com.obrevel.xy.proto.PlayerInfoNotify parsed = Read(existing, reader);
 						ProtoReader.EndSubItem(token, reader);
 						if (parsed != null) { obj.playerInfo = parsed; }
 						continue;
 					}
 				default:
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_11 newObj = new global::TSModel.SystemNoticeNotify_11();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_11 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_11();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -445,7 +445,7 @@ return obj;
 				}
 			}
 			if((object)obj == null) {
-				global::TSModel.SystemNoticeNotify_11 newObj = new global::TSModel.SystemNoticeNotify_11();
+				global::com.obrevel.xy.proto.SystemNoticeNotify_11 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_11();
 				ProtoReader.NoteObject(newObj, reader);
 				obj = newObj;
 			}
@@ -455,12 +455,12 @@ return obj;
 		/// Carries only the shared notice and npcMonsterId. npcMonsterId follows the same
 		/// zero-omission rule as petId.
 		/// </summary>
-		private static void Write(global::TSModel.SystemNoticeNotify_12 obj, ProtoWriter writer) {
-			if((object)obj.GetType() != (object)typeof(global::TSModel.SystemNoticeNotify_12))
-				ThrowUnexpectedSubtype(typeof(global::TSModel.SystemNoticeNotify_12), obj.GetType());
+		private static void Write(global::com.obrevel.xy.proto.SystemNoticeNotify_12 obj, ProtoWriter writer) {
+			if((object)obj.GetType() != (object)typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_12))
+				ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_12), obj.GetType());
 			int locnpcMonsterId;
 			SubItemToken token;
-			global::TSModel.SystemNotify locparentSystemNoticeNotify_12 = obj.parentSystemNoticeNotify_12;
+			global::com.obrevel.xy.proto.SystemNotify locparentSystemNoticeNotify_12 = obj.parentSystemNoticeNotify_12;
 			if(null != locparentSystemNoticeNotify_12) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(locparentSystemNoticeNotify_12, writer);
@@ -476,7 +476,7 @@ return obj;
 			
 			ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 		}
-		private static global::TSModel.SystemNoticeNotify_12 Read(global::TSModel.SystemNoticeNotify_12 obj, ProtoReader reader) {
+		private static global::com.obrevel.xy.proto.SystemNoticeNotify_12 Read(global::com.obrevel.xy.proto.SystemNoticeNotify_12 obj, ProtoReader reader) {
 			int field;
 
 			while((field = reader.ReadFieldHeader()) > 0) {
@@ -485,20 +485,20 @@ return obj;
 				switch (field) {
 					case 1: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_12 newObj = new global::TSModel.SystemNoticeNotify_12();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_12 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_12();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
-						global::TSModel.SystemNotify existing = obj.parentSystemNoticeNotify_12;
+						global::com.obrevel.xy.proto.SystemNotify existing = obj.parentSystemNoticeNotify_12;
 						token = ProtoReader.StartSubItem(reader);
-						global::TSModel.SystemNotify parsed = Read(existing, reader);
+						global::com.obrevel.xy.proto.SystemNotify parsed = Read(existing, reader);
 						ProtoReader.EndSubItem(token, reader);
 						if (parsed != null) { obj.parentSystemNoticeNotify_12 = parsed; }
 						continue;
 					}
 					case 2: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_12 newObj = new global::TSModel.SystemNoticeNotify_12();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_12 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_12();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -508,7 +508,7 @@ return obj;
 					}
 				default:
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_12 newObj = new global::TSModel.SystemNoticeNotify_12();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_12 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_12();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -517,7 +517,7 @@ return obj;
 				}
 			}
 			if((object)obj == null) {
-				global::TSModel.SystemNoticeNotify_12 newObj = new global::TSModel.SystemNoticeNotify_12();
+				global::com.obrevel.xy.proto.SystemNoticeNotify_12 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_12();
 				ProtoReader.NoteObject(newObj, reader);
 				obj = newObj;
 			}
@@ -526,12 +526,12 @@ return obj;
 		/// <summary>
 		/// The same layout as SystemNoticeNotify_12, plus playerInfo as field 3.
 		/// </summary>
-		private static void Write(global::TSModel.SystemNoticeNotify_13 obj, ProtoWriter writer) {
-			if((object)obj.GetType() != (object)typeof(global::TSModel.SystemNoticeNotify_13))
-				ThrowUnexpectedSubtype(typeof(global::TSModel.SystemNoticeNotify_13), obj.GetType());
+		private static void Write(global::com.obrevel.xy.proto.SystemNoticeNotify_13 obj, ProtoWriter writer) {
+			if((object)obj.GetType() != (object)typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_13))
+				ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_13), obj.GetType());
 			SubItemToken token;
 			int locnpcMonsterId;
-			global::TSModel.SystemNotify locparentSystemNoticeNotify_13 = obj.parentSystemNoticeNotify_13;
+			global::com.obrevel.xy.proto.SystemNotify locparentSystemNoticeNotify_13 = obj.parentSystemNoticeNotify_13;
 			if(null != locparentSystemNoticeNotify_13) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(locparentSystemNoticeNotify_13, writer);
@@ -545,7 +545,7 @@ return obj;
 				ProtoWriter.WriteInt32(locnpcMonsterId, writer);
 			}
 			
-			global::TSModel.PlayerInfoNotify locplayerInfo = obj.playerInfo;
+			global::com.obrevel.xy.proto.PlayerInfoNotify locplayerInfo = obj.playerInfo;
 			if(null != locplayerInfo) {
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(locplayerInfo, writer);
@@ -554,7 +554,7 @@ return obj;
 			}
 			ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 		}
-		private static global::TSModel.SystemNoticeNotify_13 Read(global::TSModel.SystemNoticeNotify_13 obj, ProtoReader reader) {
+		private static global::com.obrevel.xy.proto.SystemNoticeNotify_13 Read(global::com.obrevel.xy.proto.SystemNoticeNotify_13 obj, ProtoReader reader) {
 			int field;
 
 			while((field = reader.ReadFieldHeader()) > 0) {
@@ -563,20 +563,20 @@ return obj;
 				switch (field) {
 					case 1: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_13 newObj = new global::TSModel.SystemNoticeNotify_13();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_13 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_13();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
-						global::TSModel.SystemNotify existing = obj.parentSystemNoticeNotify_13;
+						global::com.obrevel.xy.proto.SystemNotify existing = obj.parentSystemNoticeNotify_13;
 						token = ProtoReader.StartSubItem(reader);
-						global::TSModel.SystemNotify parsed = Read(existing, reader);
+						global::com.obrevel.xy.proto.SystemNotify parsed = Read(existing, reader);
 						ProtoReader.EndSubItem(token, reader);
 						if (parsed != null) { obj.parentSystemNoticeNotify_13 = parsed; }
 						continue;
 					}
 					case 2: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_13 newObj = new global::TSModel.SystemNoticeNotify_13();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_13 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_13();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -586,20 +586,20 @@ return obj;
 					}
 					case 3: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_13 newObj = new global::TSModel.SystemNoticeNotify_13();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_13 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_13();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
-						global::TSModel.PlayerInfoNotify existing = obj.playerInfo;
+						global::com.obrevel.xy.proto.PlayerInfoNotify existing = obj.playerInfo;
 						token = ProtoReader.StartSubItem(reader);
-						global::TSModel.PlayerInfoNotify parsed = Read(existing, reader);
+						global::com.obrevel.xy.proto.PlayerInfoNotify parsed = Read(existing, reader);
 						ProtoReader.EndSubItem(token, reader);
 						if (parsed != null) { obj.playerInfo = parsed; }
 						continue;
 					}
 				default:
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_13 newObj = new global::TSModel.SystemNoticeNotify_13();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_13 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_13();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -608,19 +608,19 @@ return obj;
 				}
 			}
 			if((object)obj == null) {
-				global::TSModel.SystemNoticeNotify_13 newObj = new global::TSModel.SystemNoticeNotify_13();
+				global::com.obrevel.xy.proto.SystemNoticeNotify_13 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_13();
 				ProtoReader.NoteObject(newObj, reader);
 				obj = newObj;
 			}
 return obj;
 		}
-		private static void Write(global::TSModel.SystemNoticeNotify_14 obj, ProtoWriter writer) {
-			if((object)obj.GetType() != (object)typeof(global::TSModel.SystemNoticeNotify_14))
-				ThrowUnexpectedSubtype(typeof(global::TSModel.SystemNoticeNotify_14), obj.GetType());
+		private static void Write(global::com.obrevel.xy.proto.SystemNoticeNotify_14 obj, ProtoWriter writer) {
+			if((object)obj.GetType() != (object)typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_14))
+				ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_14), obj.GetType());
 			SubItemToken token;
 			int locpetId;
 			int locpropId;
-			global::TSModel.SystemNotify locparentSystemNoticeNotify_14 = obj.parentSystemNoticeNotify_14;
+			global::com.obrevel.xy.proto.SystemNotify locparentSystemNoticeNotify_14 = obj.parentSystemNoticeNotify_14;
 			if(null != locparentSystemNoticeNotify_14) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(locparentSystemNoticeNotify_14, writer);
@@ -643,7 +643,7 @@ return obj;
 				ProtoWriter.WriteInt32(locpropId, writer);
 			}
 			
-			global::TSModel.PlayerInfoNotify locplayerInfo = obj.playerInfo;
+			global::com.obrevel.xy.proto.PlayerInfoNotify locplayerInfo = obj.playerInfo;
 			if(null != locplayerInfo) {
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(locplayerInfo, writer);
@@ -652,7 +652,7 @@ return obj;
 			}
 			ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 		}
-		private static global::TSModel.SystemNoticeNotify_14 Read(global::TSModel.SystemNoticeNotify_14 obj, ProtoReader reader) {
+		private static global::com.obrevel.xy.proto.SystemNoticeNotify_14 Read(global::com.obrevel.xy.proto.SystemNoticeNotify_14 obj, ProtoReader reader) {
 			int field;
 
 			while((field = reader.ReadFieldHeader()) > 0) {
@@ -661,20 +661,20 @@ return obj;
 				switch (field) {
 					case 1: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_14 newObj = new global::TSModel.SystemNoticeNotify_14();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_14 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_14();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
-						global::TSModel.SystemNotify existing = obj.parentSystemNoticeNotify_14;
+						global::com.obrevel.xy.proto.SystemNotify existing = obj.parentSystemNoticeNotify_14;
 						token = ProtoReader.StartSubItem(reader);
-						global::TSModel.SystemNotify parsed = Read(existing, reader);
+						global::com.obrevel.xy.proto.SystemNotify parsed = Read(existing, reader);
 						ProtoReader.EndSubItem(token, reader);
 						if (parsed != null) { obj.parentSystemNoticeNotify_14 = parsed; }
 						continue;
 					}
 					case 2: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_14 newObj = new global::TSModel.SystemNoticeNotify_14();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_14 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_14();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -684,7 +684,7 @@ return obj;
 					}
 					case 3: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_14 newObj = new global::TSModel.SystemNoticeNotify_14();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_14 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_14();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -694,20 +694,20 @@ return obj;
 					}
 					case 4: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_14 newObj = new global::TSModel.SystemNoticeNotify_14();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_14 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_14();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
-						global::TSModel.PlayerInfoNotify existing = obj.playerInfo;
+						global::com.obrevel.xy.proto.PlayerInfoNotify existing = obj.playerInfo;
 						token = ProtoReader.StartSubItem(reader);
-						global::TSModel.PlayerInfoNotify parsed = Read(existing, reader);
+						global::com.obrevel.xy.proto.PlayerInfoNotify parsed = Read(existing, reader);
 						ProtoReader.EndSubItem(token, reader);
 						if (parsed != null) { obj.playerInfo = parsed; }
 						continue;
 					}
 				default:
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_14 newObj = new global::TSModel.SystemNoticeNotify_14();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_14 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_14();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -716,7 +716,7 @@ return obj;
 				}
 			}
 			if((object)obj == null) {
-				global::TSModel.SystemNoticeNotify_14 newObj = new global::TSModel.SystemNoticeNotify_14();
+				global::com.obrevel.xy.proto.SystemNoticeNotify_14 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_14();
 				ProtoReader.NoteObject(newObj, reader);
 				obj = newObj;
 			}
@@ -726,11 +726,11 @@ return obj;
 		/// Only the shared notice and extension data. An instance with a null
 		/// parentSystemNoticeNotify_15 and no extension data writes zero bytes.
 		/// </summary>
-		private static void Write(global::TSModel.SystemNoticeNotify_15 obj, ProtoWriter writer) {
-			if((object)obj.GetType() != (object)typeof(global::TSModel.SystemNoticeNotify_15))
-				ThrowUnexpectedSubtype(typeof(global::TSModel.SystemNoticeNotify_15), obj.GetType());
+		private static void Write(global::com.obrevel.xy.proto.SystemNoticeNotify_15 obj, ProtoWriter writer) {
+			if((object)obj.GetType() != (object)typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_15))
+				ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_15), obj.GetType());
 			SubItemToken token;
-			global::TSModel.SystemNotify locparentSystemNoticeNotify_15 = obj.parentSystemNoticeNotify_15;
+			global::com.obrevel.xy.proto.SystemNotify locparentSystemNoticeNotify_15 = obj.parentSystemNoticeNotify_15;
 			if(null != locparentSystemNoticeNotify_15) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(locparentSystemNoticeNotify_15, writer);
@@ -743,7 +743,7 @@ return obj;
 		/// An empty payload still returns a new instance, with parentSystemNoticeNotify_15 left
 		/// null.
 		/// </summary>
-		private static global::TSModel.SystemNoticeNotify_15 Read(global::TSModel.SystemNoticeNotify_15 obj, ProtoReader reader) {
+		private static global::com.obrevel.xy.proto.SystemNoticeNotify_15 Read(global::com.obrevel.xy.proto.SystemNoticeNotify_15 obj, ProtoReader reader) {
 			int field;
 
 			while((field = reader.ReadFieldHeader()) > 0) {
@@ -751,20 +751,20 @@ return obj;
 				switch (field) {
 					case 1: {
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_15 newObj = new global::TSModel.SystemNoticeNotify_15();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_15 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_15();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
-						global::TSModel.SystemNotify existing = obj.parentSystemNoticeNotify_15;
+						global::com.obrevel.xy.proto.SystemNotify existing = obj.parentSystemNoticeNotify_15;
 						token = ProtoReader.StartSubItem(reader);
-						global::TSModel.SystemNotify parsed = Read(existing, reader);
+						global::com.obrevel.xy.proto.SystemNotify parsed = Read(existing, reader);
 						ProtoReader.EndSubItem(token, reader);
 						if (parsed != null) { obj.parentSystemNoticeNotify_15 = parsed; }
 						continue;
 					}
 				default:
 						if((object)obj == null) {
-							global::TSModel.SystemNoticeNotify_15 newObj = new global::TSModel.SystemNoticeNotify_15();
+							global::com.obrevel.xy.proto.SystemNoticeNotify_15 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_15();
 							ProtoReader.NoteObject(newObj, reader);
 							obj = newObj;
 						}
@@ -773,7 +773,7 @@ return obj;
 				}
 			}
 			if((object)obj == null) {
-				global::TSModel.SystemNoticeNotify_15 newObj = new global::TSModel.SystemNoticeNotify_15();
+				global::com.obrevel.xy.proto.SystemNoticeNotify_15 newObj = new global::com.obrevel.xy.proto.SystemNoticeNotify_15();
 				ProtoReader.NoteObject(newObj, reader);
 				obj = newObj;
 			}
@@ -783,13 +783,13 @@ return obj;
 		/// itemId and shopId follow the zero-omission rule. playerInfo is field 4 here but field 3
 		/// in SystemNoticeNotify_10 and _13, so field numbers cannot be copied between these types.
 		/// </summary>
-		private static void Write(global::TSModel.SystemNoticeNotify_16 obj, ProtoWriter writer) {
-			if((object)obj.GetType() != (object)typeof(global::TSModel.SystemNoticeNotify_16))
-				ThrowUnexpectedSubtype(typeof(global::TSModel.SystemNoticeNotify_16), obj.GetType());
+		private static void Write(global::com.obrevel.xy.proto.SystemNoticeNotify_16 obj, ProtoWriter writer) {
+			if((object)obj.GetType() != (object)typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_16))
+				ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_16), obj.GetType());
 			SubItemToken token;
 			int locitemId;
 			int locshopId;
-			global::TSModel.SystemNotify locparentSystemNoticeNotify_16 = obj.parentSystemNoticeNotify_16;
+			global::com.obrevel.xy.proto.SystemNotify locparentSystemNoticeNotify_16 = obj.parentSystemNoticeNotify_16;
 			if(null != locparentSystemNoticeNotify_16) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(locparentSystemNoticeNotify_16, writer);
@@ -810,7 +810,7 @@ return obj;
 				ProtoWriter.WriteInt32(locshopId, writer);
 			}
 			
-			global::TSModel.PlayerInfoNotify locplayerInfo = obj.playerInfo;
+			global::com.obrevel.xy.proto.PlayerInfoNotify locplayerInfo = obj.playerInfo;
 			if(null != locplayerInfo) {
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(locplayerInfo, writer);

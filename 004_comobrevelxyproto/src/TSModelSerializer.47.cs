@@ -1,8 +1,5 @@
 namespace com.obrevel.xy.proto
 {
-    using com.obrevel.xy.proto.SmithModule;
-    using com.obrevel.xy.proto.TS;
-    using com.obrevel.xy.proto.TSShop;
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;

@@ -144,13 +144,13 @@ namespace com.obrevel.xy.proto
             // and "missing" can't be told apart. When written, field 1 as a varint starts with tag
             // byte (1 << 3) | 0 = 0x08.
             if (num != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             bool flag = instance.explored;
             // Only true is written. false and absent read back the same.
             if (flag) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(flag, dest);
             }
             GeneralResponse parentWorldMapSceneDto = instance.parentWorldMapSceneDto;
@@ -242,7 +242,7 @@ namespace com.obrevel.xy.proto
             bool flag = instance.showTransmit;
             // A false value is omitted, and a reader keeps its default for it.
             if (flag) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(flag, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -302,32 +302,32 @@ namespace com.obrevel.xy.proto
             }
             int num = instance.tabType;
             if (num != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             int num2 = instance.useScope;
             if (num2 != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             bool flag = instance.batchUseable;
             if (flag) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(flag, dest);
             }
             int num3 = instance.quality;
             if (num3 != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num3, dest);
             }
             int num4 = instance.levelLowerLimit;
             if (num4 != 0) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num4, dest);
             }
             int num5 = instance.levelUpperLimit;
             if (num5 != 0) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num5, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -472,12 +472,12 @@ namespace com.obrevel.xy.proto
             // A negative value is still written as a plain varint and takes 10 bytes, for example
             // -1. Small non-negative values take 1 byte.
             if (num != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             int num2 = instance.sceneId;
             if (num2 != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             float num3 = instance.x;
@@ -494,12 +494,12 @@ namespace com.obrevel.xy.proto
             }
             int num5 = instance.moveSpeed;
             if (num5 != 0) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num5, dest);
             }
             int num6 = instance.titleId;
             if (num6 != 0) {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num6, dest);
             }
             List<int> titleIds = instance.titleIds;
@@ -508,13 +508,13 @@ namespace com.obrevel.xy.proto
                 // three field-10 entries. Duplicates and order are kept. A null or empty list
                 // writes nothing.
                 foreach (int num7 in titleIds) {
-                    ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(num7, dest);
                 }
             }
             int gender = instance.gender;
             if (gender != 0) {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(gender, dest);
             }
             List<EquipmentDto> equipmentDtos = instance.equipmentDtos;
@@ -552,7 +552,7 @@ namespace com.obrevel.xy.proto
             // in one varint byte.
             bool night = instance.night;
             if (night) {
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(night, dest);
             }
             string guildId = instance.guildId;
@@ -581,7 +581,7 @@ namespace com.obrevel.xy.proto
             List<int> playerPlots = instance.playerPlots;
             if (playerPlots != null) {
                 foreach (int num8 in playerPlots) {
-                    ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(num8, dest);
                 }
             }
@@ -589,7 +589,7 @@ namespace com.obrevel.xy.proto
             // bytes 0xA8 0x01.
             long exp = instance.exp;
             if (exp != 0L) {
-                ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(exp, dest);
             }
             PlayerMountDto mountDto = instance.mountDto;
@@ -601,33 +601,33 @@ namespace com.obrevel.xy.proto
             }
             int type = instance.type;
             if (type != 0) {
-                ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(type, dest);
             }
             int heroId = instance.heroId;
             if (heroId != 0) {
-                ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(heroId, dest);
             }
             int shotId = instance.shotId;
             if (shotId != 0) {
-                ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(shotId, dest);
             }
             int plotId = instance.plotId;
             if (plotId != 0) {
-                ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(plotId, dest);
             }
             int boughtPointTime = instance.boughtPointTime;
             if (boughtPointTime != 0) {
-                ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(boughtPointTime, dest);
             }
             // This method writes nothing under field number 28.
             int deposit = instance.deposit;
             if (deposit != 0) {
-                ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(deposit, dest);
             }
             PlayerConfigDto configDto = instance.configDto;
@@ -639,12 +639,12 @@ namespace com.obrevel.xy.proto
             }
             int serviceId = instance.serviceId;
             if (serviceId != 0) {
-                ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(serviceId, dest);
             }
             int uid = instance.uid;
             if (uid != 0) {
-                ProtoWriter.WriteFieldHeader(32, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(uid, dest);
             }
             // This method writes nothing under field number 33.
@@ -657,12 +657,12 @@ namespace com.obrevel.xy.proto
             }
             int charm = instance.charm;
             if (charm != 0) {
-                ProtoWriter.WriteFieldHeader(35, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(charm, dest);
             }
             int stairId = instance.stairId;
             if (stairId != 0) {
-                ProtoWriter.WriteFieldHeader(36, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(stairId, dest);
             }
             PlayerGameOnHookDto gameOnHookDto = instance.gameOnHookDto;
@@ -674,17 +674,17 @@ namespace com.obrevel.xy.proto
             }
             int gameOverTimes = instance.gameOverTimes;
             if (gameOverTimes != 0) {
-                ProtoWriter.WriteFieldHeader(38, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(gameOverTimes, dest);
             }
             int newDepositTotal = instance.newDepositTotal;
             if (newDepositTotal != 0) {
-                ProtoWriter.WriteFieldHeader(39, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(newDepositTotal, dest);
             }
             int offlineTime = instance.offlineTime;
             if (offlineTime != 0) {
-                ProtoWriter.WriteFieldHeader(40, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(offlineTime, dest);
             }
             // Unknown fields from an earlier read come after field 40, however low their numbers

@@ -22,7 +22,7 @@ namespace com.obrevel.xy.proto
             // wire.
             if (obj.id != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // int32 is written as a plain varint. A negative value such as -1 takes ten bytes
                 // on the wire, a small positive one a single byte.
                 ProtoWriter.WriteInt32(obj.id, writer);
@@ -33,7 +33,7 @@ namespace com.obrevel.xy.proto
                 // accepts that form as well as packed. A null or empty list writes nothing.
                 foreach (int num in obj.itemId)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
             }
@@ -42,7 +42,7 @@ namespace com.obrevel.xy.proto
                 // Written unpacked like field 2, one field-3 header per element.
                 foreach (int num in obj.itemCount)
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
             }
@@ -50,17 +50,17 @@ namespace com.obrevel.xy.proto
             // keeps its existing value.
             if (obj.playerExp != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.playerExp, writer);
             }
             if (obj.petExp != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.petExp, writer);
             }
             if (obj.silver != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.silver, writer);
             }
 			// Extension data kept by Read is written after all known fields. Protobuf readers
@@ -127,7 +127,7 @@ namespace com.obrevel.xy.proto
                         // In packed form the block's length bounds the loop. HasSubValue turns
                         // false once that length is used up, so an empty block adds no elements.
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             itemIds.Add(reader.ReadInt32());
                         // The token must be the one returned by the matching StartSubItem; ending
                         // the sub-item puts the reader back in the enclosing message.
@@ -156,7 +156,7 @@ namespace com.obrevel.xy.proto
                             continue;
                         }
                         SubItemToken itemCountToken = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             itemCounts.Add(reader.ReadInt32());
                         ProtoReader.EndSubItem(itemCountToken, reader);
                         continue;
@@ -349,12 +349,12 @@ namespace com.obrevel.xy.proto
             // keeps its old value for that total.
             if (obj.depositTotal != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.depositTotal, writer);
             }
             if (obj.newDepositTotal != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.newDepositTotal, writer);
             }
 			ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -420,7 +420,7 @@ namespace com.obrevel.xy.proto
             // reader.
             if (obj.seconds != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.seconds, writer);
             }
 			ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -592,7 +592,7 @@ namespace com.obrevel.xy.proto
             // A zero amount is not written.
             if (obj.amount != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.amount, writer);
             }
             string nickname = obj.nickname;
@@ -740,7 +740,7 @@ namespace com.obrevel.xy.proto
             // A zero type is not written.
             if (obj.type != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.type, writer);
             }
             // Each item is written as its own length-delimited field-3 record, one header per
@@ -759,19 +759,19 @@ namespace com.obrevel.xy.proto
             // refreshable flag.
             if (obj.refreshable)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(obj.refreshable, writer);
             }
 
             if (obj.refreshFee != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.refreshFee, writer);
             }
             // Fields 5 and 6 follow the same rule: a zero value is omitted.
             if (obj.fallGroupId != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.fallGroupId, writer);
             }
 			ProtoWriter.AppendExtensionData((IExtensible) obj, writer);

@@ -11,7 +11,7 @@ namespace com.obrevel.xy.proto
         /// key must name exactly one type. A case whose cast names the wrong type still compiles,
         /// but it reads the stream with that other type's layout.
         /// </summary>
-        protected internal override System.Object Deserialize(int key, System.Object value, ProtoBuf.ProtoReader source)
+        protected override System.Object Deserialize(int key, System.Object value, ProtoBuf.ProtoReader source)
         {
             // Keys run from 0 to 745 with no gaps, one per record type (746 in all), in
             // alphabetical order of full type name with letter case not deciding the order. All

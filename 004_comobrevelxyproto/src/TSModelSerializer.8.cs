@@ -15,22 +15,22 @@ namespace com.obrevel.xy.proto
       // absent and leaves the member at its default.
       if (pb.id != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.id, pbw);
       }
       if (pb.propsCount != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.propsCount, pbw);
       }
       if (pb.maxGrade != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.maxGrade, pbw);
       }
       if (pb.exp != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.exp, pbw);
       }
       // A null string and an empty string are both skipped, so after a round trip either one reads
@@ -131,22 +131,22 @@ namespace com.obrevel.xy.proto
       }
       if (pb.id != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.id, pbw);
       }
       if (pb.rideAction != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.rideAction, pbw);
       }
       if (pb.ridePrice != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.ridePrice, pbw);
       }
       if (pb.rideSpeed != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.rideSpeed, pbw);
       }
       // A float that equals zero is omitted, and so is negative zero, because it compares equal to
@@ -168,7 +168,7 @@ namespace com.obrevel.xy.proto
         // produce three field-6 entries, and readers here accept that form as well as packed.
         for (int i = 0; i < len; i++)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, pbw);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, pbw);
           global::ProtoBuf.ProtoWriter.WriteInt32(seq[i], pbw);
         }
       }
@@ -178,7 +178,7 @@ namespace com.obrevel.xy.proto
         var len = seq.Count;
         for (int i = 0; i < len; i++)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, pbw);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, pbw);
           global::ProtoBuf.ProtoWriter.WriteInt32(seq[i], pbw);
         }
       }
@@ -208,7 +208,7 @@ namespace com.obrevel.xy.proto
         var len = seq.Count;
         for (int i = 0; i < len; i++)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, pbw);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, pbw);
           global::ProtoBuf.ProtoWriter.WriteInt32(seq[i], pbw);
         }
       }
@@ -281,7 +281,7 @@ namespace com.obrevel.xy.proto
             // StartSubItem bounds reading to the packed block's length; EndSubItem must be called
             // afterwards so the reader resumes exactly after it.
             var obj = global::ProtoBuf.ProtoReader.StartSubItem(pbr);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, pbr))
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, pbr))
             {
               list.Add(pbr.ReadInt32());
             }
@@ -311,7 +311,7 @@ namespace com.obrevel.xy.proto
           if (pbr.WireType == global::ProtoBuf.WireType.String)
           {
             var obj = global::ProtoBuf.ProtoReader.StartSubItem(pbr);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, pbr))
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, pbr))
             {
               list.Add(pbr.ReadInt32());
             }
@@ -399,7 +399,7 @@ namespace com.obrevel.xy.proto
           if (pbr.WireType == global::ProtoBuf.WireType.String)
           {
             var obj = global::ProtoBuf.ProtoReader.StartSubItem(pbr);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, pbr))
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, pbr))
             {
               list.Add(pbr.ReadInt32());
             }
@@ -515,12 +515,12 @@ namespace com.obrevel.xy.proto
       // kept as extension data.
       if (pb.openGrade != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.openGrade, pbw);
       }
       if (pb.id != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.id, pbw);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)pb, pbw);
@@ -574,27 +574,27 @@ namespace com.obrevel.xy.proto
       }
       if (pb.id != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.id, pbw);
       }
       if (pb.skillLimit != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.skillLimit, pbw);
       }
       if (pb.cmpBigRatio != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.cmpBigRatio, pbw);
       }
       if (pb.cmpMiddleRatio != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.cmpMiddleRatio, pbw);
       }
       if (pb.cmpSmallRatio != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.cmpSmallRatio, pbw);
       }
       if (pb.parts != null)
@@ -603,7 +603,7 @@ namespace com.obrevel.xy.proto
         var len = seq.Count;
         for (int i = 0; i < len; i++)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, pbw);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, pbw);
           global::ProtoBuf.ProtoWriter.WriteInt32(seq[i], pbw);
         }
       }
@@ -670,7 +670,7 @@ namespace com.obrevel.xy.proto
           if (pbr.WireType == global::ProtoBuf.WireType.String)
           {
             var obj = global::ProtoBuf.ProtoReader.StartSubItem(pbr);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, pbr))
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, pbr))
             {
               list.Add(pbr.ReadInt32());
             }
@@ -713,24 +713,24 @@ namespace com.obrevel.xy.proto
       }
       if (pb.petDrawPrizeId != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.petDrawPrizeId, pbw);
       }
       if (pb.remainCount != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.remainCount, pbw);
       }
       if (pb.type != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.type, pbw);
       }
       // This id is a 64-bit integer, so it is written with WriteInt64 and must be read back with
       // ReadInt64 to avoid truncation.
       if (pb.id != (long)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt64(pb.id, pbw);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)pb, pbw);
@@ -813,32 +813,32 @@ namespace com.obrevel.xy.proto
       }
       if (pb.nature != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.nature, pbw);
       }
       if (pb.power != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.power, pbw);
       }
       if (pb.agility != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.agility, pbw);
       }
       if (pb.intelligence != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.intelligence, pbw);
       }
       if (pb.endurance != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.endurance, pbw);
       }
       if (pb.spirit != (int)0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, pbw);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, pbw);
         global::ProtoBuf.ProtoWriter.WriteInt32(pb.spirit, pbw);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)pb, pbw);

@@ -8,7 +8,7 @@ namespace com.obrevel.xy.proto
         /// value is null, an instance is created only when needed. Field 1 is a nested
         /// GeneralResponse; fields 2 to 7 are plain int32 values.
         /// </summary>
-        private static global::com.obrevel.xy.proto.PetQualificationDto ReadPetQualificationDto(global::com.obrevel.xy.proto.PetQualificationDto value, global::ProtoBuf.ProtoReader source)
+        private static global::com.obrevel.xy.proto.PetQualificationDto Read(global::com.obrevel.xy.proto.PetQualificationDto value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the
@@ -37,7 +37,7 @@ namespace com.obrevel.xy.proto
                             // EndSubItem must then be called with the same token, or the outer
                             // loop would resume at the wrong offset.
                             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::com.obrevel.xy.proto.GeneralResponse tmp9 = com.obrevel.xy.proto.TSModelSerializer.ReadGeneralResponse(tmp8, source);
+                            global::com.obrevel.xy.proto.GeneralResponse tmp9 = com.obrevel.xy.proto.TSModelSerializer.Read(tmp8, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
                             // The parent is replaced only when the nested read produced an object,
                             // so a null result never clears an existing parent.
@@ -144,7 +144,7 @@ namespace com.obrevel.xy.proto
         /// Writes PetSkill's single nested field. Only the exact type is accepted; a subclass
         /// instance throws instead of being written without its extra members.
         /// </summary>
-        private static void WritePetSkill(global::com.obrevel.xy.proto.PetSkill instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::com.obrevel.xy.proto.PetSkill instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (instance.GetType() != typeof(global::com.obrevel.xy.proto.PetSkill))
             {
@@ -159,7 +159,7 @@ namespace com.obrevel.xy.proto
                 // The token ties the length prefix to this nested body. Every StartSubItem needs a
                 // matching EndSubItem on the same writer before the next field is written.
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp2, dest);
-                com.obrevel.xy.proto.TSModelSerializer.WriteSkill(tmp2, dest);
+                com.obrevel.xy.proto.TSModelSerializer.Write(tmp2, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
 
@@ -172,7 +172,7 @@ namespace com.obrevel.xy.proto
         /// Reads a PetSkill, merging into value when one is passed. Field 1 is the nested Skill;
         /// any other field number goes to extension data.
         /// </summary>
-        private static global::com.obrevel.xy.proto.PetSkill ReadPetSkill(global::com.obrevel.xy.proto.PetSkill value, global::ProtoBuf.ProtoReader source)
+        private static global::com.obrevel.xy.proto.PetSkill Read(global::com.obrevel.xy.proto.PetSkill value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -191,7 +191,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // The current parentPetSkill is handed to ReadSkill so repeated
                             // occurrences of field 1 merge rather than replace.
-                            global::com.obrevel.xy.proto.Skill tmp9 = com.obrevel.xy.proto.TSModelSerializer.ReadSkill(tmp8, source);
+                            global::com.obrevel.xy.proto.Skill tmp9 = com.obrevel.xy.proto.TSModelSerializer.Read(tmp8, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
                             global::com.obrevel.xy.proto.Skill tmp10 = (global::com.obrevel.xy.proto.Skill)tmp9; if (tmp10 != null) value.parentPetSkill = tmp10;
                         }
@@ -225,7 +225,7 @@ namespace com.obrevel.xy.proto
         /// header per element. The reader also accepts the packed form, so either encoding from a
         /// peer decodes the same way.
         /// </summary>
-        private static void WritePetSkillDto(global::com.obrevel.xy.proto.PetSkillDto instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::com.obrevel.xy.proto.PetSkillDto instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (instance.GetType() != typeof(global::com.obrevel.xy.proto.PetSkillDto))
             {
@@ -236,7 +236,7 @@ namespace com.obrevel.xy.proto
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp2, dest);
-                com.obrevel.xy.proto.TSModelSerializer.WriteGeneralResponse(tmp2, dest);
+                com.obrevel.xy.proto.TSModelSerializer.Write(tmp2, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // A null list writes nothing, and an empty list also writes nothing. The reader cannot
@@ -263,7 +263,7 @@ namespace com.obrevel.xy.proto
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    com.obrevel.xy.proto.TSModelSerializer.WriteSkillSeriesDto(item, dest);
+                    com.obrevel.xy.proto.TSModelSerializer.Write(item, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -284,7 +284,7 @@ namespace com.obrevel.xy.proto
         /// Reads a PetSkillDto. Each list field is read according to the wire type actually
         /// received for that field, not according to how this writer encodes it.
         /// </summary>
-        private static global::com.obrevel.xy.proto.PetSkillDto ReadPetSkillDto(global::com.obrevel.xy.proto.PetSkillDto value, global::ProtoBuf.ProtoReader source)
+        private static global::com.obrevel.xy.proto.PetSkillDto Read(global::com.obrevel.xy.proto.PetSkillDto value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -301,7 +301,7 @@ namespace com.obrevel.xy.proto
                             }
                             global::com.obrevel.xy.proto.GeneralResponse tmp14 = value.parentPetSkillDto;
                             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::com.obrevel.xy.proto.GeneralResponse tmp15 = com.obrevel.xy.proto.TSModelSerializer.ReadGeneralResponse(tmp14, source);
+                            global::com.obrevel.xy.proto.GeneralResponse tmp15 = com.obrevel.xy.proto.TSModelSerializer.Read(tmp14, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
                             global::com.obrevel.xy.proto.GeneralResponse tmp16 = (global::com.obrevel.xy.proto.GeneralResponse)tmp15; if (tmp16 != null) value.parentPetSkillDto = tmp16;
                         }
@@ -375,7 +375,7 @@ namespace com.obrevel.xy.proto
                             do
                             {
                                 global::ProtoBuf.SubItemToken token17 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                global::com.obrevel.xy.proto.SkillSeriesDto tmp12 = com.obrevel.xy.proto.TSModelSerializer.ReadSkillSeriesDto(null, source);
+                                global::com.obrevel.xy.proto.SkillSeriesDto tmp12 = com.obrevel.xy.proto.TSModelSerializer.Read((global::com.obrevel.xy.proto.SkillSeriesDto)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token17, source);
                                 tmp3.Add(tmp12);
                             }
@@ -447,7 +447,7 @@ namespace com.obrevel.xy.proto
         /// values are skipped, so a recipe whose fields are all zero produces an empty body apart
         /// from any extension data.
         /// </summary>
-        private static void WritePetSpecialPetCompose(global::com.obrevel.xy.proto.PetSpecialPetCompose instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::com.obrevel.xy.proto.PetSpecialPetCompose instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (instance.GetType() != typeof(global::com.obrevel.xy.proto.PetSpecialPetCompose))
             {
@@ -494,7 +494,7 @@ namespace com.obrevel.xy.proto
         /// Reads a PetSpecialPetCompose by merging into value when given. Fields 1 to 6 map to id,
         /// petId1, petId2, resultPetId, composeMaterialId and composeMaterialNum.
         /// </summary>
-        private static global::com.obrevel.xy.proto.PetSpecialPetCompose ReadPetSpecialPetCompose(global::com.obrevel.xy.proto.PetSpecialPetCompose value, global::ProtoBuf.ProtoReader source)
+        private static global::com.obrevel.xy.proto.PetSpecialPetCompose Read(global::com.obrevel.xy.proto.PetSpecialPetCompose value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -598,7 +598,7 @@ namespace com.obrevel.xy.proto
         /// Writes a PetSpecialRaceCompose. Its layout matches the pet recipe except for field 2
         /// (petId) and field 3 (raceId). Zero values are omitted.
         /// </summary>
-        private static void WritePetSpecialRaceCompose(global::com.obrevel.xy.proto.PetSpecialRaceCompose instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::com.obrevel.xy.proto.PetSpecialRaceCompose instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (instance.GetType() != typeof(global::com.obrevel.xy.proto.PetSpecialRaceCompose))
             {
@@ -641,7 +641,7 @@ namespace com.obrevel.xy.proto
         /// Reads a PetSpecialRaceCompose. Its field numbers must mirror WritePetSpecialRaceCompose
         /// exactly.
         /// </summary>
-        private static global::com.obrevel.xy.proto.PetSpecialRaceCompose ReadPetSpecialRaceCompose(global::com.obrevel.xy.proto.PetSpecialRaceCompose value, global::ProtoBuf.ProtoReader source)
+        private static global::com.obrevel.xy.proto.PetSpecialRaceCompose Read(global::com.obrevel.xy.proto.PetSpecialRaceCompose value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -742,7 +742,7 @@ namespace com.obrevel.xy.proto
         /// Writes a PetUpgradeNotify: field 1 is oldGrade as a varint, and field 2 is the nested
         /// playerPet. An oldGrade of 0 is not written.
         /// </summary>
-        private static void WritePetUpgradeNotify(global::com.obrevel.xy.proto.PetUpgradeNotify instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::com.obrevel.xy.proto.PetUpgradeNotify instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (instance.GetType() != typeof(global::com.obrevel.xy.proto.PetUpgradeNotify))
             {
@@ -759,7 +759,7 @@ namespace com.obrevel.xy.proto
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp6, dest);
-                com.obrevel.xy.proto.TSModelSerializer.WriteSimplePetDto(tmp6, dest);
+                com.obrevel.xy.proto.TSModelSerializer.Write(tmp6, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
 
@@ -769,7 +769,7 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// Reads a PetUpgradeNotify, merging a repeated field 2 into the existing playerPet.
         /// </summary>
-        private static global::com.obrevel.xy.proto.PetUpgradeNotify ReadPetUpgradeNotify(global::com.obrevel.xy.proto.PetUpgradeNotify value, global::ProtoBuf.ProtoReader source)
+        private static global::com.obrevel.xy.proto.PetUpgradeNotify Read(global::com.obrevel.xy.proto.PetUpgradeNotify value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -797,7 +797,7 @@ namespace com.obrevel.xy.proto
                             }
                             global::com.obrevel.xy.proto.SimplePetDto tmp14 = value.playerPet;
                             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::com.obrevel.xy.proto.SimplePetDto tmp15 = com.obrevel.xy.proto.TSModelSerializer.ReadSimplePetDto(tmp14, source);
+                            global::com.obrevel.xy.proto.SimplePetDto tmp15 = com.obrevel.xy.proto.TSModelSerializer.Read(tmp14, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
                             // playerPet is assigned only when the nested read produced an object.
                             global::com.obrevel.xy.proto.SimplePetDto tmp16 = (global::com.obrevel.xy.proto.SimplePetDto)tmp15; if (tmp16 != null) value.playerPet = tmp16;
@@ -832,7 +832,7 @@ namespace com.obrevel.xy.proto
         /// Fixed32, which is always 4 bytes whatever the value. sceneId and the player ids are
         /// varints.
         /// </summary>
-        private static void WritePlanWalkPointNotify(global::com.obrevel.xy.proto.PlanWalkPointNotify instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::com.obrevel.xy.proto.PlanWalkPointNotify instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (instance.GetType() != typeof(global::com.obrevel.xy.proto.PlanWalkPointNotify))
             {
@@ -878,7 +878,7 @@ namespace com.obrevel.xy.proto
         /// Reads a PlanWalkPointNotify. Fields 2 to 4 are read with ReadSingle, so the sender must
         /// use the Fixed32 float encoding for them.
         /// </summary>
-        private static global::com.obrevel.xy.proto.PlanWalkPointNotify ReadPlanWalkPointNotify(global::com.obrevel.xy.proto.PlanWalkPointNotify value, global::ProtoBuf.ProtoReader source)
+        private static global::com.obrevel.xy.proto.PlanWalkPointNotify Read(global::com.obrevel.xy.proto.PlanWalkPointNotify value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -994,7 +994,7 @@ namespace com.obrevel.xy.proto
         /// fields 3 and 4 are lists of nested messages with one length-delimited entry per item.
         /// Fields are written in ascending number order.
         /// </summary>
-        private static void WritePlayerActiveDto(global::com.obrevel.xy.proto.PlayerActiveDto instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::com.obrevel.xy.proto.PlayerActiveDto instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (instance.GetType() != typeof(global::com.obrevel.xy.proto.PlayerActiveDto))
             {
@@ -1005,7 +1005,7 @@ namespace com.obrevel.xy.proto
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp2, dest);
-                com.obrevel.xy.proto.TSModelSerializer.WriteGeneralResponse(tmp2, dest);
+                com.obrevel.xy.proto.TSModelSerializer.Write(tmp2, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // A point of 0 is omitted, and the reader then leaves the member at 0.
@@ -1024,7 +1024,7 @@ namespace com.obrevel.xy.proto
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    com.obrevel.xy.proto.TSModelSerializer.WriteActiveEventNotify(item, dest);
+                    com.obrevel.xy.proto.TSModelSerializer.Write(item, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -1037,7 +1037,7 @@ namespace com.obrevel.xy.proto
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    com.obrevel.xy.proto.TSModelSerializer.WriteActiveProcessNotify(item, dest);
+                    com.obrevel.xy.proto.TSModelSerializer.Write(item, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }

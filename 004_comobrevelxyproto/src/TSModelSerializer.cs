@@ -25,7 +25,7 @@ namespace com.obrevel.xy.proto {
             // any negative value, for example -1, takes ten bytes.
             d = (a).id;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             c = (a).name;
@@ -41,12 +41,12 @@ namespace com.obrevel.xy.proto {
             }
             d = (a).minGrade;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             d = (a).maxCount;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             // Repeated ints are written unpacked, with one header and one varint per element. Read
@@ -58,7 +58,7 @@ namespace com.obrevel.xy.proto {
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
                     ProtoWriter.WriteInt32(val, b);
                 }
             }
@@ -68,13 +68,13 @@ namespace com.obrevel.xy.proto {
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
                     ProtoWriter.WriteInt32(val, b);
                 }
             }
             d = (a).exitSceneId;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             // The float test uses ==, so -0f is treated as zero and skipped, while NaN compares
@@ -102,7 +102,7 @@ namespace com.obrevel.xy.proto {
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(14, WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
                     ProtoWriter.WriteInt32(val, b);
                 }
             }
@@ -112,7 +112,7 @@ namespace com.obrevel.xy.proto {
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(15, WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
                     ProtoWriter.WriteInt32(val, b);
                 }
             }
@@ -122,23 +122,23 @@ namespace com.obrevel.xy.proto {
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(16, WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
                     ProtoWriter.WriteInt32(val, b);
                 }
             }
             d = (a).toSceneId;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             d = (a).easyFallGroupId;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             d = (a).hardFallGroupId;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(19, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(19, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             list = (a).easyItemIdShowcase;
@@ -147,7 +147,7 @@ namespace com.obrevel.xy.proto {
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(22, WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
                     ProtoWriter.WriteInt32(val, b);
                 }
             }
@@ -157,13 +157,13 @@ namespace com.obrevel.xy.proto {
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(23, WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(23, WireType.Variant, b);
                     ProtoWriter.WriteInt32(val, b);
                 }
             }
             d = (a).minHardGrade;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(24, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(24, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             list = (a).hardPassPets;
@@ -172,18 +172,18 @@ namespace com.obrevel.xy.proto {
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(25, WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(25, WireType.Variant, b);
                     ProtoWriter.WriteInt32(val, b);
                 }
             }
             d = (a).easyPoint;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(26, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(26, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             d = (a).hardPoint;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(27, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(27, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             // Unknown fields captured by Read are written back after all known fields. This lets
@@ -301,7 +301,7 @@ namespace com.obrevel.xy.proto {
                             // The packed run is read until the sub-item's length is used up.
                             // EndSubItem then checks that the reader finished exactly at its end.
                             SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Varint, b)) {
+                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
                                 // 整型数组
                                 list.Add(b.ReadInt32());
                             }
@@ -328,7 +328,7 @@ namespace com.obrevel.xy.proto {
                             } while(b.TryReadFieldHeader(fieldNumber));
                         } else {
                             SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Varint, b)) {
+                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
                                 // 整型数组
                                 list.Add(b.ReadInt32());
                             }
@@ -391,7 +391,7 @@ namespace com.obrevel.xy.proto {
                             } while(b.TryReadFieldHeader(fieldNumber));
                         } else {
                             SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Varint, b)) {
+                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
                                 // 整型数组
                                 list.Add(b.ReadInt32());
                             }
@@ -418,7 +418,7 @@ namespace com.obrevel.xy.proto {
                             } while(b.TryReadFieldHeader(fieldNumber));
                         } else {
                             SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Varint, b)) {
+                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
                                 // 整型数组
                                 list.Add(b.ReadInt32());
                             }
@@ -445,7 +445,7 @@ namespace com.obrevel.xy.proto {
                             } while(b.TryReadFieldHeader(fieldNumber));
                         } else {
                             SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Varint, b)) {
+                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
                                 // 整型数组
                                 list.Add(b.ReadInt32());
                             }
@@ -499,7 +499,7 @@ namespace com.obrevel.xy.proto {
                             } while(b.TryReadFieldHeader(fieldNumber));
                         } else {
                             SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Varint, b)) {
+                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
                                 // 整型数组
                                 list.Add(b.ReadInt32());
                             }
@@ -526,7 +526,7 @@ namespace com.obrevel.xy.proto {
                             } while(b.TryReadFieldHeader(fieldNumber));
                         } else {
                             SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Varint, b)) {
+                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
                                 // 整型数组
                                 list.Add(b.ReadInt32());
                             }
@@ -562,7 +562,7 @@ namespace com.obrevel.xy.proto {
                             } while(b.TryReadFieldHeader(fieldNumber));
                         } else {
                             SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Varint, b)) {
+                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
                                 // 整型数组
                                 list.Add(b.ReadInt32());
                             }
@@ -696,22 +696,22 @@ namespace com.obrevel.xy.proto {
             }
             d = (a).id;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             d = (a).putGold;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             d = (a).rate;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             d = (a).extraGold;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             // Element order within each list is preserved on the wire. Nothing here keeps the
@@ -722,7 +722,7 @@ namespace com.obrevel.xy.proto {
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
                     ProtoWriter.WriteInt32(val, b);
                 }
             }
@@ -732,7 +732,7 @@ namespace com.obrevel.xy.proto {
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
                     ProtoWriter.WriteInt32(val, b);
                 }
             }
@@ -742,7 +742,7 @@ namespace com.obrevel.xy.proto {
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
                     ProtoWriter.WriteInt32(val, b);
                 }
             }
@@ -825,7 +825,7 @@ namespace com.obrevel.xy.proto {
                             } while(b.TryReadFieldHeader(fieldNumber));
                         } else {
                             SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Varint, b)) {
+                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
                                 // 整型数组
                                 list.Add(b.ReadInt32());
                             }
@@ -852,7 +852,7 @@ namespace com.obrevel.xy.proto {
                             } while(b.TryReadFieldHeader(fieldNumber));
                         } else {
                             SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Varint, b)) {
+                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
                                 // 整型数组
                                 list.Add(b.ReadInt32());
                             }
@@ -879,7 +879,7 @@ namespace com.obrevel.xy.proto {
                             } while(b.TryReadFieldHeader(fieldNumber));
                         } else {
                             SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Varint, b)) {
+                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
                                 // 整型数组
                                 list.Add(b.ReadInt32());
                             }
@@ -918,29 +918,29 @@ namespace com.obrevel.xy.proto {
             }
             d = (a).stairId;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             d = (a).localRank;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             d = (a).joinCount;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             d = (a).score;
             if(d != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
                 ProtoWriter.WriteInt32(d, b);
             }
             // A false flag is skipped like any other default, so it is written only when true, as
             // varint 1.
             bool flag = (a).crossStatus;
             if(flag) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
                 ProtoWriter.WriteBoolean(flag, b);
             }
             // Retained unknown fields follow the known ones.

@@ -7,6 +7,17 @@ namespace com.obrevel.xy.proto
 
     public sealed partial class TSModelSerializer : TypeModel
     {
+        private static readonly Dictionary<Type, int> knownTypes;
+
+        /// <summary>
+        /// Answers the key of a type from knownTypes, or -1 for a type this model does not know.
+        /// </summary>
+        protected override int GetKeyImpl(Type key)
+        {
+            int value;
+            return knownTypes.TryGetValue(key, out value) ? value : -1;
+        }
+
         /// <summary>
         /// Runs once, before first use of TSModelSerializer, and fills the type-to-key table. If
         /// any Add here throws, the type initializer fails and every later use of TSModelSerializer

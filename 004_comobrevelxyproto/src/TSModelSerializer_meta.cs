@@ -125,7 +125,7 @@ namespace com.obrevel.xy.proto {
 			int num = instance.id;
 			if (num != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				// Negative values are written as sign-extended ten-byte varints: -1 takes ten
 				// bytes, 1 takes one.
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -137,7 +137,7 @@ namespace com.obrevel.xy.proto {
 				// writes nothing.
 				foreach (int num2 in list)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 				}
 			}
@@ -184,7 +184,7 @@ namespace com.obrevel.xy.proto {
 						SubItemToken subItemToken = ProtoReader.StartSubItem(source);
 						// HasSubValue stays true until the packed block's length is used up; an
 						// empty block adds nothing.
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							list.Add(source.ReadInt32());
 						}
@@ -234,7 +234,7 @@ namespace com.obrevel.xy.proto {
 			int num = instance.id;
 			if (num != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			List<long> list = instance.needExp;
@@ -242,7 +242,7 @@ namespace com.obrevel.xy.proto {
 			{
 				foreach (long num2 in list)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					// needExp elements are 64-bit varints of up to ten bytes. For example, 300
 					// encodes as AC 02.
 					global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
@@ -253,14 +253,14 @@ namespace com.obrevel.xy.proto {
 			{
 				foreach (int num3 in list3)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 				}
 			}
 			int num4 = instance.petGrowBaseExp;
 			if (num4 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 			}
 			List<int> list5 = instance.openEquipmentPart;
@@ -268,7 +268,7 @@ namespace com.obrevel.xy.proto {
 			{
 				foreach (int num5 in list5)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
 				}
 			}
@@ -312,7 +312,7 @@ namespace com.obrevel.xy.proto {
 					if (source.WireType == WireType.String)
 					{
 						SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							// ReadInt64 matches the 64-bit elements that Write emits for needExp.
 							list.Add(source.ReadInt64());
@@ -346,7 +346,7 @@ namespace com.obrevel.xy.proto {
 					if (source.WireType == WireType.String)
 					{
 						SubItemToken subItemToken2 = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							list2.Add(source.ReadInt32());
 						}
@@ -389,7 +389,7 @@ namespace com.obrevel.xy.proto {
 					if (source.WireType == WireType.String)
 					{
 						SubItemToken subItemToken3 = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							list3.Add(source.ReadInt32());
 						}
@@ -436,7 +436,7 @@ namespace com.obrevel.xy.proto {
 			int num = instance.id;
 			if (num != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			string text = instance.desc;
@@ -449,25 +449,25 @@ namespace com.obrevel.xy.proto {
 			int num2 = instance.openConsumeGold;
 			if (num2 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 			}
 			int num3 = instance.preHoleId;
 			if (num3 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 			}
 			int num4 = instance.cdTime;
 			if (num4 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 			}
 			int num5 = instance.addRateMulit;
 			if (num5 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
 			}
 			int num6 = instance.resetGold;
@@ -476,13 +476,13 @@ namespace com.obrevel.xy.proto {
 				// Field numbers 7 and 9 are not part of this message. If incoming data carries
 				// them, Read keeps them as unknown fields and AppendExtensionData writes them
 				// back.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
 			}
 			int num7 = instance.intimate;
 			if (num7 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -616,7 +616,7 @@ namespace com.obrevel.xy.proto {
 			int num = instance.id;
 			if (num != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			string text = instance.desc;
@@ -628,32 +628,32 @@ namespace com.obrevel.xy.proto {
 			int num2 = instance.consumeGold;
 			if (num2 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 			}
 			int num3 = instance.rateMulit;
 			if (num3 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 			}
 			bool flag = instance.vip;
 			// Only true is written. False is the default and adds no bytes.
 			if (flag)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 			}
 			int num4 = instance.intimateMulit;
 			if (num4 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 			}
 			int num5 = instance.consumeSilver;
 			if (num5 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -774,13 +774,13 @@ namespace com.obrevel.xy.proto {
 			int num = instance.id;
 			if (num != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			int num2 = instance.status;
 			if (num2 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -850,7 +850,7 @@ namespace com.obrevel.xy.proto {
 			int num = instance.intimate;
 			if (num != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -922,13 +922,13 @@ namespace com.obrevel.xy.proto {
 			int num = instance.petId;
 			if (num != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			int num2 = instance.petCount;
 			if (num2 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 			}
 			GeneralResponse generalResponse = instance.parentPetItem;
