@@ -3,26 +3,12 @@ using System.Collections.Generic;
 using ProtoBuf;
 using com.obrevel.xy.modules.active.data;
 using com.obrevel.xy.modules.active.dto;
-using com.obrevel.xy.modules.beforegame;
-using com.obrevel.xy.modules.chat.dto;
-using com.obrevel.xy.modules.common.data;
-using com.obrevel.xy.modules.common.dto;
-using com.obrevel.xy.modules.equipment.dto;
 using com.obrevel.xy.modules.friend.dto;
-using com.obrevel.xy.modules.help.dto;
-using com.obrevel.xy.modules.horse.dto;
-using com.obrevel.xy.modules.mail.dto;
 using com.obrevel.xy.modules.notice.dto;
 using com.obrevel.xy.modules.pet.dto;
-using com.obrevel.xy.modules.pk.dto;
 using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.modules.player.data.skill;
-using com.obrevel.xy.modules.player.data.store;
 using com.obrevel.xy.modules.player.dto;
-using com.obrevel.xy.modules.player.dto.mission;
-using com.obrevel.xy.modules.player.dto.store;
-using com.obrevel.xy.modules.rank.dto;
-using com.obrevel.xy.modules.war.dto;
 
 namespace com.obrevel.xy.proto
 {

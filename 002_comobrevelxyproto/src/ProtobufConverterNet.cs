@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using com.obrevel.framework.proto;
 
 
 namespace com.obrevel.xy.proto

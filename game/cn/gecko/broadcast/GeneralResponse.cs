@@ -1,0 +1,6 @@
+namespace cn.gecko.broadcast
+{
+    public class GeneralResponse
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace com.obrevel.xy.modules.friend.dto
+{
+    public class FriendRelationDto
+    {
+    }
+}

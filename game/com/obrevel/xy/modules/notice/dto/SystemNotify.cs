@@ -1,0 +1,6 @@
+namespace com.obrevel.xy.modules.notice.dto
+{
+    public class SystemNotify
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace com.obrevel.xy.modules.player.data.props
+{
+    public class PropsParam
+    {
+        public int probability;
+    }
+}

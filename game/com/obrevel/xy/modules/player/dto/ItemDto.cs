@@ -1,0 +1,6 @@
+namespace com.obrevel.xy.modules.player.dto
+{
+    public class ItemDto
+    {
+    }
+}
