@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public static class Utility
+{
+    /// <summary>
+    /// A copy of prefab placed under parent at the local position (x, y, z).
+    /// </summary>
+    public static GameObject AddChild(GameObject parent, GameObject prefab, int x, int y, int z)
+    {
+        GameObject child = NGUITools.AddChild(parent, prefab);
+        child.transform.localPosition = new Vector3(x, y, z);
+        return child;
+    }
+}

@@ -1,0 +1,63 @@
+// Stand-in for the Unity engine's Transform: an object's place in the named hierarchy (parent,
+// children, Find by name or path) and its local position, rotation angles and scale.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Transform : Component
+    {
+        private Transform mParent;
+        private readonly List<Transform> mChildren = new List<Transform>();
+
+        public Vector3 localPosition;
+        public Vector3 localEulerAngles;
+        public Vector3 localScale = Vector3.one;
+
+        /// <summary>
+        /// Setting it moves this object to the end of the new parent's children.
+        /// </summary>
+        public Transform parent
+        {
+            get { return mParent; }
+            set
+            {
+                if (mParent != null)
+                    mParent.mChildren.Remove(this);
+                mParent = value;
+                if (value != null)
+                    value.mChildren.Add(this);
+            }
+        }
+
+        public int childCount
+        {
+            get { return mChildren.Count; }
+        }
+
+        public Transform GetChild(int index)
+        {
+            return mChildren[index];
+        }
+
+        /// <summary>
+        /// The child of that name, or with "a/b" the grandchild b under child a.
+        /// </summary>
+        public Transform Find(string name)
+        {
+            Transform found = this;
+            foreach (string part in name.Split('/'))
+            {
+                Transform parentOfPart = found;
+                found = parentOfPart.mChildren.Find(c => c.name == part) ?? Engine.MissingChild(parentOfPart, part);
+                if (found == null)
+                    return null;
+            }
+            return found;
+        }
+
+        public Transform FindChild(string name)
+        {
+            return Find(name);
+        }
+    }
+}
