@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using com.obrevel.xy.proto;
 using Xunit;
 using Game = com.obrevel.xy.modules;
@@ -8,11 +7,6 @@ public class ConverterTests
 {
     static readonly TSModelSerializer Model = new TSModelSerializer();
     static readonly ProtobufConverterNet Converter = new ProtobufConverterNet();
-
-    static T Read<T>(byte[] bytes)
-    {
-        return (T)Model.Deserialize(new MemoryStream(bytes), null, typeof(T));
-    }
 
     static GoldWelfareDto Welfare(int id, int stat)
     {
@@ -30,7 +24,7 @@ public class ConverterTests
         byte[] bytes = SerializerTests.Write(Model, message);
 
         var game = new Game.active.dto.PlayerGoldWelfareDto();
-        Converter.PlayerGoldWelfareDtoConverter_fillFrom(game, Read<PlayerGoldWelfareDto>(bytes));
+        Converter.PlayerGoldWelfareDtoConverter_fillFrom(game, SerializerTests.Read<PlayerGoldWelfareDto>(bytes));
         Assert.Equal(2, game.payWelfares[0].stat);
         Assert.Single(game.payWelfares[0].items);
         Assert.Equal(3, game.consumeWelfares[0].id);
@@ -48,7 +42,7 @@ public class ConverterTests
         byte[] bytes = SerializerTests.Write(Model, message);
 
         var game = new Game.player.data.skill.SkillParam_19();
-        Converter.SkillParam_19Converter_fillFrom(game, Read<SkillParam_19>(bytes));
+        Converter.SkillParam_19Converter_fillFrom(game, SerializerTests.Read<SkillParam_19>(bytes));
         Assert.Equal("atk*2", game.formula);
         Assert.Equal(new[] { 3 }, game.round);
         Assert.Equal(50, game.probability);
