@@ -1,3 +1,7 @@
+using System.Text.RegularExpressions;
+using com.obrevel.xy.modules.player.data;
+using com.obrevel.xy.modules.player.dto;
+using com.obrevel.xy.services;
 using UnityEngine;
 
 public static class AppUtils
@@ -17,5 +21,53 @@ public static class AppUtils
     {
         T component = go.GetComponent<T>();
         return component != null ? component : go.AddComponent<T>();
+    }
+
+    /// <summary>
+    /// The text with each "{}" replaced by the next of args.
+    /// </summary>
+    public static string toText(string text, params object[] args)
+    {
+        int next = 0;
+        return Regex.Replace(text, @"\{\}", m => next < args.Length ? args[next++].ToString() : m.Value);
+    }
+
+    /// <summary>
+    /// The game setting of that id (StaticConfig).
+    /// </summary>
+    public static int GetStaticConfigValue(int id)
+    {
+        return DataCache.getDtoByCls<StaticConfig>(id).value;
+    }
+
+    /// <summary>
+    /// The sprite of the frame that an item of that quality wears.
+    /// </summary>
+    public static string GetIconQualityName(int quality)
+    {
+        return "quality_" + quality;
+    }
+
+    /// <summary>
+    /// Whether the player may buy power points count more times today, which the VIP level
+    /// limits; if not, a red tip says so.
+    /// </summary>
+    public static bool CheckNeedBuyPowerPoint(int count)
+    {
+        if (PlayerModel.Instance.GetPlayer().boughtPointTime + count > PlayerModel.Instance.GetVip().vip.buyPointTime)
+        {
+            TipManager.AddRedTip(I18nMessagesManager.gettext("今日购买体力次数已用完"));
+            return false;
+        }
+        return true;
+    }
+
+    /// <summary>
+    /// Buys power points; the server refuses with its reason, else pushes the new wealth.
+    /// </summary>
+    public static void BuyPowerPoint()
+    {
+        ServiceRequestAction.requestServer(PlayerService.buyPoint(), I18nMessagesManager.gettext("购买体力"), e =>
+            PlayerModel.Instance.GetPlayer().boughtPointTime = ((XYPlayerDto)e).boughtPointTime);
     }
 }

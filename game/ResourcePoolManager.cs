@@ -1,13 +1,24 @@
+using System;
 using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
 
 /// <summary>
 /// Hands out the UI prefabs by their resource path. The prefab files are not part of this build, so
-/// a path gives a blank prefab named after its last part, made on first use and kept.
+/// a path gives a blank prefab named after its last part, made on first use and kept. A component
+/// that code gets from a copy of one stands for the prefab's own: it is added then, wired as
+/// AddPrefabComponent wires it, with its parts under the copy.
 /// </summary>
 public class ResourcePoolManager
 {
     public static readonly ResourcePoolManager Instance = new ResourcePoolManager();
+
+    /// <summary>
+    /// Marks a prefab that SpawnUIPrefab handed out, and each copy of it.
+    /// </summary>
+    public class Prefab : MonoBehaviour
+    {
+    }
 
     private readonly Dictionary<string, GameObject> mPrefabs = new Dictionary<string, GameObject>();
 
@@ -17,8 +28,53 @@ public class ResourcePoolManager
         if (!mPrefabs.TryGetValue(path, out prefab))
         {
             prefab = new GameObject(path.Substring(path.LastIndexOf('/') + 1));
+            prefab.AddComponent<Prefab>();
             mPrefabs.Add(path, prefab);
         }
         return prefab;
+    }
+
+    /// <summary>
+    /// The game component of that type on a copy of a spawned prefab, added as the prefab holds it;
+    /// null for another object or type.
+    /// </summary>
+    public static Component PrefabComponent(GameObject go, Type type)
+    {
+        if (go.GetComponents<Prefab>().Length == 0 || !typeof(MonoBehaviour).IsAssignableFrom(type) || type.Assembly != typeof(Prefab).Assembly)
+            return null;
+        return AddPrefabComponent(go, type, go.transform);
+    }
+
+    /// <summary>
+    /// Puts the component on go as a prefab holds it: each public field of a Component, GameObject
+    /// or Transform type gets a blank object named after the field (a part, a child of go; a
+    /// GameObject or Transform, under beside), and a game component made so gets its own fields
+    /// too; then go wakes.
+    /// </summary>
+    public static Component AddPrefabComponent(GameObject go, Type type, Transform beside)
+    {
+        bool active = go.activeSelf;
+        go.SetActive(false);
+        Component c = go.AddComponent(type);
+        Wire(c, beside);
+        go.SetActive(active);
+        return c;
+    }
+
+    private static void Wire(Component c, Transform beside)
+    {
+        foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+        {
+            Type t = f.FieldType;
+            bool part = typeof(Component).IsAssignableFrom(t) && t != typeof(Transform);
+            if (f.GetValue(c) != null || !(part || t == typeof(Transform) || t == typeof(GameObject)))
+                continue;
+            GameObject blank = new GameObject(f.Name);
+            blank.transform.parent = part ? c.transform : beside;
+            Component added = part ? blank.AddComponent(t) : null;
+            f.SetValue(c, part ? added : t == typeof(Transform) ? (object)blank.transform : blank);
+            if (added != null && t.Assembly == typeof(Prefab).Assembly)
+                Wire(added, blank.transform);
+        }
     }
 }

@@ -4,41 +4,59 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using com.obrevel.xy.modules.player.dto;
+using com.obrevel.xy.services;
 using UnityEngine;
 
 namespace XY.Host
 {
     /// <summary>
     /// Does Unity's part for 001's components: keeps the scene under one root, runs its frames, stands
-    /// for the prefabs and the inspector, and passes input on as NGUI does. Run takes one command line
-    /// and gives back what it printed.
+    /// for the prefabs and the inspector, and passes input on as NGUI does; and starts the game as its
+    /// boot does, joined to the server stand-in. Run takes one command line and gives back what it
+    /// printed.
     /// </summary>
     public class Host
     {
         public const string Commands = "open <Class> [<parent> [<name>]] | add <path> <Class> | set <target> <member> <value> | "
             + "call <target> <method> [<arg>...] | send <path> <message> [<arg>] | click <path> | press <path> true|false | "
-            + "drag <path> <dx> <dy> | step [<frames>] | show [<path>] | quit";
+            + "drag <path> <dx> <dy> | step [<frames>] | show [<path>] | push <event> [<arg>...] | quit";
 
         private static readonly Assembly[] Assemblies = { typeof(MyTabBar).Assembly, typeof(UIWidget).Assembly, typeof(GameObject).Assembly };
 
         public readonly GameObject root = new GameObject("Scene");
+        public readonly GameServer server;
         private readonly StringBuilder mOut = new StringBuilder();
 
         /// <summary>
-        /// In the scene, a child that Transform.Find looks for is made blank, and so is a widget that
-        /// GetComponent or GetComponentInChildren looks for; a message that reaches a blank object is
-        /// printed, as no script takes it.
+        /// In the scene, a child that Transform.Find looks for is made blank, and so is a widget,
+        /// layout or collider that GetComponent or GetComponentInChildren looks for; a game component
+        /// that code gets from a copy of a spawned prefab is the prefab's own; a message that reaches
+        /// a blank object is printed, as no script takes it. Then the game starts: the static data is
+        /// read, the layers are made, the game is joined to the server and the player logs in.
         /// </summary>
         public Host()
         {
             Engine.childMissing = (parent, name) => InScene(parent.gameObject) ? Blank(name, parent).transform : null;
-            Engine.componentMissing = (go, type, inChildren) =>
-                InScene(go) && typeof(UIWidget).IsAssignableFrom(type) ? (inChildren ? Blank(type.Name, go.transform) : go).AddComponent(type) : null;
+            Engine.componentMissing = (go, type, inChildren) => !InScene(go) ? null : ResourcePoolManager.PrefabComponent(go, type)
+                ?? (BlankPart(type) ? (inChildren ? Blank(type.Name, go.transform) : go).AddComponent(type) : null);
             Engine.unreceived = (go, method, arg) =>
             {
                 if (InScene(go) && go.GetComponents<MonoBehaviour>().Length == 0)
                     mOut.AppendFormat("{0} got {1}({2}); no script takes it\n", PathOf(go), method, arg);
             };
+            DataCache.Load();
+            LayerManager.Instance.Setup(root);
+            server = new GameServer();
+            server.push = ServiceRequestAction.OnNotify;
+            ServiceRequestAction.connection = server.Handle;
+            ServiceRequestAction.requestServer(PlayerService.login(), string.Empty, e => PlayerModel.Instance.SetPlayer((XYPlayerDto)e));
+            Engine.Step(root);
+        }
+
+        private static bool BlankPart(Type type)
+        {
+            return typeof(UIWidget).IsAssignableFrom(type) || typeof(Collider).IsAssignableFrom(type) || type == typeof(UITable) || type == typeof(UIGrid);
         }
 
         public string Run(string line)
@@ -90,32 +108,21 @@ namespace XY.Host
             }
             else if (command == "show")
                 Show(a.Count > 1 ? Find(a[1]).transform : root.transform, 0, 0);
+            else if (command == "push")
+                Invoke(new object[] { server }, a[1], a.GetRange(2, a.Count - 2));
             else if (command != string.Empty)
                 mOut.AppendLine(Commands);
         }
 
         /// <summary>
-        /// Puts an object with the component under parent, standing for the component's prefab: each
-        /// public field of a Component or GameObject type gets a blank object named after the field (a
-        /// part, a child; a GameObject or Transform, beside it), then the object wakes.
+        /// Puts an object with the component under parent, standing for the component's prefab as
+        /// ResourcePoolManager.AddPrefabComponent does, its GameObject and Transform parts beside it.
         /// </summary>
         public GameObject Open(string className, GameObject parent, string name)
         {
-            Type type = TypeOf(className);
             GameObject go = new GameObject(name);
-            go.SetActive(false);
             go.transform.parent = parent.transform;
-            Component c = go.AddComponent(type);
-            foreach (FieldInfo f in type.GetFields(BindingFlags.Public | BindingFlags.Instance))
-            {
-                Type t = f.FieldType;
-                bool part = typeof(Component).IsAssignableFrom(t) && t != typeof(Transform);
-                if (f.GetValue(c) != null || !(part || t == typeof(Transform) || t == typeof(GameObject)))
-                    continue;
-                GameObject blank = Blank(f.Name, part ? go.transform : parent.transform);
-                f.SetValue(c, part ? blank.AddComponent(t) : t == typeof(Transform) ? (object)blank.transform : blank);
-            }
-            go.SetActive(true);
+            ResourcePoolManager.AddPrefabComponent(go, TypeOf(className), parent.transform);
             return go;
         }
 
@@ -245,10 +252,14 @@ namespace XY.Host
         /// </summary>
         private void Call(string spec, string name, List<string> args)
         {
-            object target = Target(spec);
-            foreach (object owner in Owners(target))
+            Invoke(Owners(Target(spec)), name, args, TypeOf(spec, false));
+        }
+
+        private void Invoke(IEnumerable<object> owners, string name, List<string> args, Type staticType = null)
+        {
+            foreach (object owner in owners)
             {
-                foreach (MethodInfo m in (owner != null ? owner.GetType() : TypeOf(spec)).GetMethods(Flags(owner)))
+                foreach (MethodInfo m in (owner != null ? owner.GetType() : staticType).GetMethods(Flags(owner)))
                 {
                     ParameterInfo[] ps = m.GetParameters();
                     if (m.Name != name || m.IsGenericMethodDefinition || args.Count > ps.Length || ps.Skip(args.Count).Any(p => !p.HasDefaultValue))

@@ -1,15 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
 using cn.gecko.broadcast;
-using com.game.view.messagebox;
-using cn.gecko.ui;
 using com.game.module.core;
-using com.game.view.tip;
-using cn.gecko.xy.util;
-using com.game.manager;
 using com.game.data;
-using com.game.module.map;
-using com.game.sound;
 
 /// <summary>
 /// Screen for picking a dungeon's difficulty, previewing its drops and stamina cost, and starting

@@ -7,10 +7,8 @@ using cn.gecko.player.data;
 using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.services;
 using cn.gecko.broadcast;
-using com.obrevel.xy.modules.player.cmds;
 
 using com.obrevel.xy.modules.scene.data;
-using com.obrevel.xy.modules.world.dto;
 using com.obrevel.xy.modules.scene.dto;
 
 /// <summary>

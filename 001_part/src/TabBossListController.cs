@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using com.obrevel.xy.modules.scene.data;
 using com.obrevel.xy.services;
 using cn.gecko.broadcast;
-using cn.gecko.common.dto;
 using com.obrevel.xy.modules.scene.dto;
 using com.obrevel.xy.modules.pet.data;
 using com.obrevel.xy.modules.player.data;

@@ -1,7 +1,6 @@
 using UnityEngine;
 using com.obrevel.xy.modules.copy.dto;
 using System.Collections.Generic;
-using com.obrevel.xy.modules.copy.cmds;
 using com.obrevel.xy.modules.copy.data;
 
 /// <summary>

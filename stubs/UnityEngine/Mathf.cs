@@ -18,6 +18,16 @@ namespace UnityEngine
             return a > b ? a : b;
         }
 
+        public static int Max(int a, int b)
+        {
+            return a > b ? a : b;
+        }
+
+        public static int FloorToInt(float f)
+        {
+            return (int)System.Math.Floor(f);
+        }
+
         public static float Clamp01(float value)
         {
             return value < 0f ? 0f : (value > 1f ? 1f : value);

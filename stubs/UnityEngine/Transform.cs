@@ -1,10 +1,12 @@
 // Stand-in for the Unity engine's Transform: an object's place in the named hierarchy (parent,
-// children, Find by name or path) and its local position, rotation angles and scale.
+// children, Find by name or path, enumerated as its children) and its local position, rotation
+// angles and scale.
+using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class Transform : Component
+    public class Transform : Component, IEnumerable
     {
         private Transform mParent;
         private readonly List<Transform> mChildren = new List<Transform>();
@@ -58,6 +60,22 @@ namespace UnityEngine
         public Transform FindChild(string name)
         {
             return Find(name);
+        }
+
+        /// <summary>
+        /// Turns the object by these angles in degrees about its own axes.
+        /// </summary>
+        public void Rotate(float xAngle, float yAngle, float zAngle)
+        {
+            localEulerAngles = localEulerAngles + new Vector3(xAngle, yAngle, zAngle);
+        }
+
+        /// <summary>
+        /// The children as they are now, so that a child may leave while they are walked.
+        /// </summary>
+        public IEnumerator GetEnumerator()
+        {
+            return mChildren.ToArray().GetEnumerator();
         }
     }
 }

@@ -1,0 +1,60 @@
+using UnityEngine;
+
+/// <summary>
+/// The screens under the UI layer: the main UI, and the module windows that the Proxy*Module
+/// classes open and close by the module's name.
+/// </summary>
+public class UIManager
+{
+    public static readonly UIManager Instance = new UIManager();
+
+    /// <summary>
+    /// The main UI, made on first use.
+    /// </summary>
+    public GameObject GetMainUIObj()
+    {
+        GameObject main = Window("MainUI");
+        if (main == null)
+        {
+            main = new GameObject("MainUI");
+            main.transform.parent = LayerManager.Instance.getUILayer().transform;
+        }
+        return main;
+    }
+
+    public void ShowMainUI()
+    {
+        GetMainUIObj().SetActive(true);
+    }
+
+    /// <summary>
+    /// Opens a module's window, spawned from its prefab, named after the module; the window the
+    /// module already has is closed first. The caller gets its screen from the window.
+    /// </summary>
+    public GameObject OpenModule(string moduleName)
+    {
+        CloseModule(moduleName);
+        GameObject prefab = ResourcePoolManager.Instance.SpawnUIPrefab("Prefabs/Module/" + moduleName) as GameObject;
+        GameObject window = NGUITools.AddChild(LayerManager.Instance.getUILayer(), prefab);
+        window.name = moduleName;
+        return window;
+    }
+
+    public void CloseModule(string moduleName)
+    {
+        GameObject window = Window(moduleName);
+        if (window != null)
+            NGUITools.Destroy(window);
+    }
+
+    /// <summary>
+    /// The window of that name under the UI layer, or null.
+    /// </summary>
+    public GameObject Window(string name)
+    {
+        foreach (Transform t in LayerManager.Instance.getUILayer().transform)
+            if (t.name == name)
+                return t.gameObject;
+        return null;
+    }
+}

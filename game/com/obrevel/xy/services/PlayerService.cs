@@ -1,0 +1,26 @@
+using cn.gecko.broadcast;
+
+namespace com.obrevel.xy.services
+{
+    /// <summary>
+    /// The player's requests.
+    /// </summary>
+    public static class PlayerService
+    {
+        /// <summary>
+        /// Logs the player in; answers the XYPlayerDto.
+        /// </summary>
+        public static GeneralRequest login()
+        {
+            return new GeneralRequest("player.login");
+        }
+
+        /// <summary>
+        /// Buys power points with gold.
+        /// </summary>
+        public static GeneralRequest buyPoint()
+        {
+            return new GeneralRequest("player.buyPoint");
+        }
+    }
+}

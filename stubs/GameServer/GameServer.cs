@@ -1,0 +1,230 @@
+// Stand-in for the game's server, which is not part of this code. It keeps one player's
+// server-side state, read at start from ServerState.json beside it, and answers each request by its
+// action name from that state and the request's arguments, changing the state as the request says;
+// what the state refuses is answered with an ErrorResponse that says why. The changes that the game
+// listens for are pushed through push. The static data is the game's own (DataCache).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
+using cn.gecko.broadcast;
+using com.obrevel.xy.modules;
+using com.obrevel.xy.modules.copy.data;
+using com.obrevel.xy.modules.copy.dto;
+using com.obrevel.xy.modules.player.data;
+using com.obrevel.xy.modules.player.dto;
+using com.obrevel.xy.modules.scene.data;
+using com.obrevel.xy.modules.scene.dto;
+
+public class GameServer
+{
+    /// <summary>
+    /// The player's server-side state: the player, their dungeons with the one kept in progress
+    /// (0 for none) and its difficulty, and the field bosses.
+    /// </summary>
+    public class State
+    {
+        public XYPlayerDto player;
+        public List<PlayerSimpleCopyDto> copys;
+        public int keepCopyId;
+        public int keepChallengeType;
+        public List<SceneBossDto> sceneBosses;
+    }
+
+    /// <summary>
+    /// The gold that a purchase of power points costs.
+    /// </summary>
+    public const int PointPrice = 20;
+
+    private static readonly JsonSerializerOptions Options = new JsonSerializerOptions { IncludeFields = true };
+
+    public readonly State state;
+
+    /// <summary>
+    /// Takes each push; the program joins it to the game.
+    /// </summary>
+    public Action<GeneralResponse> push;
+
+    public GameServer()
+    {
+        state = JsonSerializer.Deserialize<State>(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "ServerState.json")), Options);
+    }
+
+    /// <summary>
+    /// Answers a request. What goes out is a copy, as if it had crossed the network.
+    /// </summary>
+    public GeneralResponse Handle(GeneralRequest request)
+    {
+        object[] a = request.args;
+        switch (request.action)
+        {
+            case "player.login":
+                Push(SceneOf(state.player.sceneId));
+                return Clone(state.player);
+            case "player.buyPoint":
+                return BuyPoint();
+            case "copy.copyList":
+                return Clone(new PlayerCopyListDto { keepCopyId = state.keepCopyId, copys = state.copys });
+            case "copy.playerCopy":
+                return PlayerCopy((int)a[0]);
+            case "copy.challenge":
+                return Challenge((int)a[0], (int)a[1]);
+            case "copy.pauseCopy":
+                return PauseCopy();
+            case "copy.quitCopySchedule":
+                return QuitCopySchedule();
+            case "scene.transmit":
+                return Transmit((int)a[0]);
+            case "scene.sceneBossInfo":
+                DataList list = new DataList();
+                state.sceneBosses.ForEach(boss => list.items.Add(Clone(boss)));
+                return list;
+            default:
+                return Error("未知的请求：" + request.action);
+        }
+    }
+
+    /// <summary>
+    /// An event that no request of the client causes: the player has passed the dungeon they are
+    /// in, so its normal difficulty counts as passed.
+    /// </summary>
+    public void CopyPassed()
+    {
+        if (SceneMapOf(state.player.sceneId).sceneType != DungeonSceneType)
+            throw new InvalidOperationException("the player is in no dungeon");
+        Dungeon(state.player.sceneId).hasPassedBase = true;
+        Push(new CopyPassNotify());
+    }
+
+    /// <summary>
+    /// A dungeon's own scene has the dungeon's id and this type.
+    /// </summary>
+    private const int DungeonSceneType = 3;
+
+    private GeneralResponse BuyPoint()
+    {
+        XYPlayerDto player = state.player;
+        Vip vip = DataCache.getDtoByCls<Vip>(player.vip.vipId);
+        if (player.boughtPointTime >= vip.buyPointTime)
+            return Error("今日购买体力次数已用完");
+        if (player.wealth.gold < PointPrice)
+            return Error("元宝不足");
+        player.wealth.gold -= PointPrice;
+        player.wealth.point += vip.buyAddPoint;
+        player.boughtPointTime++;
+        Push(player.wealth);
+        return Clone(player);
+    }
+
+    private GeneralResponse PlayerCopy(int copyId)
+    {
+        PlayerSimpleCopyDto dungeon = Dungeon(copyId);
+        if (dungeon == null)
+            return Error("副本不存在");
+        return new PlayerCopyDto
+        {
+            copyId = copyId, lastTimes = dungeon.lastTimes, hasPassedBase = dungeon.hasPassedBase, keepCopyId = state.keepCopyId,
+            challengeType = state.keepChallengeType, buyVipChannengeTime = dungeon.buyVipChannengeTime,
+        };
+    }
+
+    /// <summary>
+    /// Enters a dungeon. The kept one is taken up again as it was; another one needs the grade of
+    /// its difficulty (hard also its normal difficulty passed), a time left and the stamina, which
+    /// it uses, and becomes the kept one.
+    /// </summary>
+    private GeneralResponse Challenge(int copyId, int challengeType)
+    {
+        Copy copy = DataCache.getDtoByCls<Copy>(copyId);
+        PlayerSimpleCopyDto dungeon = Dungeon(copyId);
+        XYPlayerDto player = state.player;
+        if (copy == null || dungeon == null)
+            return Error("副本不存在");
+        if (state.keepCopyId != copyId)
+        {
+            bool hard = challengeType == 2;
+            int point = hard ? copy.hardPoint : copy.easyPoint;
+            if (state.keepCopyId > 0)
+                return Error("请先放弃进行中的副本");
+            if (player.grade < (hard ? copy.minHardGrade : copy.minGrade))
+                return Error("等级不足，无法进入副本");
+            if (hard && !dungeon.hasPassedBase)
+                return Error("您还未通关普通难度副本");
+            if (dungeon.lastTimes <= 0)
+                return Error("今日挑战次数已用完");
+            if (player.wealth.point < point)
+                return Error("体力不足");
+            dungeon.lastTimes--;
+            player.wealth.point -= point;
+            state.keepCopyId = copyId;
+            state.keepChallengeType = challengeType;
+            Push(player.wealth);
+        }
+        player.sceneId = copyId;
+        return SceneOf(copyId);
+    }
+
+    private GeneralResponse PauseCopy()
+    {
+        if (SceneMapOf(state.player.sceneId).sceneType != DungeonSceneType)
+            return Error("不在副本中");
+        state.player.sceneId = DataCache.getDtoByCls<Copy>(state.player.sceneId).exitSceneId;
+        return SceneOf(state.player.sceneId);
+    }
+
+    private GeneralResponse QuitCopySchedule()
+    {
+        if (state.keepCopyId <= 0)
+            return Error("没有进行中的副本");
+        if (state.player.sceneId == state.keepCopyId)
+            state.player.sceneId = DataCache.getDtoByCls<Copy>(state.keepCopyId).exitSceneId;
+        state.keepCopyId = 0;
+        state.keepChallengeType = 0;
+        return SceneOf(state.player.sceneId);
+    }
+
+    /// <summary>
+    /// Sends the player to a scene their grade allows; the game is told by the scene's push.
+    /// </summary>
+    private GeneralResponse Transmit(int sceneId)
+    {
+        SceneMap map = SceneMapOf(sceneId);
+        if (map == null)
+            return Error("场景不存在");
+        if (state.player.grade < map.grade)
+            return Error("等级不足，无法前往该场景");
+        state.player.sceneId = sceneId;
+        Push(SceneOf(sceneId));
+        return SceneOf(sceneId);
+    }
+
+    private PlayerSimpleCopyDto Dungeon(int copyId)
+    {
+        return state.copys.Find(c => c.copyId == copyId);
+    }
+
+    private static SceneMap SceneMapOf(int sceneId)
+    {
+        return DataCache.getDtoByCls<SceneMap>(sceneId);
+    }
+
+    private static SceneDto SceneOf(int sceneId)
+    {
+        return new SceneDto { id = sceneId, name = SceneMapOf(sceneId).name };
+    }
+
+    private static ErrorResponse Error(string message)
+    {
+        return new ErrorResponse { message = message };
+    }
+
+    private void Push(GeneralResponse notify)
+    {
+        push(Clone(notify));
+    }
+
+    private static T Clone<T>(T o)
+    {
+        return (T)JsonSerializer.Deserialize(JsonSerializer.Serialize(o, o.GetType(), Options), o.GetType(), Options);
+    }
+}
