@@ -10,7 +10,7 @@ namespace XY.Host
         public static void Main()
         {
             Host host = new Host();
-            Console.WriteLine("XY host: open, add, set, call, send, click, press, drag, step, show, quit");
+            Console.WriteLine("XY host: open, add, set, call, send, click, press, drag, step, show, push, quit");
             while (true)
             {
                 if (!Console.IsInputRedirected)
