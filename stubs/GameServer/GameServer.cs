@@ -16,7 +16,7 @@ using com.obrevel.xy.modules.player.dto;
 using com.obrevel.xy.modules.scene.data;
 using com.obrevel.xy.modules.scene.dto;
 
-public class GameServer
+public partial class GameServer
 {
     /// <summary>
     /// The player's server-side state: the player, their dungeons with the one kept in progress
