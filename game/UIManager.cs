@@ -9,7 +9,7 @@ public class UIManager
     public static readonly UIManager Instance = new UIManager();
 
     /// <summary>
-    /// The main UI, made on first use.
+    /// The main UI, made on first use with the screens it holds.
     /// </summary>
     public GameObject GetMainUIObj()
     {

@@ -33,7 +33,7 @@ namespace XY.Host
         /// layout or collider that GetComponent or GetComponentInChildren looks for; a game component
         /// that code gets from a copy of a spawned prefab is the prefab's own; a message that reaches
         /// a blank object is printed, as no script takes it. Then the game starts: the static data is
-        /// read, the layers are made, the game is joined to the server and the player logs in.
+        /// read, the layers are made, the game is joined to the server, the player logs in and the main UI shows.
         /// </summary>
         public Host()
         {
@@ -52,6 +52,7 @@ namespace XY.Host
             ServiceRequestAction.connection = server.Handle;
             ServiceRequestAction.requestServer(PlayerService.login(), string.Empty, e => PlayerModel.Instance.SetPlayer((XYPlayerDto)e));
             Engine.Step(root);
+            UIManager.Instance.ShowMainUI();
         }
 
         private static bool BlankPart(Type type)
