@@ -1,4 +1,5 @@
 using System.Text.RegularExpressions;
+using com.obrevel.xy.modules.pet.dto;
 using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.modules.player.dto;
 using com.obrevel.xy.services;
@@ -69,5 +70,77 @@ public static class AppUtils
     {
         ServiceRequestAction.requestServer(PlayerService.buyPoint(), I18nMessagesManager.gettext("购买体力"), e =>
             PlayerModel.Instance.GetPlayer().boughtPointTime = ((XYPlayerDto)e).boughtPointTime);
+    }
+
+    /// <summary>
+    /// The colour in NGUI's code, "[ffffff]text[-]", of a colour given as the number 0xffffff.
+    /// </summary>
+    public static string createColorText(string text, uint color)
+    {
+        return createColorText(text, color.ToString("x6"));
+    }
+
+    /// <summary>
+    /// The game setting of that id, or defaultValue where the data holds none.
+    /// </summary>
+    public static int GetStaticConfigValue(int id, int defaultValue)
+    {
+        StaticConfig config = DataCache.getDtoByCls<StaticConfig>(id);
+        return config != null ? config.value : defaultValue;
+    }
+
+    /// <summary>
+    /// The factor of the game's rules of that id (GameFactor), or 0 where the data holds none.
+    /// </summary>
+    public static float getBaseFactor(int id)
+    {
+        return getBaseFactor(id, 0f);
+    }
+
+    public static float getBaseFactor(int id, float defaultValue)
+    {
+        GameFactor factor = DataCache.getDtoByCls<GameFactor>(id);
+        return factor != null ? factor.value : defaultValue;
+    }
+
+    private static readonly string[] PetQualityColors = { "ffffff", "5cd880", "4cadff", "bc7bff", "ffc939" };
+    private static readonly string[] PetEffectColors = { "white", "green", "blue", "purple", "orange" };
+
+    /// <summary>
+    /// A pet's quality is its level, from 1 (white) to 5 (orange), as the pet draw colours them.
+    /// </summary>
+    private static int PetQuality(PetDto dto)
+    {
+        return Mathf.Max(1, Mathf.Min(dto.level, PetQualityColors.Length));
+    }
+
+    public static string GetColorByPetQuality(PetDto dto)
+    {
+        return PetQualityColors[PetQuality(dto) - 1];
+    }
+
+    /// <summary>
+    /// The colour's name in the names of the effects played on a pet.
+    /// </summary>
+    public static string GetEffectColor(PetDto dto)
+    {
+        return PetEffectColors[PetQuality(dto) - 1];
+    }
+
+    /// <summary>
+    /// The sprite of the frame that a pet of its quality wears.
+    /// </summary>
+    public static string GetPetQualityUIAtlasName(PetDto dto)
+    {
+        return GetIconQualityName(PetQuality(dto));
+    }
+
+    /// <summary>
+    /// Shows the help of that id (Help): its title and its text.
+    /// </summary>
+    public static void ShowHelpWindow(int id)
+    {
+        Help help = DataCache.getDtoByCls<Help>(id);
+        WindowManager.openConfirmWindowUserDefault(help.title, string.Join("\n", help.content), I18nMessagesManager.gettext("确定"), null, null);
     }
 }

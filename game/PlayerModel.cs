@@ -47,6 +47,8 @@ public class PlayerModel
     public void UpdateWealth(WealthNotify notify)
     {
         mPlayer.wealth = notify;
+        if (OnWealthChanged != null)
+            OnWealthChanged(notify);
     }
 
     public bool IsAutoHangUp()
@@ -88,5 +90,28 @@ public class PlayerModel
     public int GetLastAutoGameTimes()
     {
         return mPlayer.gameOnHookDto.lastAutoGameTimes;
+    }
+
+    public delegate void OnWealthChangedDelegate(WealthNotify notify);
+
+    /// <summary>
+    /// Told of each wealth push.
+    /// </summary>
+    public event OnWealthChangedDelegate OnWealthChanged;
+
+    /// <summary>
+    /// Whether the pet of that id starts the player's battles.
+    /// </summary>
+    public bool isPetInBattleLineFirst(string petId)
+    {
+        return mPlayer.lineupDto.first.Contains(petId);
+    }
+
+    /// <summary>
+    /// Whether the pet of that id waits on the bench of the player's battle line.
+    /// </summary>
+    public bool isPetInBattleLineBench(string petId)
+    {
+        return mPlayer.lineupDto.bench.Contains(petId);
     }
 }

@@ -2,19 +2,8 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 
-using com.obrevel.xy.modules.model.pet;
 using com.obrevel.xy.modules.pet.data;
-using com.obrevel.xy.modules.pet.data.enum_;
-using com.obrevel.xy.modules.backpack.item;
-using com.obrevel.xy.modules.model.backpack;
-using com.obrevel.xy.modules.activity.data;
-using com.obrevel.xy.modules.equip.data;
-using com.obrevel.xy.modules.activity.view;
-using com.obrevel.xy.modules.activity;
 using com.obrevel.xy.modules.pet.dto;
-using com.obrevel.xy.object_;
-using com.obrevel.xy.modules.model.skill;
-using com.obrevel.xy.modules.skill.dto;
 
 
 /// <summary>
@@ -177,7 +166,7 @@ public class MaterialChosePanel : MonoBehaviour {
 			}
 			_summary.setCurrentPage(page);
 			pageLabel.text = _summary.getCurrentPage() + "/" + _summary.getTotalPage();
-			Range range = _summary.getRange();
+			com.obrevel.xy.modules.Range range = _summary.getRange();
 			int start = (int)(range.start);
 			int end = (int)(range.end);
 			int count = 0;

@@ -1,14 +1,6 @@
 using UnityEngine;
-using com.obrevel.xy.modules.model.pet;
 using com.obrevel.xy.modules.pet.data;
-using com.obrevel.xy.modules.equip.data;
-using com.obrevel.xy.modules.tips.proxy;
-using com.obrevel.xy.modules.activity.view;
-using com.obrevel.xy.modules.skill.data;
-using com.obrevel.xy.modules.model.skill;
-using com.obrevel.xy.modules.skill.dto;
 using com.obrevel.xy.modules.pet.dto;
-using com.obrevel.xy.object_;
 
 /// <summary>
 /// One selectable material pet in MaterialChosePanel; selection state lives in the parent list, the

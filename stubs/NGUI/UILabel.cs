@@ -27,4 +27,12 @@ public class UILabel : UIWidget
             return new Vector2(longest, lines.Length);
         }
     }
+
+    /// <summary>
+    /// The text's size before the transform's scale.
+    /// </summary>
+    public Vector2 relativeSize
+    {
+        get { return size; }
+    }
 }

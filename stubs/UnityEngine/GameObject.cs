@@ -22,6 +22,14 @@ namespace UnityEngine
 
         public Transform transform { get; private set; }
 
+        /// <summary>
+        /// The object itself, as a component's gameObject is its object.
+        /// </summary>
+        public GameObject gameObject
+        {
+            get { return this; }
+        }
+
         public bool activeSelf
         {
             get { return mActive; }

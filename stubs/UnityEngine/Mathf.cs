@@ -32,5 +32,11 @@ namespace UnityEngine
         {
             return value < 0f ? 0f : (value > 1f ? 1f : value);
         }
+    
+
+        public static int Min(int a, int b)
+        {
+            return a < b ? a : b;
+        }
     }
 }

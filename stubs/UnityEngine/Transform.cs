@@ -77,5 +77,23 @@ namespace UnityEngine
         {
             return mChildren.ToArray().GetEnumerator();
         }
+    
+
+        /// <summary>
+        /// The position in the world: the local positions added up the hierarchy (the objects here
+        /// are placed without their parents' scale or angles).
+        /// </summary>
+        public Vector3 position
+        {
+            get { return mParent == null ? localPosition : mParent.position + localPosition; }
+        }
+
+        /// <summary>
+        /// A direction in the world, as position places it: unchanged.
+        /// </summary>
+        public Vector3 TransformDirection(Vector3 direction)
+        {
+            return direction;
+        }
     }
 }

@@ -1,0 +1,32 @@
+using UnityEngine;
+
+/// <summary>
+/// The god altar (GodAltarController), where a pet devours others to level up or advance.
+/// </summary>
+public static class ProxyGodAltarModule
+{
+    private const string ModuleName = "GodAltarModule";
+
+    /// <summary>
+    /// The altar's prefab holds a background for each of its six material cells.
+    /// </summary>
+    private const int MaterialCount = 6;
+
+    public static void Open()
+    {
+        GodAltarController altar = UIManager.Instance.OpenModule(ModuleName).GetComponent<GodAltarController>();
+        altar.petBgList = new System.Collections.Generic.List<GameObject>();
+        for (int i = 0; i < MaterialCount; i++)
+        {
+            GameObject bg = new GameObject("petBg" + i);
+            bg.transform.parent = altar.petGroup.transform.parent;
+            altar.petBgList.Add(bg);
+        }
+        altar.Open();
+    }
+
+    public static void Close()
+    {
+        UIManager.Instance.CloseModule(ModuleName);
+    }
+}
