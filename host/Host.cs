@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using System.Text;
 using com.obrevel.xy.modules.player.dto;
@@ -51,6 +52,7 @@ namespace XY.Host
             server.push = ServiceRequestAction.OnNotify;
             ServiceRequestAction.connection = server.Handle;
             ServiceRequestAction.requestServer(PlayerService.login(), string.Empty, e => PlayerModel.Instance.SetPlayer((XYPlayerDto)e));
+            ServiceRequestAction.requestServer(PetService.petCage(), string.Empty, e => PetCageModel.Instance.SetPetCage((com.obrevel.xy.modules.pet.dto.PetCageDto)e));
             Engine.Step(root);
             UIManager.Instance.ShowMainUI();
         }
@@ -267,7 +269,7 @@ namespace XY.Host
                         continue;
                     object result = m.Invoke(owner, ps.Select((p, i) => i < args.Count ? Parse(args[i], p.ParameterType) : p.DefaultValue).ToArray());
                     if (m.ReturnType != typeof(void))
-                        mOut.AppendLine(Convert.ToString(result, CultureInfo.InvariantCulture));
+                        mOut.AppendLine(Text(result));
                     return;
                 }
             }
@@ -313,10 +315,38 @@ namespace XY.Host
                 return Find(s).GetComponents<Component>().First(c => t.IsInstanceOfType(c));
             if (t.IsPrimitive)
                 return Convert.ChangeType(s, t, CultureInfo.InvariantCulture);
+            if (typeof(Delegate).IsAssignableFrom(t))
+                return Callback(s, t);
             object o = Activator.CreateInstance(t);
             foreach (string pair in s.Split(','))
                 Set(o, t, pair.Substring(0, pair.IndexOf('=')), pair.Substring(pair.IndexOf('=') + 1));
             return o;
+        }
+
+        /// <summary>
+        /// A callback of type t that, when called, prints its name and its arguments.
+        /// </summary>
+        private Delegate Callback(string name, Type t)
+        {
+            ParameterExpression[] ps = t.GetMethod("Invoke").GetParameters().Select(p => Expression.Parameter(p.ParameterType)).ToArray();
+            Expression args = Expression.NewArrayInit(typeof(object), ps.Select(p => Expression.Convert(p, typeof(object))));
+            Action<object[]> print = a => mOut.AppendLine(name + " " + string.Join(" ", a.Select(Text)));
+            return Expression.Lambda(t, Expression.Invoke(Expression.Constant(print), args), ps).Compile();
+        }
+
+        /// <summary>
+        /// A value as the commands write it: a list one item a line, an object of another class as
+        /// its fields of a plain value that are set ("member=value,...").
+        /// </summary>
+        private static string Text(object value)
+        {
+            if (value == null || value is string || value.GetType().IsValueType || value is UnityEngine.Object)
+                return Convert.ToString(value, CultureInfo.InvariantCulture);
+            if (value is System.Collections.IEnumerable)
+                return string.Join("\n", ((System.Collections.IEnumerable)value).Cast<object>().Select(Text));
+            return string.Join(",", value.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)
+                .Where(f => f.FieldType == typeof(string) ? f.GetValue(value) != null : f.FieldType.IsValueType && !f.GetValue(value).Equals(Activator.CreateInstance(f.FieldType)))
+                .Select(f => f.Name + "=" + Convert.ToString(f.GetValue(value), CultureInfo.InvariantCulture)));
         }
 
         private static float Float(string s)

@@ -29,6 +29,11 @@ public partial class GameServer
         public int keepCopyId;
         public int keepChallengeType;
         public List<SceneBossDto> sceneBosses;
+
+        /// <summary>
+        /// The player's pets.
+        /// </summary>
+        public List<com.obrevel.xy.modules.pet.dto.PetDto> pets;
     }
 
     /// <summary>
@@ -79,6 +84,12 @@ public partial class GameServer
                 DataList list = new DataList();
                 state.sceneBosses.ForEach(boss => list.items.Add(Clone(boss)));
                 return list;
+            case "pet.petCage":
+                return Clone(new com.obrevel.xy.modules.pet.dto.PetCageDto { pets = state.pets });
+            case "pet.petDevour":
+            case "pet.devour":
+            case "pet.culture":
+                return Devour(request.action, (string)a[0], (string)a[1]);
             default:
                 return Error("未知的请求：" + request.action);
         }
