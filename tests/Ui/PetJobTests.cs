@@ -95,6 +95,10 @@ public class PetJobTests
         Assert.Equal(new[] { "p1", "p2", "p6", "p7", "p8", "p9", "p10" }, host.server.state.pets.Select(p => p.id));
         Assert.Equal("开始升级", Text(Altar + "/devourBtnLabel"));
         Assert.Equal("[549686]力量: [-]18", Text(Altar + "/PowerLabel"));
+
+        Run("send " + Altar + " OnShowHelp", "send " + Altar + " OnClose");
+        Assert.Equal("神坛", Text("UIRoot/UILayer/ConfirmWindow/TitleLbl"));
+        Assert.Null(UIManager.Instance.Window("GodAltarModule"));
     }
 
     [Fact]
