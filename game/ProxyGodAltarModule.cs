@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -15,7 +16,7 @@ public static class ProxyGodAltarModule
     public static void Open()
     {
         GodAltarController altar = UIManager.Instance.OpenModule(ModuleName).GetComponent<GodAltarController>();
-        altar.petBgList = new System.Collections.Generic.List<GameObject>();
+        altar.petBgList = new List<GameObject>();
         for (int i = 0; i < MaterialCount; i++)
         {
             GameObject bg = new GameObject("petBg" + i);

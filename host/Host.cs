@@ -34,7 +34,8 @@ namespace XY.Host
         /// layout or collider that GetComponent or GetComponentInChildren looks for; a game component
         /// that code gets from a copy of a spawned prefab is the prefab's own; a message that reaches
         /// a blank object is printed, as no script takes it. Then the game starts: the static data is
-        /// read, the layers are made, the game is joined to the server, the player logs in and the main UI shows.
+        /// read, the layers are made, the game is joined to the server, the player logs in, their pets are asked
+        /// for and the main UI shows.
         /// </summary>
         public Host()
         {
