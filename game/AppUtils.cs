@@ -70,4 +70,38 @@ public static class AppUtils
         ServiceRequestAction.requestServer(PlayerService.buyPoint(), I18nMessagesManager.gettext("购买体力"), e =>
             PlayerModel.Instance.GetPlayer().boughtPointTime = ((XYPlayerDto)e).boughtPointTime);
     }
+
+    /// <summary>
+    /// The game setting of that id, or defaultValue where the game has none.
+    /// </summary>
+    public static int GetStaticConfigValue(int id, int defaultValue)
+    {
+        StaticConfig config = DataCache.getDtoByCls<StaticConfig>(id);
+        return config != null ? config.value : defaultValue;
+    }
+
+    /// <summary>
+    /// Whether the player has that much silver; if not, a red tip says so.
+    /// </summary>
+    public static bool CheckSilverPass(int silver)
+    {
+        if (PlayerModel.Instance.GetWealth().silver >= silver)
+            return true;
+        TipManager.AddRedTip(I18nMessagesManager.gettext("银两不足"));
+        return false;
+    }
+
+    /// <summary>
+    /// The game setting that names the NPC outside the guild's scene who leads a guild member to
+    /// the guild's missions.
+    /// </summary>
+    private const int GuildMissionNpcConfig = 1435;
+
+    /// <summary>
+    /// That NPC; null where the game names none.
+    /// </summary>
+    public static com.obrevel.xy.modules.scene.data.Npc GetGuildNpcForMission()
+    {
+        return DataCache.getDtoByCls<com.obrevel.xy.modules.scene.data.Npc>(GetStaticConfigValue(GuildMissionNpcConfig, 0));
+    }
 }

@@ -1,3 +1,5 @@
+using System;
+using com.obrevel.xy.modules.mission.dto;
 using com.obrevel.xy.modules.scene.data;
 using com.obrevel.xy.services;
 using UnityEngine;
@@ -18,10 +20,7 @@ public class MissionGuidePathFinder
         Npc npc = DataCache.getDtoByCls<Npc>(npcId);
         if (npc == null)
             return;
-        if (WorldManager.Instance.getWorldModel().GetSceneDto().id == npc.sceneId)
-            WalkTo(npc);
-        else
-            ServiceRequestAction.requestServer(SceneService.transmit(npc.sceneId), string.Empty, e => WalkTo(npc));
+        FindNpc(npc, true);
     }
 
     private void WalkTo(Npc npc)
@@ -42,5 +41,60 @@ public class MissionGuidePathFinder
         GameObject hero = WorldManager.Instance.GetHeroView();
         if (hero != null)
             hero.GetComponent<PlayerView>().StopAndIdle();
+    }
+
+    /// <summary>
+    /// Told of the mission that the tracker now guides to.
+    /// </summary>
+    public event Action<PlayerMissionDto> changeMissionGuide;
+
+    private int mGuideMissionId;
+
+    /// <summary>
+    /// Leads the hero to the NPC: one in the current scene is walked to; with transmit, one in
+    /// another scene is reached by sending the player to its scene first.
+    /// </summary>
+    public void FindNpc(Npc npc, bool transmit)
+    {
+        if (WorldManager.Instance.getWorldModel().GetSceneDto().id == npc.sceneId)
+            WalkTo(npc);
+        else if (transmit)
+            ServiceRequestAction.requestServer(SceneService.transmit(npc.sceneId), string.Empty, e => WalkTo(npc));
+    }
+
+    /// <summary>
+    /// Leads the hero to the NPC that the player's mission leads to (MissionModel.GetMissionNpc).
+    /// </summary>
+    public void FindMissionDtoNpc(PlayerMissionDto missionDto)
+    {
+        Npc npc = MissionModel.GetMissionNpc(missionDto);
+        if (npc != null)
+            FindNpc(npc, true);
+    }
+
+    /// <summary>
+    /// Leads the hero on a cycle mission's way, which ends at its NPC as any mission's does.
+    /// </summary>
+    public void FindPath(PlayerMissionDto missionDto)
+    {
+        FindMissionDtoNpc(missionDto);
+    }
+
+    /// <summary>
+    /// Makes the mission the one the tracker guides to, and tells changeMissionGuide.
+    /// </summary>
+    public void UpdateMissioGuide(PlayerMissionDto missionDto)
+    {
+        mGuideMissionId = missionDto.missionId;
+        if (changeMissionGuide != null)
+            changeMissionGuide(missionDto);
+    }
+
+    /// <summary>
+    /// The id of the mission the tracker guides to, as UpdateMissioGuide kept it; 0 for none.
+    /// </summary>
+    public int GetPlayerPrefabInt()
+    {
+        return mGuideMissionId;
     }
 }

@@ -89,4 +89,16 @@ public class PlayerModel
     {
         return mPlayer.gameOnHookDto.lastAutoGameTimes;
     }
+
+    public delegate void OnPlayerUpgradeDelegate(XYPlayerDto playerDto);
+
+    /// <summary>
+    /// Told when the player's grade rises.
+    /// </summary>
+    public event OnPlayerUpgradeDelegate OnPlayerUpgrade;
+
+    public bool hasGuild()
+    {
+        return !string.IsNullOrEmpty(mPlayer.guildId);
+    }
 }

@@ -18,6 +18,7 @@ public class UIManager
         {
             main = new GameObject("MainUI");
             main.transform.parent = LayerManager.Instance.getUILayer().transform;
+            MissionGuidePanel(main);
         }
         return main;
     }
@@ -56,5 +57,23 @@ public class UIManager
             if (t.name == name)
                 return t.gameObject;
         return null;
+    }
+
+    /// <summary>
+    /// The mission tracker, a part of the main UI, as its prefab holds it: shown, with its button
+    /// to hide it, its missions in a column, its tween (still until clicked) moving it away to the
+    /// left and telling it when it stops.
+    /// </summary>
+    private static void MissionGuidePanel(GameObject main)
+    {
+        GameObject prefab = ResourcePoolManager.Instance.SpawnUIPrefab("Prefabs/Module/MissionGuidePanel/MissionGuidePanel") as GameObject;
+        MissionGuideController tracker = NGUITools.AddChild(main, prefab).GetComponent<MissionGuideController>();
+        tracker.name = "MissionGuidePanel";
+        tracker.btnOpen.SetActive(false);
+        tracker.missionTable.columns = 1;
+        tracker.showHideTween.enabled = false;
+        tracker.showHideTween.to = new Vector3(-300f, 0f, 0f);
+        tracker.showHideTween.eventReceiver = tracker.gameObject;
+        tracker.showHideTween.callWhenFinished = "tweenFinish";
     }
 }

@@ -11,4 +11,12 @@ public static class Utility
         child.transform.localPosition = new Vector3(x, y, z);
         return child;
     }
+
+    /// <summary>
+    /// A copy of prefab placed under parent.
+    /// </summary>
+    public static GameObject AddChild(GameObject parent, GameObject prefab)
+    {
+        return NGUITools.AddChild(parent, prefab);
+    }
 }

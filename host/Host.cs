@@ -51,6 +51,7 @@ namespace XY.Host
             server.push = ServiceRequestAction.OnNotify;
             ServiceRequestAction.connection = server.Handle;
             ServiceRequestAction.requestServer(PlayerService.login(), string.Empty, e => PlayerModel.Instance.SetPlayer((XYPlayerDto)e));
+            MissionManager.Instance.Setup();
             Engine.Step(root);
             UIManager.Instance.ShowMainUI();
         }

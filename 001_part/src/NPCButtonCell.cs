@@ -84,12 +84,12 @@ public class NPCButtonCell : MonoBehaviour
             else if (_npc is NpcCycleMission)
             { //循环任务
                 var cycle = _npc as NpcCycleMission;
-                if (PlayerAcceptAboutMissionInfo.JudgeMissionCanotDoCount(cycle))
+                if (MissionGuideController.JudgeMissionCanotDoCount(cycle))
                 {                  
                     return;  //任务或者任务链接已经完成
                 }
 
-                if (PlayerAcceptAboutMissionInfo.JudgePlayerGradeAndMissionGuide(cycle))
+                if (MissionGuideController.JudgePlayerGradeAndMissionGuide(cycle))
                 {
                     NGUITools.SetActiveSelf(missionSprite.gameObject, true);
                     missionSprite.spriteName = "BlueAccept";

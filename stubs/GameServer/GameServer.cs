@@ -11,6 +11,7 @@ using cn.gecko.broadcast;
 using com.obrevel.xy.modules;
 using com.obrevel.xy.modules.copy.data;
 using com.obrevel.xy.modules.copy.dto;
+using com.obrevel.xy.modules.mission.dto;
 using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.modules.player.dto;
 using com.obrevel.xy.modules.scene.data;
@@ -29,6 +30,12 @@ public partial class GameServer
         public int keepCopyId;
         public int keepChallengeType;
         public List<SceneBossDto> sceneBosses;
+        /// <summary>
+        /// The scenes of the player's area map, each explored or not, and the teleports used today;
+        /// the player's missions.
+        /// </summary>
+        public AreaMapDto areaMap;
+        public PlayerMissionList missions;
     }
 
     /// <summary>
@@ -79,6 +86,10 @@ public partial class GameServer
                 DataList list = new DataList();
                 state.sceneBosses.ForEach(boss => list.items.Add(Clone(boss)));
                 return list;
+            case "scene.areaMap":
+                return AreaMap();
+            case "mission.missionList":
+                return Clone(state.missions);
             default:
                 return Error("未知的请求：" + request.action);
         }
@@ -193,6 +204,11 @@ public partial class GameServer
             return Error("场景不存在");
         if (state.player.grade < map.grade)
             return Error("等级不足，无法前往该场景");
+        if (!Explored(sceneId))
+            return Error("该场景未探索");
+        ErrorResponse refused = UseTransmit();
+        if (refused != null)
+            return refused;
         state.player.sceneId = sceneId;
         Push(SceneOf(sceneId));
         return SceneOf(sceneId);

@@ -48,4 +48,20 @@ public static class NGUITools
         col.extents = b.extents;
         return col;
     }
+
+    public static void SetActiveSelf(GameObject go, bool state)
+    {
+        go.SetActive(state);
+    }
+
+    /// <summary>
+    /// The colour written in hex ("fecc6b") at offset in text.
+    /// </summary>
+    public static Color ParseColor(string text, int offset)
+    {
+        float[] c = new float[3];
+        for (int i = 0; i < 3; i++)
+            c[i] = System.Convert.ToInt32(text.Substring(offset + i * 2, 2), 16) / 255f;
+        return new Color(c[0], c[1], c[2]);
+    }
 }

@@ -16,6 +16,19 @@ public class UILabel : UIWidget
     public Effect effectStyle;
     public Vector2 effectDistance = new Vector2(1f, 1f);
 
+    public Transform cachedTransform
+    {
+        get { return transform; }
+    }
+
+    /// <summary>
+    /// The text's size in characters and lines, which the transform's scale makes units.
+    /// </summary>
+    public Vector2 relativeSize
+    {
+        get { return size; }
+    }
+
     internal override Vector2 size
     {
         get

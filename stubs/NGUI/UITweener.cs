@@ -1,6 +1,7 @@
 // Stand-in for NGUI's UITweener, the base of the tweens: each frame it moves its factor toward the
 // end by deltaTime / duration and applies the value at that factor. Once stops at the end, Loop
-// starts over, PingPong turns back at each end.
+// starts over, PingPong turns back at each end. A tween that stops sends callWhenFinished to
+// eventReceiver.
 using UnityEngine;
 
 public abstract class UITweener : MonoBehaviour
@@ -31,7 +32,7 @@ public abstract class UITweener : MonoBehaviour
         {
             if (style == Style.Once)
             {
-                mFactor = 1f;
+                mFactor = mFactor > 1f ? 1f : 0f;
                 enabled = false;
             }
             else if (style == Style.Loop)
@@ -45,6 +46,8 @@ public abstract class UITweener : MonoBehaviour
             }
         }
         Sample(mFactor);
+        if (!enabled && eventReceiver != null && !string.IsNullOrEmpty(callWhenFinished))
+            eventReceiver.SendMessage(callWhenFinished, this, SendMessageOptions.DontRequireReceiver);
     }
 
     /// <summary>
@@ -60,6 +63,27 @@ public abstract class UITweener : MonoBehaviour
         this.duration = duration;
         mFactor = 0f;
         mDirection = 1f;
+        enabled = true;
+    }
+
+    public GameObject eventReceiver;
+    public string callWhenFinished;
+
+    /// <summary>
+    /// Back to the start of the way it plays: from the beginning forward, from the end backward.
+    /// </summary>
+    public void Reset()
+    {
+        mFactor = mDirection > 0f ? 0f : 1f;
+        Sample(mFactor);
+    }
+
+    /// <summary>
+    /// Plays on from where it is, toward the end or, not forward, toward the beginning.
+    /// </summary>
+    public void Play(bool forward)
+    {
+        mDirection = forward ? 1f : -1f;
         enabled = true;
     }
 }

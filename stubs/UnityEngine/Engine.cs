@@ -37,10 +37,16 @@ namespace UnityEngine
         internal static readonly List<Object> pendingDestroy = new List<Object>();
 
         /// <summary>
+        /// The root of the scene that the frame loop last ran.
+        /// </summary>
+        internal static GameObject scene;
+
+        /// <summary>
         /// Runs one frame of the scene under root.
         /// </summary>
         public static void Step(GameObject root)
         {
+            scene = root;
             frameCount++;
             time = frameCount * deltaTime;
             MonoBehaviour[] scripts = root.GetComponentsInChildren<MonoBehaviour>();

@@ -173,5 +173,18 @@ namespace UnityEngine
                 copy.CopyFrom(child);
             }
         }
+
+        /// <summary>
+        /// The first active object of that name in the scene, or null.
+        /// </summary>
+        public static GameObject Find(string name)
+        {
+            if (Engine.scene == null)
+                return null;
+            foreach (Transform t in Engine.scene.GetComponentsInChildren<Transform>())
+                if (t.name == name)
+                    return t.gameObject;
+            return null;
+        }
     }
 }

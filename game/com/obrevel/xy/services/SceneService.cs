@@ -22,5 +22,13 @@ namespace com.obrevel.xy.services
         {
             return new GeneralRequest("scene.sceneBossInfo");
         }
+
+        /// <summary>
+        /// The player's area map (AreaMapDto).
+        /// </summary>
+        public static GeneralRequest areaMap()
+        {
+            return new GeneralRequest("scene.areaMap");
+        }
     }
 }

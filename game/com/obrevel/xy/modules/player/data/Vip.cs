@@ -10,5 +10,9 @@ namespace com.obrevel.xy.modules.player.data
         public int buyCopyChallengeTime;
         public int buyPointTime;
         public int buyAddPoint;
+        /// <summary>
+        /// The teleports a day that cost no silver.
+        /// </summary>
+        public int freeTransmitTimes;
     }
 }

@@ -14,5 +14,6 @@ namespace com.obrevel.xy.modules.player.dto
         public WealthNotify wealth;
         public VipDto vip;
         public PlayerGameOnHookDto gameOnHookDto;
+        public string guildId;
     }
 }

@@ -13,5 +13,15 @@ namespace com.obrevel.xy.modules.scene.data
         public int sceneType;
         public int grade;
         public List<RandomTollgateInfo> randomTollgateInfo = new List<RandomTollgateInfo>();
+        /// <summary>
+        /// The province of the area map that the scene belongs to; 0 for none.
+        /// </summary>
+        public int provinceMapId;
+        public string description;
+
+        public ProvinceMap provinceMap
+        {
+            get { return DataCache.getDtoByCls<ProvinceMap>(provinceMapId); }
+        }
     }
 }
