@@ -25,6 +25,7 @@ public class WorldMapPanelController : MonoBehaviour
 
     private MapAndScenesWinController mWindow;
     private readonly List<SceneButtonCell> mScenes = new List<SceneButtonCell>();
+    private bool mTornDown;
 
     public void Init(MapAndScenesWinController window)
     {
@@ -64,8 +65,13 @@ public class WorldMapPanelController : MonoBehaviour
         ServiceRequestAction.requestServer(SceneService.areaMap(), string.Empty, e => ShowArea(provinceId, (AreaMapDto)e));
     }
 
+    /// <summary>
+    /// Lays the area map out, unless the panel was torn down while the server answered.
+    /// </summary>
     private void ShowArea(int provinceId, AreaMapDto areaMap)
     {
+        if (mTornDown)
+            return;
         Clear(sceneTable);
         int here = WorldManager.Instance.getWorldModel().GetSceneDto().id;
         bool learnt = PlayerModel.Instance.GetPlayerGrade() >= AppUtils.GetStaticConfigValue(TransmitGradeConfig);
@@ -100,6 +106,7 @@ public class WorldMapPanelController : MonoBehaviour
     /// </summary>
     public void Distory()
     {
+        mTornDown = true;
         Clear(provinceTable);
         Clear(sceneTable);
     }

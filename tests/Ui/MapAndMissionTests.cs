@@ -105,9 +105,22 @@ public class MapAndMissionTests
     [Fact]
     public void NpcClickClosesTheMapAndWalksTheHeroBesideTheNpc()
     {
-        OpenMap("OnSceneBtn");
-        Assert.Equal("[5bcb93]掌门[-]", Text(Npcs + "/3/npcNameLabel"));
-        Run("click " + Npcs + "/3", "step 100");
+        // Closed before the area map it opened on arrives, which then goes unlaid without an error.
+        ProxyMapAndScenesModule.CurrTabType = (int)MapAndScenesTabType.AreaBtn;
+        System.IO.TextWriter console = System.Console.Out;
+        System.IO.StringWriter log = new System.IO.StringWriter();
+        System.Console.SetOut(log);
+        try
+        {
+            Run("call ProxyMapAndScenesModule Open", "send " + Map + " OnSceneBtn");
+            Assert.Equal("[5bcb93]掌门[-]", Text(Npcs + "/3/npcNameLabel"));
+            Run("click " + Npcs + "/3", "step 100");
+        }
+        finally
+        {
+            System.Console.SetOut(console);
+        }
+        Assert.DoesNotContain("error", log.ToString());
         Assert.Null(UIManager.Instance.Window("MapAndScenesModule"));
         Assert.Equal(1f, FromHeroTo("掌门"), 2);
     }
