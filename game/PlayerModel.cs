@@ -114,4 +114,16 @@ public class PlayerModel
     {
         return mPlayer.lineupDto.bench.Contains(petId);
     }
+
+    public delegate void OnPlayerUpgradeDelegate(XYPlayerDto playerDto);
+
+    /// <summary>
+    /// Told when the player's grade rises.
+    /// </summary>
+    public event OnPlayerUpgradeDelegate OnPlayerUpgrade;
+
+    public bool hasGuild()
+    {
+        return !string.IsNullOrEmpty(mPlayer.guildId);
+    }
 }

@@ -54,6 +54,7 @@ namespace XY.Host
             ServiceRequestAction.connection = server.Handle;
             ServiceRequestAction.requestServer(PlayerService.login(), string.Empty, e => PlayerModel.Instance.SetPlayer((XYPlayerDto)e));
             ServiceRequestAction.requestServer(PetService.petCage(), string.Empty, e => PetCageModel.Instance.SetPetCage((com.obrevel.xy.modules.pet.dto.PetCageDto)e));
+            MissionManager.Instance.Setup();
             Engine.Step(root);
             UIManager.Instance.ShowMainUI();
         }

@@ -11,6 +11,7 @@ using cn.gecko.broadcast;
 using com.obrevel.xy.modules;
 using com.obrevel.xy.modules.copy.data;
 using com.obrevel.xy.modules.copy.dto;
+using com.obrevel.xy.modules.mission.dto;
 using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.modules.player.dto;
 using com.obrevel.xy.modules.scene.data;
@@ -34,6 +35,12 @@ public partial class GameServer
         /// The player's pets.
         /// </summary>
         public List<com.obrevel.xy.modules.pet.dto.PetDto> pets;
+        /// <summary>
+        /// The scenes of the player's area map, each explored or not, and the teleports used today;
+        /// the player's missions.
+        /// </summary>
+        public AreaMapDto areaMap;
+        public PlayerMissionList missions;
     }
 
     /// <summary>
@@ -90,6 +97,10 @@ public partial class GameServer
             case "pet.devour":
             case "pet.culture":
                 return Devour(request.action, (string)a[0], (string)a[1]);
+            case "scene.areaMap":
+                return AreaMap();
+            case "mission.missionList":
+                return Clone(state.missions);
             default:
                 return Error("未知的请求：" + request.action);
         }
@@ -204,6 +215,11 @@ public partial class GameServer
             return Error("场景不存在");
         if (state.player.grade < map.grade)
             return Error("等级不足，无法前往该场景");
+        if (!Explored(sceneId))
+            return Error("该场景未探索");
+        ErrorResponse refused = UseTransmit();
+        if (refused != null)
+            return refused;
         state.player.sceneId = sceneId;
         Push(SceneOf(sceneId));
         return SceneOf(sceneId);

@@ -15,5 +15,6 @@ namespace com.obrevel.xy.modules.player.dto
         public VipDto vip;
         public PlayerGameOnHookDto gameOnHookDto;
         public LineupDto lineupDto;
+        public string guildId;
     }
 }
