@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Text.RegularExpressions;
+using cn.gecko.player.data;
 using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.modules.player.dto;
 using com.obrevel.xy.services;
@@ -69,5 +71,22 @@ public static class AppUtils
     {
         ServiceRequestAction.requestServer(PlayerService.buyPoint(), I18nMessagesManager.gettext("购买体力"), e =>
             PlayerModel.Instance.GetPlayer().boughtPointTime = ((XYPlayerDto)e).boughtPointTime);
+    }
+
+    public static int GetStaticConfigValue(StaticConfigExType type)
+    {
+        return GetStaticConfigValue((int)type);
+    }
+
+    /// <summary>
+    /// The items the player got; with showTip each shows as a green tip with its name and count.
+    /// </summary>
+    public static void GetItemDtos(List<ItemDto> items, bool showTip)
+    {
+        foreach (ItemDto item in items)
+        {
+            if (showTip)
+                TipManager.AddGreenTip(toText(I18nMessagesManager.gettext("获得{}x{}"), DataCache.getDtoByCls<GeneralItem>(item.itemId).name, item.count));
+        }
     }
 }

@@ -43,4 +43,15 @@ public class MissionGuidePathFinder
         if (hero != null)
             hero.GetComponent<PlayerView>().StopAndIdle();
     }
+
+    /// <summary>
+    /// Leads the hero again where the player's business lies: to the escort's NPC while the player
+    /// escorts (missions are not part of this code); findPath false only judges.
+    /// </summary>
+    public void JudgeMissionOrEscort(bool findPath)
+    {
+        Npc npc = ProxyEscortModule.GetEscortNpc();
+        if (findPath && InEscortMark && npc != null)
+            FindNpcWithId(npc.id);
+    }
 }

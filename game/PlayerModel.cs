@@ -1,3 +1,4 @@
+using System;
 using com.obrevel.xy.modules.player.dto;
 
 /// <summary>
@@ -47,6 +48,8 @@ public class PlayerModel
     public void UpdateWealth(WealthNotify notify)
     {
         mPlayer.wealth = notify;
+        if (OnWealthChanged != null)
+            OnWealthChanged(notify);
     }
 
     public bool IsAutoHangUp()
@@ -88,5 +91,153 @@ public class PlayerModel
     public int GetLastAutoGameTimes()
     {
         return mPlayer.gameOnHookDto.lastAutoGameTimes;
+    }
+
+    public delegate void OnPlayerUpgradeDelegate(XYPlayerDto dto);
+    public delegate void OnPlayerDtoInitDelegate(XYPlayerDto dto);
+    public delegate void OnWealthChangedDelegate(WealthNotify notify);
+    public delegate void OnPlayerChangeNameDelegate(string playerId, string newName);
+    public delegate void OnVipChangedDelegate(VipDto dto);
+    public delegate void OnFistPayActivetyDelegate();
+    public delegate void OnHasActivetyDelegate();
+    public delegate void OnHasActivetyRewardDelegate();
+    public delegate void OnNewGuyDelegate();
+    public delegate void OnFirstPayDelegate();
+
+    /// <summary>
+    /// The player's grade rose.
+    /// </summary>
+    public event OnPlayerUpgradeDelegate OnPlayerUpgrade;
+
+    /// <summary>
+    /// The player's data changed: grade or experience.
+    /// </summary>
+    public event OnPlayerDtoInitDelegate OnPlayerDtoInit;
+
+    public event OnWealthChangedDelegate OnWealthChanged;
+    public event OnPlayerChangeNameDelegate OnPlayerChangeName;
+    public event OnVipChangedDelegate OnVipChanged;
+
+    /// <summary>
+    /// The activities and the new player's benefits, which come with pushes that this code does
+    /// not receive.
+    /// </summary>
+    public event OnFistPayActivetyDelegate OnFistPayActivety;
+    public event OnHasActivetyDelegate OnHasActivety;
+    public event OnHasActivetyRewardDelegate OnHasActivetyReward;
+    public event OnNewGuyDelegate OnNewGuy;
+    public OnFirstPayDelegate OnFirstPay;
+    public Action OnShowOrHideDownLoadBtnCallBack;
+    public Action OnShowOrHideJuBaoBtnCallBack;
+
+    /// <summary>
+    /// The player's data is in and the main UI is up.
+    /// </summary>
+    public event Action _onCallBackInitUserData;
+
+    /// <summary>
+    /// The player's cave (DongTianFu) and the time it has left.
+    /// </summary>
+    public int DongTianFuDid;
+    public int remainTime;
+
+    private NewGuyBenefitDto mNewGuyBenefitDto;
+    private bool mHasActivety;
+    private bool mHasActivetyReward;
+
+    public string GetPlayerId()
+    {
+        return mPlayer.id;
+    }
+
+    /// <summary>
+    /// Null while the player has no new player's benefits.
+    /// </summary>
+    public NewGuyBenefitDto getNewGuyBenefitDto()
+    {
+        return mNewGuyBenefitDto;
+    }
+
+    public bool HasActivety()
+    {
+        return mHasActivety;
+    }
+
+    public bool HasActivetyReward()
+    {
+        return mHasActivetyReward;
+    }
+
+    /// <summary>
+    /// The first-recharge gift is offered while the player has recharged nothing.
+    /// </summary>
+    public bool IsFistPayActivety()
+    {
+        return mPlayer.deposit == 0;
+    }
+
+    public bool hasGuild()
+    {
+        return !string.IsNullOrEmpty(mPlayer.guildId);
+    }
+
+    /// <summary>
+    /// Tells those waiting for the player's data that it is in.
+    /// </summary>
+    public void InitUserData()
+    {
+        if (_onCallBackInitUserData != null)
+            _onCallBackInitUserData();
+    }
+
+    /// <summary>
+    /// An experience push: the player's data is told, and a rise of grade too.
+    /// </summary>
+    public void UpdateExp(PlayerExpNotify notify)
+    {
+        mPlayer.exp = notify.exp;
+        mPlayer.grade = notify.grade;
+        if (OnPlayerDtoInit != null)
+            OnPlayerDtoInit(mPlayer);
+        if (notify.grade > notify.oldGrade && OnPlayerUpgrade != null)
+            OnPlayerUpgrade(mPlayer);
+    }
+
+    /// <summary>
+    /// A VIP push: the player's VIP is now the dto's.
+    /// </summary>
+    public void UpdateVip(VipDto dto)
+    {
+        mPlayer.vip = dto;
+        if (OnVipChanged != null)
+            OnVipChanged(dto);
+    }
+
+    /// <summary>
+    /// A buff push: the player's buff list and the buff icons follow it; the escort's buff also
+    /// starts or ends the escort.
+    /// </summary>
+    public void UpdateBuff(PlayerBuffNotify notify)
+    {
+        PlayerBuffControl control = PlayerBuffControl.Instance;
+        bool escort = notify.buffId == PlayerBuffNotify.ESCORT;
+        if (notify.opType == PlayerBuffNotify.REMOVED)
+        {
+            control.RemovePlayerbuff(notify);
+            if (escort)
+            {
+                MissionGuidePathFinder.Instance.InEscortMark = false;
+                control.WhenEscortTimeUp(notify);
+            }
+            control.DestroyBuffMark(notify.buffId);
+            return;
+        }
+        control.UpdateAddPlayerbuffs(notify);
+        if (escort)
+        {
+            MissionGuidePathFinder.Instance.InEscortMark = true;
+            control.ShowPlayerEscortContainer(notify, false);
+        }
+        control.ShowPlayerUIBuffMark(notify);
     }
 }

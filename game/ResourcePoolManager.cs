@@ -77,4 +77,27 @@ public class ResourcePoolManager
                 Wire(added, blank.transform);
         }
     }
+
+    public enum PoolType
+    {
+        DESTROY_NO_REFERENCE,
+    }
+
+    /// <summary>
+    /// Hands the prefab at path (an effect's) to onSpawned, as SpawnUIPrefab gives it; poolType
+    /// says when the pool lets it go, which a blank prefab does not need.
+    /// </summary>
+    public void Spawn(string path, Action<UnityEngine.Object> onSpawned, PoolType poolType)
+    {
+        onSpawned((GameObject)SpawnUIPrefab(path));
+    }
+
+    /// <summary>
+    /// Gives back a copy of a spawned prefab: it is destroyed.
+    /// </summary>
+    public void Despawn(GameObject go, PoolType poolType)
+    {
+        if (go != null)
+            NGUITools.Destroy(go);
+    }
 }

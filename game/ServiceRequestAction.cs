@@ -2,6 +2,7 @@ using System;
 using cn.gecko.broadcast;
 using com.game.data;
 using com.obrevel.xy.modules.copy.dto;
+using com.obrevel.xy.modules.goods.dto;
 using com.obrevel.xy.modules.player.dto;
 using com.obrevel.xy.modules.scene.dto;
 using UnityEngine;
@@ -84,5 +85,13 @@ public class ServiceRequestAction : MonoBehaviour
             PlayerModel.Instance.UpdateWealth((WealthNotify)notify);
         else if (notify is CopyPassNotify)
             CopyModel.Instance.OnCopyPass((CopyPassNotify)notify);
+        else if (notify is PlayerExpNotify)
+            PlayerModel.Instance.UpdateExp((PlayerExpNotify)notify);
+        else if (notify is VipDto)
+            PlayerModel.Instance.UpdateVip((VipDto)notify);
+        else if (notify is PlayerBuffNotify)
+            PlayerModel.Instance.UpdateBuff((PlayerBuffNotify)notify);
+        else if (notify is PlayerGoodsDto)
+            PlayerGoodsModel.Instance.AddGoodsDto((PlayerGoodsDto)notify);
     }
 }

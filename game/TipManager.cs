@@ -37,4 +37,9 @@ public class TipManager : MonoBehaviour
     {
         NGUITools.Destroy(gameObject);
     }
+
+    public static void AddWhiteTip(object text)
+    {
+        AddTip(text, Color.white);
+    }
 }

@@ -18,6 +18,8 @@ public class UIManager
         {
             main = new GameObject("MainUI");
             main.transform.parent = LayerManager.Instance.getUILayer().transform;
+            ResourcePoolManager.AddPrefabComponent(main, typeof(PlayerInfoPaneController), main.transform);
+            ResourcePoolManager.AddPrefabComponent(main, typeof(PlayerUIBuffControl), main.transform);
         }
         return main;
     }
@@ -56,5 +58,23 @@ public class UIManager
             if (t.name == name)
                 return t.gameObject;
         return null;
+    }
+
+    /// <summary>
+    /// Lays out again the main UI's function buttons, those shown in order, after one of them is
+    /// shown or hidden.
+    /// </summary>
+    public void ResetTopRightFuncGrid()
+    {
+        GetMainUIObj().GetComponent<UIGrid>().repositionNow = true;
+    }
+
+    /// <summary>
+    /// Shows the main UI's auto-battle button once the player's grade allows it. This main UI
+    /// holds no auto-battle button (it is the dungeon overlay's, CopyLeaveEvent), so there is
+    /// nothing to show.
+    /// </summary>
+    public void UpdateAutoHangUpFunctionPermission(bool showTip)
+    {
     }
 }

@@ -11,4 +11,14 @@ public static class Utility
         child.transform.localPosition = new Vector3(x, y, z);
         return child;
     }
+
+    /// <summary>
+    /// A copy of a pooled prefab placed under parent at the local position (x, y, z).
+    /// </summary>
+    public static GameObject AddPoolChild(GameObject parent, GameObject prefab, float x, float y, float z)
+    {
+        GameObject child = NGUITools.AddChild(parent, prefab);
+        child.transform.localPosition = new Vector3(x, y, z);
+        return child;
+    }
 }

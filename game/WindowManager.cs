@@ -54,7 +54,8 @@ public class WindowManager : MonoBehaviour
             Button(go, "CancelBtn", cancelText, "OnCancel");
         if (showCloseBtn)
             Button(go, "CloseBtn", string.Empty, "OnClose");
-        return ++mLastHandleId;
+        window.mHandleId = ++mLastHandleId;
+        return mLastHandleId;
     }
 
     private static GameObject Label(GameObject window, string name, string text)
@@ -94,5 +95,37 @@ public class WindowManager : MonoBehaviour
         NGUITools.Destroy(gameObject);
         if (handler != null)
             handler();
+    }
+
+    private int mHandleId;
+
+    /// <summary>
+    /// A window that shows a text, with an OK button; showCloseBtn adds the close button.
+    /// </summary>
+    public static int openRoundWindowUserDefault(string title, string content, CallBackOkHandler okHandler, CallBackOkHandler closeHandler,
+        bool showCloseBtn, WINDOW_LEVEL level, bool closeOnClickOutside)
+    {
+        return Open(title, content, I18nMessagesManager.gettext("确定"), okHandler, null, null, showCloseBtn, closeHandler);
+    }
+
+    /// <summary>
+    /// A confirm window whose text scrolls when long.
+    /// </summary>
+    public static void openConfirmWindowScrollView(string title, string content, string okText, CallBackOkHandler okHandler, string cancelText,
+        CallBackOkHandler cancelHandler, WINDOW_LEVEL level, CallBackOkHandler closeHandler)
+    {
+        Open(title, content, okText, okHandler, cancelText, cancelHandler, false, closeHandler);
+    }
+
+    /// <summary>
+    /// Closes the window of that handle id, if it is still open.
+    /// </summary>
+    public static void CloseViewByWindowHandleID(int handleId)
+    {
+        foreach (WindowManager window in LayerManager.Instance.getUILayer().GetComponentsInChildren<WindowManager>())
+        {
+            if (window.mHandleId == handleId)
+                window.Close(null);
+        }
     }
 }

@@ -1,5 +1,7 @@
+using System;
 using com.game.view.view;
 using com.obrevel.xy.modules.scene.dto;
+using com.obrevel.xy.services;
 using UnityEngine;
 
 /// <summary>
@@ -41,6 +43,8 @@ public class WorldManager
         npcs.transform.parent = mScene.transform;
         mNpcView = npcs.AddComponent<NpcView>();
         mNpcView.Show(sceneDto.id);
+        if (OnSceneChanged != null)
+            OnSceneChanged(sceneDto);
     }
 
     public GameObject GetHeroView()
@@ -51,6 +55,36 @@ public class WorldManager
     public NpcView GetNpcView()
     {
         return mNpcView;
+    }
+
+    /// <summary>
+    /// Told each scene the player enters.
+    /// </summary>
+    public event Action<SceneDto> OnSceneChanged;
+
+    /// <summary>
+    /// Asks the server to send the player to a scene; its push enters it.
+    /// </summary>
+    public void Enter(int sceneId)
+    {
+        ServiceRequestAction.requestServer(SceneService.transmit(sceneId));
+    }
+
+    /// <summary>
+    /// The start's last part, once the main UI has started: it is told the scene the player is in;
+    /// the player's buffs, mount and stamina show in it, the marks of an earlier main UI gone
+    /// first; and those waiting for the player's data are told.
+    /// </summary>
+    public void EnterWorld()
+    {
+        if (OnSceneChanged != null)
+            OnSceneChanged(mWorldModel.GetSceneDto());
+        MissionGuidePathFinder.Instance.InEscortMark = false;
+        PlayerBuffControl.Instance.GetPlayerBuffDic().Clear();
+        PlayerBuffControl.Instance.EnterWorldCheckBuff();
+        PetRidingModel.Instance.CheckRiding();
+        UIManager.Instance.GetMainUIObj().GetComponent<PlayerUIBuffControl>().ShowPlayerPointBuff();
+        PlayerModel.Instance.InitUserData();
     }
 }
 

@@ -1,7 +1,6 @@
 using System;
 
 using UnityEngine;
-using Font = UnityEngine.Font;
 
 using com.obrevel.xy.services;
 
@@ -10,14 +9,9 @@ using cn.gecko.broadcast;
 using com.obrevel.xy.modules.active.dto;
 using com.obrevel.xy.modules.player.dto;
 using com.obrevel.xy.modules.guild.dto;
-using com.obrevel.xy.modules.used.dto;
 using com.obrevel.xy.modules.scene.data;
 using com.obrevel.xy.modules.scene.dto;
 using com.obrevel.xy.modules.activitys.dto;
-using com.obrevel.xy.modules.journal.dto;
-using com.obrevel.xy.modules.factionBattle.dto;
-using com.obrevel.xy.modules.tutorial.dto;
-using com.obrevel.xy.modules.tutorial.data;
 using com.obrevel.xy.modules.treasure.dto;
 using com.obrevel.xy.modules.treasure.data;
 using com.obrevel.xy.modules.pet.dto;

@@ -4,31 +4,9 @@
  */
 
 using UnityEngine;
-using com.talbera.xy.proto.buffproto;
-using com.talbera.xy.proto;
 
-using com.talbera.xy.proto.enumproto;
-using com.talbera.xy.proto.petproto;
-using com.talbera.xy.vo;
-using com.talbera.xy.proto.rolegroupproto;
 using cn.gecko.broadcast;
-using com.talbera.xy.proto.rewardproto;
-using com.talbera.xy.proto.emailproto;
-using com.talbera.xy.proto.taskproto;
-using com.talbera.xy.proto.challengeproto;
-using com.talbera.xy.proto.spiritproto;
-using com.talbera.xy.proto.cityproto;
-using com.talbera.xy.proto.dictionaryproto;
-using com.talbera.xy.proto.jieyiproto;
-using com.talbera.xy.proto.itemproto;
-using com.talbera.xy.proto.friendproto;
-using com.talbera.xy.proto.playerproto;
-using com.talbera.xy.proto.arenaproto;
-using com.talbera.xy.proto.exItemproto;
-using com.talbera.xy.proto.shopproto;
 
-using com.obrevel.xy.modules.itemedit.dto;
-using com.talbera.xy.command;
 
 using com.obrevel.xy.services;
 using com.obrevel.xy.modules.player.dto;

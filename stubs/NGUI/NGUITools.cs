@@ -48,4 +48,9 @@ public static class NGUITools
         col.extents = b.extents;
         return col;
     }
+
+    public static void SetActiveSelf(GameObject go, bool state)
+    {
+        go.SetActive(state);
+    }
 }

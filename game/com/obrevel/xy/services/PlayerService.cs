@@ -22,5 +22,13 @@ namespace com.obrevel.xy.services
         {
             return new GeneralRequest("player.buyPoint");
         }
+
+        /// <summary>
+        /// Takes one of the player's buffs away.
+        /// </summary>
+        public static GeneralRequest removeBuff(int buffId)
+        {
+            return new GeneralRequest("player.removeBuff", buffId);
+        }
     }
 }

@@ -8,5 +8,7 @@ namespace com.obrevel.xy.modules.buff.dto
     {
         public int icon;
         public bool clear;
+        public int id;
+        public string description;
     }
 }

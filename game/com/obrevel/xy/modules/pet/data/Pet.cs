@@ -7,5 +7,7 @@ namespace com.obrevel.xy.modules.pet.data
     {
         public int id;
         public string name;
+        public int rideSpeed;
+        public string rideTips;
     }
 }

@@ -10,5 +10,7 @@ namespace com.obrevel.xy.modules.player.data
         public int buyCopyChallengeTime;
         public int buyPointTime;
         public int buyAddPoint;
+        public int appendPlayerPoint;
+        public int pact;
     }
 }

@@ -2,5 +2,7 @@ namespace com.obrevel.xy.modules.player.dto
 {
     public class ItemDto
     {
+        public int itemId;
+        public int count;
     }
 }

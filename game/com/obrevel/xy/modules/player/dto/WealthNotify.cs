@@ -8,5 +8,6 @@ namespace com.obrevel.xy.modules.player.dto
         public int silver;
         public int gold;
         public int point;
+        public int pact;
     }
 }

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using com.obrevel.xy.modules.player.data;
+
 namespace com.obrevel.xy.modules.player.dto
 {
     /// <summary>
@@ -14,5 +17,22 @@ namespace com.obrevel.xy.modules.player.dto
         public WealthNotify wealth;
         public VipDto vip;
         public PlayerGameOnHookDto gameOnHookDto;
+        public int gender;
+        public long exp;
+        public string guildId;
+        /// <summary>
+        /// The gold the player has recharged in all.
+        /// </summary>
+        public int deposit;
+        public List<PlayerBuffNotify> buffs = new List<PlayerBuffNotify>();
+        public PlayerMountDto mountDto;
+
+        /// <summary>
+        /// The static data of the player's grade.
+        /// </summary>
+        public ExpGrade expGrade
+        {
+            get { return DataCache.getDtoByCls<ExpGrade>(grade); }
+        }
     }
 }

@@ -1,0 +1,28 @@
+using com.game.module.core;
+
+/// <summary>
+/// The player's own window (role, attributes); no screen of it is part of this code, so it opens
+/// blank. Its VIP page is the VIP window.
+/// </summary>
+public static class ProxyMainModule
+{
+    private const string ModuleName = "MainModule";
+
+    /// <summary>
+    /// withTab says whether the window opens on a tab; a blank window has none.
+    /// </summary>
+    public static void Open(bool withTab)
+    {
+        UIManager.Instance.OpenModule(ModuleName);
+    }
+
+    public static void OpenVip()
+    {
+        ProxyVipModule.Open(0);
+    }
+
+    public static void Close()
+    {
+        UIManager.Instance.CloseModule(ModuleName);
+    }
+}

@@ -1,0 +1,10 @@
+namespace com.obrevel.xy.modules.player.dto
+{
+    /// <summary>
+    /// The player's mount: the kind of pet the player rides, 0 for none.
+    /// </summary>
+    public class PlayerMountDto
+    {
+        public int ridingPetId;
+    }
+}
