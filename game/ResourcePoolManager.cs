@@ -18,6 +18,17 @@ public class ResourcePoolManager
     /// </summary>
     public class Prefab : MonoBehaviour
     {
+        /// <summary>
+        /// The game component named like the prefab, which it holds, or null; a copy has it from
+        /// the start, though no code gets it.
+        /// </summary>
+        public Type holds;
+
+        void Awake()
+        {
+            if (holds != null)
+                PrefabComponent(gameObject, holds);
+        }
     }
 
     private readonly Dictionary<string, GameObject> mPrefabs = new Dictionary<string, GameObject>();
@@ -28,7 +39,7 @@ public class ResourcePoolManager
         if (!mPrefabs.TryGetValue(path, out prefab))
         {
             prefab = new GameObject(path.Substring(path.LastIndexOf('/') + 1));
-            prefab.AddComponent<Prefab>();
+            prefab.AddComponent<Prefab>().holds = typeof(Prefab).Assembly.GetType(prefab.name);
             mPrefabs.Add(path, prefab);
         }
         return prefab;

@@ -24,6 +24,12 @@ namespace XY.Host
 
         private static readonly Assembly[] Assemblies = { typeof(MyTabBar).Assembly, typeof(UIWidget).Assembly, typeof(GameObject).Assembly };
 
+        /// <summary>
+        /// The scene of the last start. A start destroys the one before it (a test starts one a
+        /// test), so that its scripts stop listening to the game's models.
+        /// </summary>
+        private static GameObject sLastRoot;
+
         public readonly GameObject root = new GameObject("Scene");
         public readonly GameServer server;
         private readonly StringBuilder mOut = new StringBuilder();
@@ -34,6 +40,7 @@ namespace XY.Host
         /// that code gets from a copy of a spawned prefab is the prefab's own; a message that reaches
         /// a blank object is printed, as no script takes it. Then the game starts: the static data is
         /// read, the layers are made, the game is joined to the server, the player logs in and the main UI shows.
+        /// Once it has started, the player enters the world.
         /// </summary>
         public Host()
         {
@@ -45,6 +52,9 @@ namespace XY.Host
                 if (InScene(go) && go.GetComponents<MonoBehaviour>().Length == 0)
                     mOut.AppendFormat("{0} got {1}({2}); no script takes it\n", PathOf(go), method, arg);
             };
+            if (sLastRoot != null)
+                UnityEngine.Object.Destroy(sLastRoot);
+            sLastRoot = root;
             DataCache.Load();
             LayerManager.Instance.Setup(root);
             server = new GameServer();
@@ -53,6 +63,9 @@ namespace XY.Host
             ServiceRequestAction.requestServer(PlayerService.login(), string.Empty, e => PlayerModel.Instance.SetPlayer((XYPlayerDto)e));
             Engine.Step(root);
             UIManager.Instance.ShowMainUI();
+            Engine.Step(root);
+            WorldManager.Instance.EnterWorld();
+            Engine.Step(root);
         }
 
         private static bool BlankPart(Type type)

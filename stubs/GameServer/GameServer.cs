@@ -11,6 +11,8 @@ using cn.gecko.broadcast;
 using com.obrevel.xy.modules;
 using com.obrevel.xy.modules.copy.data;
 using com.obrevel.xy.modules.copy.dto;
+using com.obrevel.xy.modules.escort.dto;
+using com.obrevel.xy.modules.goods.dto;
 using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.modules.player.dto;
 using com.obrevel.xy.modules.scene.data;
@@ -29,6 +31,12 @@ public partial class GameServer
         public int keepCopyId;
         public int keepChallengeType;
         public List<SceneBossDto> sceneBosses;
+        // The escort running (null for none) and what delivering one earns, the goods given and not
+        // yet received, and the online bonus waited for (0 once all are received).
+        public EscortDto escort;
+        public List<ItemDto> escortRewards;
+        public List<PlayerGoodsDto> goods;
+        public int onlineBonusId;
     }
 
     /// <summary>
@@ -79,6 +87,25 @@ public partial class GameServer
                 DataList list = new DataList();
                 state.sceneBosses.ForEach(boss => list.items.Add(Clone(boss)));
                 return list;
+            case "player.removeBuff":
+                return RemoveBuff((int)a[0]);
+            case "escort.getEscortDto":
+                return state.escort == null ? Error("您目前没有在押镖") : Clone(state.escort);
+            case "escort.stopEscort":
+                return StopEscort();
+            case "escort.abandonEscort":
+                return AbandonEscort();
+            case "goldWelfare.welfare":
+                return Welfare();
+            case "onlineBonus.onlineBonus":
+                return OnlineBonus();
+            case "onlineBonus.receive":
+                return ReceiveOnlineBonus();
+            case "goods.receive":
+                return ReceiveGoods((string)a[0]);
+            case "mount.rideOff":
+                state.player.mountDto.ridingPetId = 0;
+                return Clone(state.player.mountDto);
             default:
                 return Error("未知的请求：" + request.action);
         }
