@@ -8,8 +8,6 @@ using UnityEngine;
 /// </summary>
 public class EscortContainer : MonoBehaviour
 {
-    public UILabel npcNameLbl;
-
     public void SetNotify(PlayerBuffNotify notify, Npc npc)
     {
         GameObject cell = PlayerBuffControl.Instance.GetEscortNpcCell();

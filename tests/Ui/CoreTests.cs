@@ -23,7 +23,7 @@ public class CoreTests
         Assert.Equal("遁地中", host.Find("UIRoot/UILayer/ServiceRequestAction").GetComponent<UILabel>().text);
         host.Run("step");
         Assert.Equal("场景不存在", failed);
-        Assert.DoesNotContain("Tip", host.Run("show UIRoot"));
+        Assert.Null(UIManager.Instance.Window("Tip"));
 
         ServiceRequestAction.requestServer(SceneService.transmit(9999), string.Empty);
         host.Run("step");
@@ -31,7 +31,7 @@ public class CoreTests
         Assert.Equal("场景不存在", tip.text);
         Assert.Equal(new Color(1f, 0f, 0f).ToString(), tip.color.ToString());
         host.Run("step 60");
-        Assert.DoesNotContain("Tip", host.Run("show UIRoot"));
+        Assert.Null(UIManager.Instance.Window("Tip"));
     }
 
     [Fact]
