@@ -81,6 +81,7 @@ public class WorldManager
             OnSceneChanged(mWorldModel.GetSceneDto());
         MissionGuidePathFinder.Instance.InEscortMark = false;
         PlayerBuffControl.Instance.GetPlayerBuffDic().Clear();
+        PlayerBuffControl.Instance.SetEscortNpcCell(null);
         PlayerBuffControl.Instance.EnterWorldCheckBuff();
         PetRidingModel.Instance.CheckRiding();
         UIManager.Instance.GetMainUIObj().GetComponent<PlayerUIBuffControl>().ShowPlayerPointBuff();
