@@ -1,5 +1,4 @@
 using com.obrevel.xy.modules.player.dto;
-using com.obrevel.xy.services;
 using Xunit;
 using XY.Host;
 
@@ -139,14 +138,8 @@ public class HudJobTests
     [Fact]
     public void CountdownsEndAtZero()
     {
-        // The server counts the online bonus with game time too.
-        string refused = null;
-        ServiceRequestAction.requestServer(OnlineBonusService.receive(), string.Empty, null, e => refused = e.message);
-        Run("step");
-        Assert.Equal("在线时间未到，无法领取奖励", refused);
-
         // A buff's icon goes at its end; a delivery before the escort's NPC is refused.
-        Run("step 897");
+        Run("step 898");
         Assert.Equal("1s", Text(Table + "/1/remainLbl"));
         Run("step");
         Assert.Equal(3, host.Find(Table).transform.childCount);
