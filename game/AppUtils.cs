@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using com.obrevel.xy.modules.pet.dto;
+using cn.gecko.player.data;
 using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.modules.player.dto;
 using com.obrevel.xy.services;
@@ -167,5 +169,22 @@ public static class AppUtils
     public static com.obrevel.xy.modules.scene.data.Npc GetGuildNpcForMission()
     {
         return DataCache.getDtoByCls<com.obrevel.xy.modules.scene.data.Npc>(GetStaticConfigValue(GuildMissionNpcConfig, 0));
+    }
+
+    public static int GetStaticConfigValue(StaticConfigExType type)
+    {
+        return GetStaticConfigValue((int)type);
+    }
+
+    /// <summary>
+    /// The items the player got; with showTip each shows as a green tip with its name and count.
+    /// </summary>
+    public static void GetItemDtos(List<ItemDto> items, bool showTip)
+    {
+        foreach (ItemDto item in items)
+        {
+            if (showTip)
+                TipManager.AddGreenTip(toText(I18nMessagesManager.gettext("获得{}x{}"), DataCache.getDtoByCls<GeneralItem>(item.itemId).name, item.count));
+        }
     }
 }

@@ -97,4 +97,18 @@ public class MissionGuidePathFinder
     {
         return mGuideMissionId;
     }
+
+    /// <summary>
+    /// Leads the hero again where the player's business lies: to the escort's NPC while the player
+    /// escorts, else to the NPC of the mission the tracker guides to; findPath false only judges.
+    /// </summary>
+    public void JudgeMissionOrEscort(bool findPath)
+    {
+        Npc npc = ProxyEscortModule.GetEscortNpc();
+        PlayerMissionDto mission = MissionManager.Instance.GetMinssionModel().GetAcceptedmissions().Find(m => m.missionId == mGuideMissionId);
+        if (findPath && InEscortMark && npc != null)
+            FindNpcWithId(npc.id);
+        else if (findPath && mission != null)
+            FindMissionDtoNpc(mission);
+    }
 }

@@ -1,10 +1,20 @@
+using com.game.module.core;
+
 /// <summary>
-/// The main window (the player's missions and more); no screen of it is part of this code, so it
-/// opens blank.
+/// The player's own window (role, attributes, missions); no screen of it is part of this code, so it
+/// opens blank. Its VIP page is the VIP window.
 /// </summary>
 public static class ProxyMainModule
 {
     private const string ModuleName = "MainModule";
+
+    /// <summary>
+    /// withTab says whether the window opens on a tab; a blank window has none.
+    /// </summary>
+    public static void Open(bool withTab)
+    {
+        UIManager.Instance.OpenModule(ModuleName);
+    }
 
     /// <summary>
     /// Opens the window on the player's accepted missions.
@@ -12,5 +22,15 @@ public static class ProxyMainModule
     public static void OpenAcceptedMission()
     {
         UIManager.Instance.OpenModule(ModuleName);
+    }
+
+    public static void OpenVip()
+    {
+        ProxyVipModule.Open(0);
+    }
+
+    public static void Close()
+    {
+        UIManager.Instance.CloseModule(ModuleName);
     }
 }

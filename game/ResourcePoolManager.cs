@@ -18,6 +18,17 @@ public class ResourcePoolManager
     /// </summary>
     public class Prefab : MonoBehaviour
     {
+        /// <summary>
+        /// The game component named like the prefab, which it holds, or null; a copy has it from
+        /// the start, though no code gets it.
+        /// </summary>
+        public Type holds;
+
+        void Awake()
+        {
+            if (holds != null)
+                PrefabComponent(gameObject, holds);
+        }
     }
 
     private readonly Dictionary<string, GameObject> mPrefabs = new Dictionary<string, GameObject>();
@@ -28,7 +39,7 @@ public class ResourcePoolManager
         if (!mPrefabs.TryGetValue(path, out prefab))
         {
             prefab = new GameObject(path.Substring(path.LastIndexOf('/') + 1));
-            prefab.AddComponent<Prefab>();
+            prefab.AddComponent<Prefab>().holds = typeof(Prefab).Assembly.GetType(prefab.name);
             mPrefabs.Add(path, prefab);
         }
         return prefab;
@@ -76,5 +87,28 @@ public class ResourcePoolManager
             if (added != null && t.Assembly == typeof(Prefab).Assembly)
                 Wire(added, blank.transform);
         }
+    }
+
+    public enum PoolType
+    {
+        DESTROY_NO_REFERENCE,
+    }
+
+    /// <summary>
+    /// Hands the prefab at path (an effect's) to onSpawned, as SpawnUIPrefab gives it; poolType
+    /// says when the pool lets it go, which a blank prefab does not need.
+    /// </summary>
+    public void Spawn(string path, Action<UnityEngine.Object> onSpawned, PoolType poolType)
+    {
+        onSpawned((GameObject)SpawnUIPrefab(path));
+    }
+
+    /// <summary>
+    /// Gives back a copy of a spawned prefab: it is destroyed.
+    /// </summary>
+    public void Despawn(GameObject go, PoolType poolType)
+    {
+        if (go != null)
+            NGUITools.Destroy(go);
     }
 }

@@ -19,6 +19,8 @@ public class UIManager
             main = new GameObject("MainUI");
             main.transform.parent = LayerManager.Instance.getUILayer().transform;
             MissionGuidePanel(main);
+            ResourcePoolManager.AddPrefabComponent(main, typeof(PlayerInfoPaneController), main.transform);
+            ResourcePoolManager.AddPrefabComponent(main, typeof(PlayerUIBuffControl), main.transform);
         }
         return main;
     }
@@ -75,5 +77,23 @@ public class UIManager
         tracker.showHideTween.to = new Vector3(-300f, 0f, 0f);
         tracker.showHideTween.eventReceiver = tracker.gameObject;
         tracker.showHideTween.callWhenFinished = "tweenFinish";
+    }
+
+    /// <summary>
+    /// Lays out again the main UI's function buttons, those shown in order, after one of them is
+    /// shown or hidden.
+    /// </summary>
+    public void ResetTopRightFuncGrid()
+    {
+        GetMainUIObj().GetComponent<UIGrid>().repositionNow = true;
+    }
+
+    /// <summary>
+    /// Shows the main UI's auto-battle button once the player's grade allows it. This main UI
+    /// holds no auto-battle button (it is the dungeon overlay's, CopyLeaveEvent), so there is
+    /// nothing to show.
+    /// </summary>
+    public void UpdateAutoHangUpFunctionPermission(bool showTip)
+    {
     }
 }

@@ -12,6 +12,8 @@ using com.obrevel.xy.modules;
 using com.obrevel.xy.modules.copy.data;
 using com.obrevel.xy.modules.copy.dto;
 using com.obrevel.xy.modules.mission.dto;
+using com.obrevel.xy.modules.escort.dto;
+using com.obrevel.xy.modules.goods.dto;
 using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.modules.player.dto;
 using com.obrevel.xy.modules.scene.data;
@@ -41,6 +43,12 @@ public partial class GameServer
         /// </summary>
         public AreaMapDto areaMap;
         public PlayerMissionList missions;
+        // The escort running (null for none) and what delivering one earns, the goods given and not
+        // yet received, and the online bonus waited for (0 once all are received).
+        public EscortDto escort;
+        public List<ItemDto> escortRewards;
+        public List<PlayerGoodsDto> goods;
+        public int onlineBonusId;
     }
 
     /// <summary>
@@ -101,6 +109,25 @@ public partial class GameServer
                 return AreaMap();
             case "mission.missionList":
                 return Clone(state.missions);
+            case "player.removeBuff":
+                return RemoveBuff((int)a[0]);
+            case "escort.getEscortDto":
+                return state.escort == null ? Error("您目前没有在押镖") : Clone(state.escort);
+            case "escort.stopEscort":
+                return StopEscort();
+            case "escort.abandonEscort":
+                return AbandonEscort();
+            case "goldWelfare.welfare":
+                return Welfare();
+            case "onlineBonus.onlineBonus":
+                return OnlineBonus();
+            case "onlineBonus.receive":
+                return ReceiveOnlineBonus();
+            case "goods.receive":
+                return ReceiveGoods((string)a[0]);
+            case "mount.rideOff":
+                state.player.mountDto.ridingPetId = 0;
+                return Clone(state.player.mountDto);
             default:
                 return Error("未知的请求：" + request.action);
         }

@@ -50,5 +50,7 @@ namespace com.obrevel.xy.modules.pet.data
         /// The exp it gives when another pet devours it.
         /// </summary>
         public int eatExp;
+        public int rideSpeed;
+        public string rideTips;
     }
 }

@@ -14,5 +14,7 @@ namespace com.obrevel.xy.modules.player.data
         /// The teleports a day that cost no silver.
         /// </summary>
         public int freeTransmitTimes;
+        public int appendPlayerPoint;
+        public int pact;
     }
 }
