@@ -143,4 +143,29 @@ public static class AppUtils
         Help help = DataCache.getDtoByCls<Help>(id);
         WindowManager.openConfirmWindowUserDefault(help.title, string.Join("\n", help.content), I18nMessagesManager.gettext("确定"), null, null);
     }
+
+    /// <summary>
+    /// A path from begin to end through pCount points between them, evenly spaced along the line
+    /// and each moved at random by up to pointDeviation across and up or down.
+    /// </summary>
+    public static Vector3[] GenerateRandomPath(Vector3 begin, Vector3 end, int pCount, float pointDeviation)
+    {
+        Vector3[] path = new Vector3[pCount + 2];
+        path[0] = begin;
+        for (int i = 1; i <= pCount; i++)
+        {
+            Vector3 point = begin + (end - begin) * ((float)i / (pCount + 1));
+            path[i] = point + new Vector3(Random.Range(-pointDeviation, pointDeviation), Random.Range(-pointDeviation, pointDeviation), 0f);
+        }
+        path[pCount + 1] = end;
+        return path;
+    }
+
+    /// <summary>
+    /// Plays the sound of an effect, which has its name. The sounds are art, which is no part of
+    /// this code, so there is none to play.
+    /// </summary>
+    public static void PlayEffectSound(string effName)
+    {
+    }
 }

@@ -114,4 +114,9 @@ public class PlayerModel
     {
         return mPlayer.lineupDto.bench.Contains(petId);
     }
+
+    public string GetPlayerId()
+    {
+        return mPlayer.id;
+    }
 }

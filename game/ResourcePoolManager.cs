@@ -77,4 +77,30 @@ public class ResourcePoolManager
                 Wire(added, blank.transform);
         }
     }
+
+    /// <summary>
+    /// How long the pool keeps what it has loaded.
+    /// </summary>
+    public enum PoolType
+    {
+        DESTROY_NO_REFERENCE,
+    }
+
+    private readonly Dictionary<string, GameObject> mArt = new Dictionary<string, GameObject>();
+
+    /// <summary>
+    /// Loads the art at a resource path and hands it to onLoaded. The art is not part of this
+    /// build, so a path gives a blank object named after its last part, made on first use and kept
+    /// whatever the pool type.
+    /// </summary>
+    public void Spawn(string path, Action<UnityEngine.Object> onLoaded, PoolType poolType)
+    {
+        GameObject art;
+        if (!mArt.TryGetValue(path, out art))
+        {
+            art = new GameObject(path.Substring(path.LastIndexOf('/') + 1));
+            mArt.Add(path, art);
+        }
+        onLoaded(art);
+    }
 }

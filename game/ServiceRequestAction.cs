@@ -84,5 +84,9 @@ public class ServiceRequestAction : MonoBehaviour
             PlayerModel.Instance.UpdateWealth((WealthNotify)notify);
         else if (notify is CopyPassNotify)
             CopyModel.Instance.OnCopyPass((CopyPassNotify)notify);
+        else if (notify is cn.gecko.player.msg.PackItemNotify)
+            PacketModel.Instance.UpdatePack((cn.gecko.player.msg.PackItemNotify)notify);
+        else if (notify is GateNpcStateDto)
+            GuildBattleModel.Instance.UpdateGateState((GateNpcStateDto)notify);
     }
 }

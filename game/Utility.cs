@@ -19,4 +19,16 @@ public static class Utility
     {
         return NGUITools.AddChild(parent, prefab);
     }
+
+    /// <summary>
+    /// A copy of a pooled prefab placed under parent at the local position (x, y, z), and shown,
+    /// as the pool shows what it hands out (a prefab kept hidden gives a hidden copy).
+    /// </summary>
+    public static GameObject AddPoolChild(GameObject parent, GameObject prefab, float x, float y, float z)
+    {
+        GameObject child = NGUITools.AddChild(parent, prefab);
+        child.transform.localPosition = new Vector3(x, y, z);
+        child.SetActive(true);
+        return child;
+    }
 }

@@ -35,7 +35,7 @@ namespace XY.Host
         /// that code gets from a copy of a spawned prefab is the prefab's own; a message that reaches
         /// a blank object is printed, as no script takes it. Then the game starts: the static data is
         /// read, the layers are made, the game is joined to the server, the player logs in, their pets are asked
-        /// for and the main UI shows.
+        /// for (and their friends and pack) and the main UI shows.
         /// </summary>
         public Host()
         {
@@ -54,6 +54,8 @@ namespace XY.Host
             ServiceRequestAction.connection = server.Handle;
             ServiceRequestAction.requestServer(PlayerService.login(), string.Empty, e => PlayerModel.Instance.SetPlayer((XYPlayerDto)e));
             ServiceRequestAction.requestServer(PetService.petCage(), string.Empty, e => PetCageModel.Instance.SetPetCage((com.obrevel.xy.modules.pet.dto.PetCageDto)e));
+            ServiceRequestAction.requestServer(FriendService.friendList(), string.Empty, e => FriendModel.Instance.SetFriends((com.obrevel.xy.modules.friend.dto.PlayerFriendDto)e));
+            ServiceRequestAction.requestServer(PacketService.packet(), string.Empty, e => PacketModel.Instance.UpdatePack((cn.gecko.player.msg.PackItemNotify)e));
             Engine.Step(root);
             UIManager.Instance.ShowMainUI();
         }

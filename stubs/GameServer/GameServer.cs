@@ -34,6 +34,31 @@ public partial class GameServer
         /// The player's pets.
         /// </summary>
         public List<com.obrevel.xy.modules.pet.dto.PetDto> pets;
+
+        /// <summary>
+        /// The players that the server knows, the player among them, with their charm; the ids of
+        /// the player's friends and of those the player has invited; the player's pack.
+        /// </summary>
+        public List<ShortXYPlayerDto> players;
+        public List<string> friendIds;
+        public List<string> invitedIds;
+        public List<cn.gecko.player.msg.PackItemDto> pack;
+
+        /// <summary>
+        /// The player's quizzes, and the one being answered (its type, 0 for none) with the
+        /// answers given in it.
+        /// </summary>
+        public List<com.obrevel.xy.modules.player.dto.question.PlayerQuestionDto> questions;
+        public int questionTypeId;
+        public int questionAnswered;
+
+        /// <summary>
+        /// The guild battle: its gates with their defence queues, the gate whose pass queue the
+        /// player waits in (0 for none), and the guilds with their scores.
+        /// </summary>
+        public List<GateNpcStateDto> gates;
+        public int passGateId;
+        public List<com.obrevel.xy.modules.guild.dto.GuildBattleInfoDto> guilds;
     }
 
     /// <summary>
@@ -90,6 +115,28 @@ public partial class GameServer
             case "pet.devour":
             case "pet.culture":
                 return Devour(request.action, (string)a[0], (string)a[1]);
+            case "friend.friendList":
+                return FriendList();
+            case "friend.donate":
+                return Donate((string)a[0], (int)a[1], (bool)a[2]);
+            case "friend.invite":
+                return Invite((string)a[0]);
+            case "friend.charmRankList":
+                return CharmRankList();
+            case "packet.packet":
+                return Clone(new cn.gecko.player.msg.PackItemNotify { updateItems = state.pack });
+            case "question.playerQuestion":
+                return PlayerQuestion((int)a[0]);
+            case "question.answer":
+                return Answer((int)a[0], (int)a[1], (int)a[2]);
+            case "guildBattle.passGate":
+                return PassGate((int)a[0]);
+            case "guildBattle.defenceGate":
+                return DefenceGate((int)a[0]);
+            case "guildBattle.leaveQueue":
+                return LeaveQueue();
+            case "guildBattle.guildRankList":
+                return GuildRankList();
             default:
                 return Error("未知的请求：" + request.action);
         }

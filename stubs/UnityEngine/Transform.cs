@@ -86,6 +86,7 @@ namespace UnityEngine
         public Vector3 position
         {
             get { return mParent == null ? localPosition : mParent.position + localPosition; }
+            set { localPosition = mParent == null ? value : value - mParent.position; }
         }
 
         /// <summary>
