@@ -18,26 +18,17 @@ public partial class GameServer
     }
 
     /// <summary>
-    /// The player waits to pass the gate; a player waits in one queue at a time.
+    /// The player joins the gate's queue, to pass it or to defend it, and everyone is sent the
+    /// gate's state; a player waits in one queue at a time. The battles that follow are no part of
+    /// this client.
     /// </summary>
-    private GeneralResponse PassGate(int npcId)
+    private GeneralResponse JoinQueue(int npcId)
     {
-        GeneralResponse refused = CheckQueue(npcId);
-        if (refused != null)
-            return refused;
-        state.passGateId = npcId;
-        return new GeneralResponse();
-    }
-
-    /// <summary>
-    /// The player joins the gate's defence queue, which everyone is sent.
-    /// </summary>
-    private GeneralResponse DefenceGate(int npcId)
-    {
-        GeneralResponse refused = CheckQueue(npcId);
-        if (refused != null)
-            return refused;
         GateNpcStateDto gate = Gate(npcId);
+        if (gate == null)
+            return Error("关卡不存在");
+        if (QueuedGate() != null)
+            return Error("已在队列中");
         gate.queue.Add(new PlayerGuildBattleInfoDto { playerId = state.player.id });
         Push(gate);
         return new GeneralResponse();
@@ -45,15 +36,11 @@ public partial class GameServer
 
     private GeneralResponse LeaveQueue()
     {
-        GateNpcStateDto defended = state.gates.Find(g => g.queue.Exists(p => p.playerId == state.player.id));
-        if (defended == null && state.passGateId == 0)
+        GateNpcStateDto gate = QueuedGate();
+        if (gate == null)
             return Error("不在队列中");
-        state.passGateId = 0;
-        if (defended != null)
-        {
-            defended.queue.RemoveAll(p => p.playerId == state.player.id);
-            Push(defended);
-        }
+        gate.queue.RemoveAll(p => p.playerId == state.player.id);
+        Push(gate);
         return new GeneralResponse();
     }
 
@@ -65,20 +52,16 @@ public partial class GameServer
         return list;
     }
 
-    /// <summary>
-    /// Refuses a queue at an unknown gate, or while the player waits in one.
-    /// </summary>
-    private GeneralResponse CheckQueue(int npcId)
-    {
-        if (Gate(npcId) == null)
-            return Error("关卡不存在");
-        if (state.passGateId != 0 || state.gates.Exists(g => g.queue.Exists(p => p.playerId == state.player.id)))
-            return Error("已在队列中");
-        return null;
-    }
-
     private GateNpcStateDto Gate(int npcId)
     {
         return state.gates.Find(g => g.npcId == npcId);
+    }
+
+    /// <summary>
+    /// The gate in whose queue the player waits, or null.
+    /// </summary>
+    private GateNpcStateDto QueuedGate()
+    {
+        return state.gates.Find(g => g.queue.Exists(p => p.playerId == state.player.id));
     }
 }

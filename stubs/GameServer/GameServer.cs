@@ -53,11 +53,9 @@ public partial class GameServer
         public int questionAnswered;
 
         /// <summary>
-        /// The guild battle: its gates with their defence queues, the gate whose pass queue the
-        /// player waits in (0 for none), and the guilds with their scores.
+        /// The guild battle: its gates with their queues, and the guilds with their scores.
         /// </summary>
         public List<GateNpcStateDto> gates;
-        public int passGateId;
         public List<com.obrevel.xy.modules.guild.dto.GuildBattleInfoDto> guilds;
     }
 
@@ -130,9 +128,8 @@ public partial class GameServer
             case "question.answer":
                 return Answer((int)a[0], (int)a[1], (int)a[2]);
             case "guildBattle.passGate":
-                return PassGate((int)a[0]);
             case "guildBattle.defenceGate":
-                return DefenceGate((int)a[0]);
+                return JoinQueue((int)a[0]);
             case "guildBattle.leaveQueue":
                 return LeaveQueue();
             case "guildBattle.guildRankList":

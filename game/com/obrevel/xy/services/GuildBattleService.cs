@@ -3,8 +3,8 @@ using cn.gecko.broadcast;
 namespace com.obrevel.xy.services
 {
     /// <summary>
-    /// The guild battle requests. A player waits in one queue at a time: to pass a gate, or to
-    /// defend it.
+    /// The guild battle requests. A player waits in one gate's queue at a time, to pass the gate or
+    /// to defend it.
     /// </summary>
     public static class GuildBattleService
     {

@@ -4,8 +4,8 @@ using com.obrevel.xy.modules.guild.dto;
 namespace com.obrevel.xy.modules.scene.dto
 {
     /// <summary>
-    /// A gate of the guild battle (its npc) and the players in its defence queue; pushed when it
-    /// changes.
+    /// A gate of the guild battle (its npc) and the players in its queue, waiting to pass it or to
+    /// defend it; pushed when it changes.
     /// </summary>
     public class GateNpcStateDto : cn.gecko.broadcast.GeneralResponse
     {
