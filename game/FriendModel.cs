@@ -8,7 +8,7 @@ public class FriendModel
 {
     public static readonly FriendModel Instance = new FriendModel();
 
-    private PlayerFriendDto mFriends = new PlayerFriendDto { friendRelations = new System.Collections.Generic.List<FriendRelationDto>() };
+    private PlayerFriendDto mFriends;
 
     public void SetFriends(PlayerFriendDto friends)
     {
