@@ -1,5 +1,6 @@
 /// <summary>
-/// The activities window and its tips; they open blank here.
+/// The operating activities and their tips; no screen of them is part of this code, so they open
+/// blank.
 /// </summary>
 public static class ProxyOperatingActivitiesModule
 {
@@ -14,5 +15,14 @@ public static class ProxyOperatingActivitiesModule
     public static void OpenActivityTips()
     {
         UIManager.Instance.OpenModule(TipsName);
+    }
+
+    /// <summary>
+    /// Opens the activities at the charm ranking's rewards; a blank window has nothing to show of
+    /// them.
+    /// </summary>
+    public static void OpenCharm()
+    {
+        UIManager.Instance.OpenModule(ModuleName);
     }
 }

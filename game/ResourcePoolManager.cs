@@ -89,18 +89,31 @@ public class ResourcePoolManager
         }
     }
 
+    /// <summary>
+    /// How long the pool keeps what it has loaded.
+    /// </summary>
     public enum PoolType
     {
         DESTROY_NO_REFERENCE,
     }
 
+    private readonly Dictionary<string, GameObject> mArt = new Dictionary<string, GameObject>();
+
     /// <summary>
-    /// Hands the prefab at path (an effect's) to onSpawned, as SpawnUIPrefab gives it; poolType
-    /// says when the pool lets it go, which a blank prefab does not need.
+    /// Loads the art at a resource path (an effect) and hands it to onLoaded. The art is not part of
+    /// this build, so a path gives a blank object named after its last part, made on first use and
+    /// kept whatever the pool type; it holds no component, so code that looks for one on it finds
+    /// none.
     /// </summary>
-    public void Spawn(string path, Action<UnityEngine.Object> onSpawned, PoolType poolType)
+    public void Spawn(string path, Action<UnityEngine.Object> onLoaded, PoolType poolType)
     {
-        onSpawned((GameObject)SpawnUIPrefab(path));
+        GameObject art;
+        if (!mArt.TryGetValue(path, out art))
+        {
+            art = new GameObject(path.Substring(path.LastIndexOf('/') + 1));
+            mArt.Add(path, art);
+        }
+        onLoaded(art);
     }
 
     /// <summary>

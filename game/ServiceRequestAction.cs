@@ -93,5 +93,9 @@ public class ServiceRequestAction : MonoBehaviour
             PlayerModel.Instance.UpdateBuff((PlayerBuffNotify)notify);
         else if (notify is PlayerGoodsDto)
             PlayerGoodsModel.Instance.AddGoodsDto((PlayerGoodsDto)notify);
+        else if (notify is cn.gecko.player.msg.PackItemNotify)
+            PacketModel.Instance.UpdatePack((cn.gecko.player.msg.PackItemNotify)notify);
+        else if (notify is GateNpcStateDto)
+            GuildBattleModel.Instance.UpdateGateState((GateNpcStateDto)notify);
     }
 }

@@ -34,7 +34,7 @@ public class HudJobTests
     [Fact]
     public void HudShowsThePlayerFollowsThePushesAndOpensTheModules()
     {
-        Assert.Equal("逍遥子", Text(Main + "/PlayerName"));
+        Assert.Equal("云游子", Text(Main + "/PlayerName"));
         Assert.Equal("25", Text(Main + "/playerLvLbl"));
         Assert.Equal(45f, host.Find(Main + "/ExpSlider").transform.localScale.x, 3);
         Assert.Equal("vip1", host.Find(Main + "/VipSprite").GetComponent<UISprite>().spriteName);
