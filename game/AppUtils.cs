@@ -187,4 +187,15 @@ public static class AppUtils
                 TipManager.AddGreenTip(toText(I18nMessagesManager.gettext("获得{}x{}"), DataCache.getDtoByCls<GeneralItem>(item.itemId).name, item.count));
         }
     }
+
+    /// <summary>
+    /// The game settings from this id on give, for each part of a pet's equipment, the pet's grade
+    /// at which it may be worn; a part with none may be worn at any grade.
+    /// </summary>
+    private const int EquipmentPartGradeConfig = 1500;
+
+    public static int GetPetNeedGradeByEquipmentPart(int partType)
+    {
+        return GetStaticConfigValue(EquipmentPartGradeConfig + partType, 0);
+    }
 }

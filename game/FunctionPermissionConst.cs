@@ -110,4 +110,20 @@ public static class FunctionPermissionConst
             TipManager.AddRedTip(AppUtils.toText(I18nMessagesManager.gettext("{}级开放"), grade));
         return false;
     }
+
+    private const int TalentGrade = 35;
+    private const int LingXiBeiDouGrade = 12;
+
+    public static bool talent()
+    {
+        return Open(TalentGrade, false);
+    }
+
+    /// <summary>
+    /// Lingxi Beidou (灵犀北斗), saying nothing where it is closed.
+    /// </summary>
+    public static bool lingXiBeiDouWithoutTip()
+    {
+        return Open(LingXiBeiDouGrade, false);
+    }
 }

@@ -21,6 +21,8 @@ public class LayerManager
         GameObject uiRoot = Child(root, "UIRoot");
         mUICamera = uiRoot.AddComponent<Camera>();
         mUILayer = Child(uiRoot, "UILayer");
+        mWorldCamera.gameObject.AddComponent<CameraController>();
+        mGuideUIAnchor = Child(mUILayer, "GuideUIAnchor");
     }
 
     private static GameObject Child(GameObject parent, string name)
@@ -43,5 +45,15 @@ public class LayerManager
     public Camera getWorldCamera()
     {
         return mWorldCamera;
+    }
+
+    private GameObject mGuideUIAnchor;
+
+    /// <summary>
+    /// Where the guides' icons stand, in a row, under the UI layer.
+    /// </summary>
+    public GameObject getGuideUIAnchor()
+    {
+        return mGuideUIAnchor;
     }
 }

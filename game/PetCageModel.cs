@@ -75,4 +75,17 @@ public class PetCageModel
             return p.cultivationId >= DataCache.getArrayByCls<Cultivation>().Count && p.grade >= p.cultivation.maxGrade;
         return p.level >= DataCache.getArrayByCls<PetLevel>().Count && p.grade >= DataCache.getDtoByCls<PetLevel>(p.level).maxGrade;
     }
+
+    public PetDto GetPetDto(string id)
+    {
+        return mPets.Find(p => p.id == id);
+    }
+
+    /// <summary>
+    /// The pets outside the player's battle line.
+    /// </summary>
+    public List<PetDto> getOffLinePets()
+    {
+        return mPets.FindAll(p => !PlayerModel.Instance.isPetInBattleLineFirst(p.id) && !PlayerModel.Instance.isPetInBattleLineBench(p.id));
+    }
 }

@@ -98,7 +98,7 @@ public class PlayerModel
     /// </summary>
     public bool isPetInBattleLineFirst(string petId)
     {
-        return mPlayer.lineupDto.first.Contains(petId);
+        return mPlayer.lineupDto.first.Exists(p => p.petDto.id == petId);
     }
 
     /// <summary>
@@ -106,7 +106,7 @@ public class PlayerModel
     /// </summary>
     public bool isPetInBattleLineBench(string petId)
     {
-        return mPlayer.lineupDto.bench.Contains(petId);
+        return mPlayer.lineupDto.bench.Exists(p => p.petDto.id == petId);
     }
 
     public delegate void OnPlayerUpgradeDelegate(XYPlayerDto dto);

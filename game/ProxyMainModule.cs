@@ -33,4 +33,20 @@ public static class ProxyMainModule
     {
         UIManager.Instance.CloseModule(ModuleName);
     }
+
+    /// <summary>
+    /// Opens the window on the current pet's equipment.
+    /// </summary>
+    public static void OpenPetEquipment()
+    {
+        UIManager.Instance.OpenModule(ModuleName);
+    }
+
+    /// <summary>
+    /// Opens the window on the guild's alliances.
+    /// </summary>
+    public static void OpenGuildDiplomacy()
+    {
+        UIManager.Instance.OpenModule(ModuleName);
+    }
 }

@@ -1,6 +1,7 @@
 using System;
 using cn.gecko.broadcast;
 using com.game.data;
+using com.obrevel.xy.modules.challenge.dto;
 using com.obrevel.xy.modules.copy.dto;
 using com.obrevel.xy.modules.goods.dto;
 using com.obrevel.xy.modules.player.dto;
@@ -93,5 +94,9 @@ public class ServiceRequestAction : MonoBehaviour
             PlayerModel.Instance.UpdateBuff((PlayerBuffNotify)notify);
         else if (notify is PlayerGoodsDto)
             PlayerGoodsModel.Instance.AddGoodsDto((PlayerGoodsDto)notify);
+        else if (notify is ChallengeInviteNotify)
+            GuideManager.Instance.ActiveGuideChallenge(true, (ChallengeInviteNotify)notify);
+        else if (notify is PvpInviteNotify)
+            GuideManager.Instance.ActiveLearn(true, (PvpInviteNotify)notify);
     }
 }

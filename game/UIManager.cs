@@ -96,4 +96,12 @@ public class UIManager
     public void UpdateAutoHangUpFunctionPermission(bool showTip)
     {
     }
+
+    /// <summary>
+    /// Shows or hides the guides' icons (LayerManager.getGuideUIAnchor).
+    /// </summary>
+    public void ShowOrHideGuideAnchor(bool show)
+    {
+        LayerManager.Instance.getGuideUIAnchor().SetActive(show);
+    }
 }

@@ -29,4 +29,15 @@ public static class Utility
         child.transform.localPosition = new Vector3(x, y, z);
         return child;
     }
+
+    /// <summary>
+    /// The object at link, a path of child names, under the shown object of that name; null where
+    /// there is none. The guides name the main UI "MainUIObject".
+    /// </summary>
+    public static GameObject GetGameObjectWithNameLink(string name, string link)
+    {
+        GameObject root = name == "MainUIObject" ? UIManager.Instance.GetMainUIObj() : GameObject.Find(name);
+        Transform found = root != null ? root.transform.Find(link) : null;
+        return found != null ? found.gameObject : null;
+    }
 }

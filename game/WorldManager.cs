@@ -43,6 +43,7 @@ public class WorldManager
         npcs.transform.parent = mScene.transform;
         mNpcView = npcs.AddComponent<NpcView>();
         mNpcView.Show(sceneDto.id);
+        ShowCopyOverlay(sceneDto);
         if (OnSceneChanged != null)
             OnSceneChanged(sceneDto);
     }
@@ -87,6 +88,38 @@ public class WorldManager
         UIManager.Instance.GetMainUIObj().GetComponent<PlayerUIBuffControl>().ShowPlayerPointBuff();
         PlayerModel.Instance.InitUserData();
     }
+
+    /// <summary>
+    /// Whether the game's opening story runs, whose battles the round guides lead.
+    /// </summary>
+    public static bool GameStartPlotMode;
+
+    /// <summary>
+    /// The dungeon's overlay (CopyLeaveEvent) under the UI layer: made on entering a dungeon's
+    /// scene, told each of its scenes, and gone on entering another scene.
+    /// </summary>
+    private static void ShowCopyOverlay(SceneDto sceneDto)
+    {
+        GameObject overlay = UIManager.Instance.Window(CopyOverlayName);
+        if (sceneDto.sceneMap.sceneType != DungeonSceneType)
+        {
+            if (overlay != null)
+                NGUITools.Destroy(overlay);
+            return;
+        }
+        if (overlay == null)
+        {
+            GameObject prefab = (GameObject)ResourcePoolManager.Instance.SpawnUIPrefab("Prefabs/Copy/CopyLeaveEvent");
+            if (prefab.transform.childCount == 0)
+                new GameObject("Panel").transform.parent = prefab.transform;
+            overlay = NGUITools.AddChild(LayerManager.Instance.getUILayer(), prefab);
+            overlay.name = CopyOverlayName;
+        }
+        overlay.GetComponent<CopyLeaveEvent>().SetPetCount(sceneDto);
+    }
+
+    private const string CopyOverlayName = "TopRightCopy";
+    private const int DungeonSceneType = 3;
 }
 
 /// <summary>

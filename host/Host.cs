@@ -41,7 +41,7 @@ namespace XY.Host
         /// that code gets from a copy of a spawned prefab is the prefab's own; a message that reaches
         /// a blank object is printed, as no script takes it. Then the game starts: the static data is
         /// read, the layers are made, the game is joined to the server, the player logs in, their pets are asked
-        /// for and the main UI shows. Once it has started, the player enters the world.
+        /// for, the tutorial takes its guide root and the main UI shows. Once it has started, the player enters the world.
         /// </summary>
         public Host()
         {
@@ -64,7 +64,9 @@ namespace XY.Host
             ServiceRequestAction.requestServer(PlayerService.login(), string.Empty, e => PlayerModel.Instance.SetPlayer((XYPlayerDto)e));
             ServiceRequestAction.requestServer(PetService.petCage(), string.Empty, e => PetCageModel.Instance.SetPetCage((com.obrevel.xy.modules.pet.dto.PetCageDto)e));
             MissionManager.Instance.Setup();
+            new GameObject("GuideManager").transform.parent = LayerManager.Instance.getUICamera().transform;
             Engine.Step(root);
+            GuideManager.Instance.Setup();
             UIManager.Instance.ShowMainUI();
             Engine.Step(root);
             WorldManager.Instance.EnterWorld();
@@ -265,11 +267,27 @@ namespace XY.Host
 
         /// <summary>
         /// Calls the public method of that name that takes these arguments (its optional ones may
-        /// be left out) and prints what it returns.
+        /// be left out), or that of a member ("Instance.ActiveGuide"), and prints what it returns.
         /// </summary>
         private void Call(string spec, string name, List<string> args)
         {
-            Invoke(Owners(Target(spec)), name, args, TypeOf(spec, false));
+            object target = Target(spec);
+            Type type = TypeOf(spec, false);
+            string[] path = name.Split('.');
+            for (int i = 0; i < path.Length - 1; i++)
+            {
+                object owner = Owners(target).First(o => Member(o, type, path[i]) != null);
+                MemberInfo member = Member(owner, type, path[i]);
+                target = member is FieldInfo ? ((FieldInfo)member).GetValue(owner) : ((PropertyInfo)member).GetValue(owner);
+                type = target.GetType();
+            }
+            Invoke(Owners(target), path[path.Length - 1], args, type);
+        }
+
+        private static MemberInfo Member(object owner, Type type, string name)
+        {
+            Type t = owner != null ? owner.GetType() : type;
+            return (MemberInfo)t.GetField(name, Flags(owner)) ?? t.GetProperty(name, Flags(owner));
         }
 
         private void Invoke(IEnumerable<object> owners, string name, List<string> args, Type staticType = null)

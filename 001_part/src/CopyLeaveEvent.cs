@@ -1,14 +1,8 @@
 using UnityEngine;
 using com.game.data;
-using com.game.view.messagebox;
 using cn.gecko.broadcast;
 using com.game.module.core;
-using com.game.utils;
 using com.game.view.view;
-using com.game.view.tip;
-using com.game.manager;
-using cn.gecko.xy.util;
-using com.game.module.map;
 
 /// <summary>
 /// In-dungeon overlay: shows monsters left, toggles auto-battle and pauses or leaves the dungeon.

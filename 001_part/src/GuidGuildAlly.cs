@@ -1,5 +1,4 @@
 using UnityEngine;
-using cn.gecko.xy.proxy;
 
 
 public class GuidGuildAlly : BaseGuideIconTipAction

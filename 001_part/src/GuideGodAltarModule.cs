@@ -1,8 +1,6 @@
 using cn.gecko.player.msg;
 using com.obrevel.xy.modules.pet.dto;
-using cn.gecko.xy.proxy;
 using UnityEngine;
-using com.obrevel.xy.view.mainui;
 
 public class GuideGodAltarModule : BaseGuideAction {
     public GuideGodAltarModule() {

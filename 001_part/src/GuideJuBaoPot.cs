@@ -1,6 +1,4 @@
 using cn.gecko.player.msg;
-using cn.gecko.xy.proxy;
-using com.obrevel.xy.modules.bag;
 using UnityEngine;
 
 public class GuideJuBaoPot : BaseGuideAction

@@ -1,28 +1,16 @@
 using System;
 
-using cn.gecko.player.command.dto;
 using cn.gecko.player.msg;
-using cn.gecko.player.msg.dto;
 
-using com.obrevel.core.move;
 
-using com.obrevel.xy.modules.fastmessage.model;
 using com.obrevel.xy.modules.game.dto;
-using com.obrevel.xy.modules.item.dto;
-using com.obrevel.xy.modules.item.view;
-using com.obrevel.xy.modules.map.data;
 using com.obrevel.xy.modules.pet.dto;
 using com.obrevel.xy.modules.player.data;
-using com.obrevel.xy.modules.player.view;
 using com.obrevel.xy.modules.scene.data;
 using com.obrevel.xy.modules.scene.dto;
-using com.obrevel.xy.modules.scene.model;
-using com.obrevel.xy.modules.common.model;
 
 using UnityEngine;
 using com.obrevel.xy.modules.challenge.dto;
-using Mission;
-using com.obrevel.xy.framework.alert;
 
 /// <summary>
 /// Singleton entry point for tutorial guides. Each guide is a component on the _guideRoot object,

@@ -93,7 +93,7 @@ namespace UnityEngine
         /// Takes away what Destroy was called on: a GameObject leaves its parent, and every script on
         /// it or below it that was awake gets OnDestroy.
         /// </summary>
-        private static void FlushDestroyed()
+        internal static void FlushDestroyed()
         {
             while (pendingDestroy.Count > 0)
             {

@@ -183,15 +183,21 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// The first active object of that name in the scene, or null.
+        /// The first active object of that name in the scene, or null; with "a/b", the child b of
+        /// the first active object a.
         /// </summary>
         public static GameObject Find(string name)
         {
             if (Engine.scene == null)
                 return null;
+            string[] path = name.Split(new[] { '/' }, 2);
             foreach (Transform t in Engine.scene.GetComponentsInChildren<Transform>())
-                if (t.name == name)
-                    return t.gameObject;
+            {
+                if (t.name != path[0])
+                    continue;
+                Transform found = path.Length > 1 ? t.Find(path[1]) : t;
+                return found != null && found.gameObject.activeInHierarchy ? found.gameObject : null;
+            }
             return null;
         }
     }

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's Object: the base of everything the engine owns. It has a name,
-// tests false once destroyed, and Destroy takes it away at the end of the frame.
+// tests false once destroyed, and Destroy takes it away at the end of the frame (DestroyImmediate
+// at once).
 namespace UnityEngine
 {
     public class Object
@@ -25,6 +26,15 @@ namespace UnityEngine
                 obj.dying = true;
                 Engine.pendingDestroy.Add(obj);
             }
+        }
+
+        /// <summary>
+        /// Takes the object away at once, as the end of the frame would.
+        /// </summary>
+        public static void DestroyImmediate(Object obj)
+        {
+            Destroy(obj);
+            Engine.FlushDestroyed();
         }
 
         /// <summary>

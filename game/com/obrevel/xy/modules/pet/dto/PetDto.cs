@@ -49,5 +49,10 @@ namespace com.obrevel.xy.modules.pet.dto
         {
             get { return DataCache.getDtoByCls<PetGrade>(grade); }
         }
+
+        /// <summary>
+        /// The points the pet has to learn skills with.
+        /// </summary>
+        public int skillPoint;
     }
 }

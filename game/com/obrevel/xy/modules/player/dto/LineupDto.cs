@@ -1,14 +1,14 @@
 using System.Collections.Generic;
+using com.obrevel.xy.modules.pet.dto;
 
 namespace com.obrevel.xy.modules.player.dto
 {
     /// <summary>
-    /// The player's battle line: the ids of the pets that start a battle and of those on the
-    /// bench.
+    /// The player's battle line: the pets that start a battle and those on the bench.
     /// </summary>
     public class LineupDto
     {
-        public List<string> first;
-        public List<string> bench;
+        public List<LineupPetDto> first;
+        public List<LineupPetDto> bench;
     }
 }

@@ -8,5 +8,6 @@ namespace com.obrevel.xy.modules.scene.data
     {
         public int fallGroupId;
         public Tollgate tollgate;
+        public int tollgateId;
     }
 }

@@ -1,0 +1,9 @@
+/// <summary>
+/// 引导角色打开背包: leads the player to the bag, in the player's window that the head opens.
+/// </summary>
+public class GuideOpenPacket : GuideOpenFunction
+{
+    public GuideOpenPacket() : base("HeadSprite", I18nMessagesManager.gettext("点击打开背包"))
+    {
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// 开启宠物图鉴: the pets' handbook has opened, in the player's window that the head opens.
+/// </summary>
+public class GuideOpenPetHandBook : GuideOpenFunction
+{
+    public GuideOpenPetHandBook() : base("HeadSprite", I18nMessagesManager.gettext("【宠物图鉴】功能已开启"))
+    {
+    }
+}
