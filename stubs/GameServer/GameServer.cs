@@ -49,6 +49,11 @@ public partial class GameServer
         public List<ItemDto> escortRewards;
         public List<PlayerGoodsDto> goods;
         public int onlineBonusId;
+        // Other players; the invitations to a challenge or to spar waiting for the player's answer
+        // (by the inviter's id), and the player whose invitation the player accepted last.
+        public List<ShortXYPlayerDto> others;
+        public List<string> invites;
+        public string opponentId;
     }
 
     /// <summary>
@@ -128,6 +133,9 @@ public partial class GameServer
             case "mount.rideOff":
                 state.player.mountDto.ridingPetId = 0;
                 return Clone(state.player.mountDto);
+            case "challenge.echoInvite":
+            case "pvp.echoInvite":
+                return EchoInvite((string)a[0], (bool)a[1]);
             default:
                 return Error("未知的请求：" + request.action);
         }
