@@ -22,6 +22,11 @@ public class PacketModel
         }
     }
 
+    public List<PackItemDto> getData()
+    {
+        return mItems;
+    }
+
     /// <summary>
     /// How many of the item of that id the pack holds.
     /// </summary>

@@ -72,6 +72,10 @@ public partial class GameServer
         /// </summary>
         public List<GateNpcStateDto> gates;
         public List<com.obrevel.xy.modules.guild.dto.GuildBattleInfoDto> guilds;
+        // The invitations to a challenge or to spar waiting for the player's answer (by the
+        // inviter's id), and the player whose invitation the player accepted last.
+        public List<string> invites;
+        public string opponentId;
     }
 
     /// <summary>
@@ -172,6 +176,9 @@ public partial class GameServer
                 return LeaveQueue();
             case "guildBattle.guildRankList":
                 return GuildRankList();
+            case "challenge.echoInvite":
+            case "pvp.echoInvite":
+                return EchoInvite((string)a[0], (bool)a[1]);
             default:
                 return Error("未知的请求：" + request.action);
         }

@@ -1,11 +1,16 @@
 namespace cn.gecko.player.msg
 {
     /// <summary>
-    /// An item in the player's pack: the static item's id and how many the player has.
+    /// A place of the player's bag: the item there (the static record of itemId) and its count.
     /// </summary>
     public class PackItemDto
     {
         public int itemId;
         public int count;
+
+        public DbBasePack item
+        {
+            get { return DataCache.getDtoByCls<DbBasePack>(itemId); }
+        }
     }
 }
