@@ -1,38 +1,18 @@
 using System.Linq;
 using UnityEngine;
 using Xunit;
-using XY.Host;
 
 /// <summary>
 /// The jobs of the charm ranking, the flowers, the quiz, the guild battle and the effects, run
 /// from the host's start by its commands against the server stand-in.
 /// </summary>
 [Collection("engine")]
-public class CharmQuizGuildJobTests
+public class CharmQuizGuildJobTests : HostTests
 {
     const string Charm = "UIRoot/UILayer/CharmModule";
     const string Present = "UIRoot/UILayer/PresentModule";
     const string Quiz = "UIRoot/UILayer/QuestionModule";
     const string Gate = "UIRoot/UILayer/GuildBattleGateOptModule";
-
-    readonly Host host = new Host();
-
-    string Run(params string[] lines)
-    {
-        string printed = string.Empty;
-        foreach (string line in lines)
-        {
-            string output = host.Run(line);
-            Assert.DoesNotContain("error", output);
-            printed += output;
-        }
-        return printed;
-    }
-
-    string Text(string path)
-    {
-        return host.Find(path).GetComponent<UILabel>().text;
-    }
 
     [Fact]
     public void CharmRankingPagesThePlayersByCharmAndMarksThePlayersOwnRow()

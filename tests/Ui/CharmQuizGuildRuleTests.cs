@@ -1,29 +1,15 @@
 using UnityEngine;
 using Xunit;
-using XY.Host;
 
 /// <summary>
 /// The rules that the flowers, the quiz, the gate options and the effects rest on.
 /// </summary>
 [Collection("engine")]
-public class CharmQuizGuildRuleTests
+public class CharmQuizGuildRuleTests : HostTests
 {
     const string Present = "UIRoot/UILayer/PresentModule";
     const string Quiz = "UIRoot/UILayer/QuestionModule";
     const string Gate = "UIRoot/UILayer/GuildBattleGateOptModule";
-
-    readonly Host host = new Host();
-
-    void Run(params string[] lines)
-    {
-        foreach (string line in lines)
-            Assert.DoesNotContain("error", host.Run(line));
-    }
-
-    string Text(string path)
-    {
-        return host.Find(path).GetComponent<UILabel>().text;
-    }
 
     /// <summary>
     /// The text of the latest tip.

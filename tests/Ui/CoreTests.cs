@@ -5,16 +5,13 @@ using com.obrevel.xy.modules.scene.data;
 using com.obrevel.xy.services;
 using UnityEngine;
 using Xunit;
-using XY.Host;
 
 /// <summary>
 /// The rules of the game core that the screens rest on.
 /// </summary>
 [Collection("engine")]
-public class CoreTests
+public class CoreTests : HostTests
 {
-    readonly Host host = new Host();
-
     [Fact]
     public void RefusedRequestReachesOnFailWithTheServersMessageElseARedTip()
     {

@@ -2,31 +2,17 @@ using System.Linq;
 using com.game.data;
 using UnityEngine;
 using Xunit;
-using XY.Host;
 
 /// <summary>
 /// The dungeon screens' jobs, run from the host's start by its commands against the server
 /// stand-in.
 /// </summary>
 [Collection("engine")]
-public class DungeonJobTests
+public class DungeonJobTests : HostTests
 {
     const string Daily = "UIRoot/UILayer/SingleDailyMissionContent";
     const string Copy = "UIRoot/UILayer/CopyModule";
     const string Bosses = "UIRoot/UILayer/TabBossListController";
-
-    readonly Host host = new Host();
-
-    void Run(params string[] lines)
-    {
-        foreach (string line in lines)
-            Assert.DoesNotContain("error", host.Run(line));
-    }
-
-    string Text(string path)
-    {
-        return host.Find(path).GetComponent<UILabel>().text;
-    }
 
     /// <summary>
     /// The active item cells under path that show an item.
@@ -34,11 +20,6 @@ public class DungeonJobTests
     int Shown(string path)
     {
         return host.Find(path).GetComponentsInChildren<ShowItemPrefabController>().Count(c => c.generalItem != null);
-    }
-
-    static string Scene()
-    {
-        return WorldManager.Instance.getWorldModel().GetSceneDto().name;
     }
 
     [Fact]

@@ -2,32 +2,18 @@ using System;
 using System.Linq;
 using UnityEngine;
 using Xunit;
-using XY.Host;
 
 /// <summary>
 /// The tutorial's jobs, run from the host's start by commands that call GuideManager as the game's
 /// systems would, and the dungeon's overlay; then the dispatch rules they rest on.
 /// </summary>
 [Collection("engine")]
-public class GuideJobTests
+public class GuideJobTests : HostTests
 {
     const string Main = "UIRoot/UILayer/MainUI";
     const string Icons = "UIRoot/UILayer/GuideUIAnchor";
     const string Window = "UIRoot/UILayer/ConfirmWindow";
     const string Tip = "/GuideTip(Clone)/tipLabelGO/tipLabel";
-
-    readonly Host host = new Host();
-
-    void Run(params string[] lines)
-    {
-        foreach (string line in lines)
-            Assert.DoesNotContain("error", host.Run(line));
-    }
-
-    string Text(string path)
-    {
-        return host.Find(path).GetComponent<UILabel>().text;
-    }
 
     /// <summary>
     /// The tip of the pointer on the object at path, or null where none points at it (a pointer

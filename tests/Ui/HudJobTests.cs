@@ -1,30 +1,16 @@
 using com.obrevel.xy.modules.player.dto;
 using Xunit;
-using XY.Host;
 
 /// <summary>
 /// The main HUD's and the buffs' jobs, run from the host's start by its commands against the
 /// server stand-in; then the rules they rest on.
 /// </summary>
 [Collection("engine")]
-public class HudJobTests
+public class HudJobTests : HostTests
 {
     const string Main = "UIRoot/UILayer/MainUI";
     const string Table = Main + "/Table";
     const string Window = "UIRoot/UILayer/ConfirmWindow";
-
-    readonly Host host = new Host();
-
-    void Run(params string[] lines)
-    {
-        foreach (string line in lines)
-            Assert.DoesNotContain("error", host.Run(line));
-    }
-
-    string Text(string path)
-    {
-        return host.Find(path).GetComponent<UILabel>().text;
-    }
 
     string Tip()
     {

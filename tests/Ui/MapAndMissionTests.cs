@@ -3,32 +3,18 @@ using com.obrevel.xy.modules.scene.data;
 using com.obrevel.xy.services;
 using UnityEngine;
 using Xunit;
-using XY.Host;
 
 /// <summary>
 /// The map window, teleport and the mission tracker, run from the host's start against the server
 /// stand-in; then the rules they rest on.
 /// </summary>
 [Collection("engine")]
-public class MapAndMissionTests
+public class MapAndMissionTests : HostTests
 {
     const string Map = "UIRoot/UILayer/MapAndScenesModule";
     const string Scenes = Map + "/WorldMapPanel/sceneTable";
     const string Npcs = Map + "/CurrScenesPanel/npcTable";
     const string Tracker = "UIRoot/UILayer/MainUI/MissionGuidePanel";
-
-    readonly Host host = new Host();
-
-    void Run(params string[] lines)
-    {
-        foreach (string line in lines)
-            Assert.DoesNotContain("error", host.Run(line));
-    }
-
-    string Text(string path)
-    {
-        return host.Find(path).GetComponent<UILabel>().text;
-    }
 
     string[] Texts(string path)
     {
@@ -38,11 +24,6 @@ public class MapAndMissionTests
     string[] Tips()
     {
         return host.Find("UIRoot/UILayer").GetComponentsInChildren<TipManager>().Select(t => t.GetComponent<UILabel>().text).ToArray();
-    }
-
-    static string Scene()
-    {
-        return WorldManager.Instance.getWorldModel().GetSceneDto().name;
     }
 
     /// <summary>

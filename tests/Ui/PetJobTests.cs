@@ -2,36 +2,16 @@ using System.Linq;
 using com.obrevel.xy.modules.pet.dto;
 using UnityEngine;
 using Xunit;
-using XY.Host;
 
 /// <summary>
 /// The pet screens' jobs, run from the host's start by its commands against the server stand-in.
 /// </summary>
 [Collection("engine")]
-public class PetJobTests
+public class PetJobTests : HostTests
 {
     const string Altar = "UIRoot/UILayer/GodAltarModule";
     const string Chose = "UIRoot/UILayer/PetChoseModule";
     const string Materials = "UIRoot/UILayer/MaterialChoseModule";
-
-    readonly Host host = new Host();
-
-    string Run(params string[] lines)
-    {
-        string printed = string.Empty;
-        foreach (string line in lines)
-        {
-            string output = host.Run(line);
-            Assert.DoesNotContain("error", output);
-            printed += output;
-        }
-        return printed;
-    }
-
-    string Text(string path)
-    {
-        return host.Find(path).GetComponent<UILabel>().text;
-    }
 
     /// <summary>
     /// Opens the altar and chooses the pet at that place of the pet list's first page.

@@ -3,16 +3,13 @@ using System.Linq;
 using com.obrevel.xy.modules.pet.data;
 using com.obrevel.xy.modules.pet.dto;
 using Xunit;
-using XY.Host;
 
 /// <summary>
 /// The rules that the pet screens rest on: PetMixRule's fusion of two pets, and Summary's paging.
 /// </summary>
 [Collection("engine")]
-public class PetRuleTests
+public class PetRuleTests : HostTests
 {
-    readonly Host host = new Host();
-
     static PetDto Pet(int petId, int level, int grade, int degree)
     {
         return new PetDto { petId = petId, raceId = DataCache.getDtoByCls<Pet>(petId).raceId, level = level, grade = grade, degree = degree };

@@ -2,14 +2,13 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
-using XY.Host;
 
 /// <summary>
 /// Each of 001's jobs, run through its component in the stand-in engine by the host's commands. The
 /// engine's state is static, so these run one at a time.
 /// </summary>
 [Collection("engine")]
-public class UiJobTests
+public class UiJobTests : HostTests
 {
     /// <summary>
     /// Stands for the scripts that receive the messages the components send by name.
@@ -27,14 +26,6 @@ public class UiJobTests
         {
             got.Add(type);
         }
-    }
-
-    readonly Host host = new Host();
-
-    void Run(params string[] lines)
-    {
-        foreach (string line in lines)
-            Assert.DoesNotContain("error", host.Run(line));
     }
 
     T Get<T>(string path) where T : Component
