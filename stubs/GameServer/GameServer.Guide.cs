@@ -26,7 +26,7 @@ public partial class GameServer
 
     private ShortXYPlayerDto InvitedBy(string inviterId)
     {
-        ShortXYPlayerDto inviter = state.players.Find(p => p.id == inviterId);
+        ShortXYPlayerDto inviter = Player(inviterId);
         if (inviter == null)
             throw new ArgumentException("no player " + inviterId);
         state.invites.Add(inviterId);
