@@ -109,7 +109,7 @@ public class WorldManager
         }
         if (overlay == null)
         {
-            GameObject prefab = (GameObject)ResourcePoolManager.Instance.SpawnUIPrefab("Prefabs/Copy/CopyLeaveEvent");
+            GameObject prefab = (GameObject)ResourcePoolManager.Instance.SpawnUIPrefab("Prefabs/Module/PlayerCopyPrefab/TopRightCopy");
             if (prefab.transform.childCount == 0)
                 new GameObject("Panel").transform.parent = prefab.transform;
             overlay = NGUITools.AddChild(LayerManager.Instance.getUILayer(), prefab);
