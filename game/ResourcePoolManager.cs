@@ -35,14 +35,23 @@ public class ResourcePoolManager
 
     public object SpawnUIPrefab(string path)
     {
-        GameObject prefab;
-        if (!mPrefabs.TryGetValue(path, out prefab))
+        return Kept(mPrefabs, path, prefab => prefab.AddComponent<Prefab>().holds = typeof(Prefab).Assembly.GetType(prefab.name));
+    }
+
+    /// <summary>
+    /// The blank object that kept holds for a resource path, named after the path's last part; on
+    /// first use it is made, and make gives it what it holds.
+    /// </summary>
+    private static GameObject Kept(Dictionary<string, GameObject> kept, string path, Action<GameObject> make)
+    {
+        GameObject go;
+        if (!kept.TryGetValue(path, out go))
         {
-            prefab = new GameObject(path.Substring(path.LastIndexOf('/') + 1));
-            prefab.AddComponent<Prefab>().holds = typeof(Prefab).Assembly.GetType(prefab.name);
-            mPrefabs.Add(path, prefab);
+            go = new GameObject(path.Substring(path.LastIndexOf('/') + 1));
+            make(go);
+            kept.Add(path, go);
         }
-        return prefab;
+        return go;
     }
 
     /// <summary>
@@ -107,13 +116,7 @@ public class ResourcePoolManager
     /// </summary>
     public void Spawn(string path, Action<UnityEngine.Object> onLoaded, PoolType poolType)
     {
-        GameObject art;
-        if (!mArt.TryGetValue(path, out art))
-        {
-            art = new GameObject(path.Substring(path.LastIndexOf('/') + 1));
-            mArt.Add(path, art);
-        }
-        onLoaded(art);
+        onLoaded(Kept(mArt, path, art => { }));
     }
 
     /// <summary>

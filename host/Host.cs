@@ -244,8 +244,7 @@ namespace XY.Host
                 MemberInfo member = null;
                 foreach (object o in Owners(target))
                 {
-                    Type t = o != null ? o.GetType() : type;
-                    member = (MemberInfo)t.GetField(parts[i], Flags(o)) ?? t.GetProperty(parts[i], Flags(o));
+                    member = Member(o, type, parts[i]);
                     owner = o;
                     if (member != null)
                         break;
@@ -279,8 +278,8 @@ namespace XY.Host
             string[] path = name.Split('.');
             for (int i = 0; i < path.Length - 1; i++)
             {
-                object owner = Owners(target).First(o => Member(o, type, path[i]) != null);
-                MemberInfo member = Member(owner, type, path[i]);
+                MemberInfo member = null;
+                object owner = Owners(target).First(o => (member = Member(o, type, path[i])) != null);
                 target = member is FieldInfo ? ((FieldInfo)member).GetValue(owner) : ((PropertyInfo)member).GetValue(owner);
                 type = target.GetType();
             }

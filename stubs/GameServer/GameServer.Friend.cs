@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using cn.gecko.broadcast;
 using cn.gecko.player.msg;
-using com.obrevel.xy.modules;
 using com.obrevel.xy.modules.friend.dto;
 using com.obrevel.xy.modules.player.dto;
 
@@ -72,10 +71,7 @@ public partial class GameServer
 
     private GeneralResponse CharmRankList()
     {
-        DataList list = new DataList();
-        foreach (ShortXYPlayerDto player in state.players.OrderByDescending(p => p.charm))
-            list.items.Add(Clone(player));
-        return list;
+        return ListOf(state.players.OrderByDescending(p => p.charm));
     }
 
     private ShortXYPlayerDto Player(string id)

@@ -2,7 +2,6 @@
 // guilds' ranking.
 using System.Linq;
 using cn.gecko.broadcast;
-using com.obrevel.xy.modules;
 using com.obrevel.xy.modules.guild.dto;
 using com.obrevel.xy.modules.scene.dto;
 
@@ -46,10 +45,7 @@ public partial class GameServer
 
     private GeneralResponse GuildRankList()
     {
-        DataList list = new DataList();
-        foreach (GuildBattleInfoDto guild in state.guilds.OrderByDescending(g => g.score))
-            list.items.Add(Clone(guild));
-        return list;
+        return ListOf(state.guilds.OrderByDescending(g => g.score));
     }
 
     private GateNpcStateDto Gate(int npcId)

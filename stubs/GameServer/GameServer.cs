@@ -123,9 +123,7 @@ public partial class GameServer
             case "scene.transmit":
                 return Transmit((int)a[0]);
             case "scene.sceneBossInfo":
-                DataList list = new DataList();
-                state.sceneBosses.ForEach(boss => list.items.Add(Clone(boss)));
-                return list;
+                return ListOf(state.sceneBosses);
             case "pet.petCage":
                 return Clone(new com.obrevel.xy.modules.pet.dto.PetCageDto { pets = state.pets });
             case "pet.petDevour":
@@ -331,5 +329,16 @@ public partial class GameServer
     private static T Clone<T>(T o)
     {
         return (T)JsonSerializer.Deserialize(JsonSerializer.Serialize(o, o.GetType(), Options), o.GetType(), Options);
+    }
+
+    /// <summary>
+    /// A DataList of copies of the items, in their order.
+    /// </summary>
+    private static DataList ListOf<T>(IEnumerable<T> items)
+    {
+        DataList list = new DataList();
+        foreach (T item in items)
+            list.items.Add(Clone(item));
+        return list;
     }
 }
