@@ -2,7 +2,8 @@ using com.obrevel.xy.modules.challenge.dto;
 
 /// <summary>
 /// 激活切磋邀请: another player invites the player to spar (setData); the icon's click asks in a
-/// confirm window, and either answer goes to the server.
+/// confirm window, and either answer goes to the server. As GuideChallenge's, an invitation with a
+/// time goes when it is up.
 /// </summary>
 public class GuideLearn : GuideIconTip
 {
@@ -15,6 +16,8 @@ public class GuideLearn : GuideIconTip
     public void setData(PvpInviteNotify notify)
     {
         _notify = notify;
+        if (_notify.remainTime > 0)
+            Invoke("DestroyIt", _notify.remainTime);
     }
 
     private void OnGuideLearn()

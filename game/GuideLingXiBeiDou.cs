@@ -5,7 +5,7 @@
 public class GuideLingXiBeiDou : GuideOpenFunction
 {
     public GuideLingXiBeiDou() : base("TopRightAnchor/TopRightFuncBtnGrid/lingXiBeiDouButton", I18nMessagesManager.gettext("继续点亮周天星斗"),
-        "LingXiBeiDouModule", I18nMessagesManager.gettext("点亮星斗"))
+        "LingXiBeiDouModule(Clone)", I18nMessagesManager.gettext("点亮星斗"))
     {
     }
 }

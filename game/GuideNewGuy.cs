@@ -3,7 +3,7 @@
 /// </summary>
 public class GuideNewGuy : GuideOpenFunction
 {
-    public GuideNewGuy() : base("newBieBtn", I18nMessagesManager.gettext("新手福利可以领取了"))
+    public GuideNewGuy() : base("TopRightAnchor/ActivityGroup/4_NewBieButton", I18nMessagesManager.gettext("新手福利可以领取了"))
     {
     }
 }

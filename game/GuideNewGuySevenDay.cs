@@ -3,7 +3,7 @@
 /// </summary>
 public class GuideNewGuySevenDay : GuideOpenFunction
 {
-    public GuideNewGuySevenDay() : base("newBieBtn", I18nMessagesManager.gettext("七天登录礼包可以领取了"))
+    public GuideNewGuySevenDay() : base("TopRightAnchor/ActivityGroup/4_NewBieButton", I18nMessagesManager.gettext("七天登录礼包可以领取了"))
     {
     }
 }

@@ -4,7 +4,7 @@
 public class GuideOpenChallenge : GuideOpenFunction
 {
     public GuideOpenChallenge() : base("TopRightAnchor/TopRightFuncBtnGrid/challengeButton", I18nMessagesManager.gettext("【挑战】功能已开启"),
-        "ChallengeModule", I18nMessagesManager.gettext("挑战对手赢取奖励"))
+        "ChallengeModule(Clone)", I18nMessagesManager.gettext("挑战对手赢取奖励"))
     {
     }
 }

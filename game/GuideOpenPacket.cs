@@ -3,7 +3,7 @@
 /// </summary>
 public class GuideOpenPacket : GuideOpenFunction
 {
-    public GuideOpenPacket() : base("HeadSprite", I18nMessagesManager.gettext("点击打开背包"))
+    public GuideOpenPacket() : base("TopLeftAnchor/PlayerInfoPane/HeadSprite", I18nMessagesManager.gettext("点击打开背包"))
     {
     }
 }

@@ -3,7 +3,7 @@
 /// </summary>
 public class GuideOpenPetHandBook : GuideOpenFunction
 {
-    public GuideOpenPetHandBook() : base("HeadSprite", I18nMessagesManager.gettext("【宠物图鉴】功能已开启"))
+    public GuideOpenPetHandBook() : base("TopLeftAnchor/PlayerInfoPane/HeadSprite", I18nMessagesManager.gettext("【宠物图鉴】功能已开启"))
     {
     }
 }

@@ -3,8 +3,8 @@
 /// </summary>
 public class GuideOpenPetMix : GuideOpenFunction
 {
-    public GuideOpenPetMix() : base("HeadSprite", I18nMessagesManager.gettext("【宠物合成】功能已开启"),
-        "PetMixModule", I18nMessagesManager.gettext("选择两只妖灵进行合成"))
+    public GuideOpenPetMix() : base("TopLeftAnchor/PlayerInfoPane/HeadSprite", I18nMessagesManager.gettext("【宠物合成】功能已开启"),
+        "PetMixModule(Clone)", I18nMessagesManager.gettext("选择两只妖灵进行合成"))
     {
     }
 }

@@ -3,7 +3,7 @@
 /// </summary>
 public class GuideOpenPetRiding : GuideOpenFunction
 {
-    public GuideOpenPetRiding() : base("HeadSprite", I18nMessagesManager.gettext("【宠物翅膀】功能已开启"))
+    public GuideOpenPetRiding() : base("TopLeftAnchor/PlayerInfoPane/HeadSprite", I18nMessagesManager.gettext("【宠物翅膀】功能已开启"))
     {
     }
 }

@@ -3,7 +3,7 @@
 /// </summary>
 public class GuideOpenPlayerDressUp : GuideOpenFunction
 {
-    public GuideOpenPlayerDressUp() : base("HeadSprite", I18nMessagesManager.gettext("【人物翅膀】功能已开启"))
+    public GuideOpenPlayerDressUp() : base("TopLeftAnchor/PlayerInfoPane/HeadSprite", I18nMessagesManager.gettext("【人物翅膀】功能已开启"))
     {
     }
 }

@@ -3,7 +3,7 @@
 /// </summary>
 public class GuideOpenRefine : GuideOpenFunction
 {
-    public GuideOpenRefine() : base("HeadSprite", I18nMessagesManager.gettext("【精炼】功能已开启"))
+    public GuideOpenRefine() : base("TopLeftAnchor/PlayerInfoPane/HeadSprite", I18nMessagesManager.gettext("【精炼】功能已开启"))
     {
     }
 }

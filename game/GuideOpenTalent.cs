@@ -4,7 +4,7 @@
 /// </summary>
 public class GuideOpenTalent : GuideOpenFunction
 {
-    public GuideOpenTalent() : base("HeadSprite", I18nMessagesManager.gettext("【天赋】功能已开启"))
+    public GuideOpenTalent() : base("TopLeftAnchor/PlayerInfoPane/HeadSprite", I18nMessagesManager.gettext("【天赋】功能已开启"))
     {
     }
 

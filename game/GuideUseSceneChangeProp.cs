@@ -4,7 +4,7 @@
 /// </summary>
 public class GuideUseSceneChangeProp : GuideOpenFunction
 {
-    public GuideUseSceneChangeProp() : base("HeadSprite", I18nMessagesManager.gettext("打开背包使用场景变更道具"))
+    public GuideUseSceneChangeProp() : base("TopLeftAnchor/PlayerInfoPane/HeadSprite", I18nMessagesManager.gettext("打开背包使用场景变更道具"))
     {
     }
 }

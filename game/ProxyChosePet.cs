@@ -9,7 +9,7 @@ using UnityEngine;
 /// </summary>
 public static class ProxyChosePet
 {
-    private const string ModuleName = "PetChoseModule";
+    private const string ModuleName = "GodChosePanel";
     private const string MaterialModuleName = "MaterialChoseModule";
 
     /// <summary>

@@ -2,11 +2,13 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The god altar (GodAltarController), where a pet devours others to level up or advance.
+/// The god altar (GodAltarController), where a pet devours others to level up or advance. Its
+/// prefab holds the god's slot, whose click chooses the god, and the materials' side, where 001's
+/// guide (GuideGodAltarModule) finds them.
 /// </summary>
 public static class ProxyGodAltarModule
 {
-    private const string ModuleName = "GodAltarModule";
+    private const string ModuleName = "GodAltarPrefab";
 
     /// <summary>
     /// The altar's prefab holds a background for each of its six material cells.
@@ -23,6 +25,10 @@ public static class ProxyGodAltarModule
             bg.transform.parent = altar.petGroup.transform.parent;
             altar.petBgList.Add(bg);
         }
+        UIButtonMessage godSlot = ResourcePoolManager.Part(altar.transform, "liftGroup/godBgSprite").gameObject.AddComponent<UIButtonMessage>();
+        godSlot.target = altar.gameObject;
+        godSlot.functionName = "OnGodSelect";
+        ResourcePoolManager.Part(altar.transform, "rightGroup");
         altar.Open();
     }
 

@@ -6,7 +6,7 @@ using com.game.module.core;
 /// </summary>
 public static class ProxyMainModule
 {
-    private const string ModuleName = "MainModule";
+    private const string ModuleName = "NewMainModulePrefab";
 
     /// <summary>
     /// withTab says whether the window opens on a tab; a blank window has none.

@@ -24,7 +24,7 @@ public static class ProxyMapAndScenesModule
 
     public static void Close()
     {
-        GameObject window = UIManager.Instance.Window(ModuleName);
+        GameObject window = UIManager.Instance.Window(ModuleName + "(Clone)");
         if (window != null)
             window.GetComponent<MapAndScenesWinController>().Distory();
         UIManager.Instance.CloseModule(ModuleName);

@@ -68,8 +68,8 @@ public class ResourcePoolManager
     /// <summary>
     /// Puts the component on go as a prefab holds it: each public field of a Component, GameObject
     /// or Transform type gets a blank object named after the field (a part, a child of go; a
-    /// GameObject or Transform, under beside), and a game component made so gets its own fields
-    /// too; then go wakes.
+    /// GameObject or Transform, under beside), or at the path below go where 001 finds it by one
+    /// (FieldPaths), and a game component made so gets its own fields too; then go wakes.
     /// </summary>
     public static Component AddPrefabComponent(GameObject go, Type type, Transform beside)
     {
@@ -89,13 +89,50 @@ public class ResourcePoolManager
             bool part = typeof(Component).IsAssignableFrom(t) && t != typeof(Transform);
             if (f.GetValue(c) != null || !(part || t == typeof(Transform) || t == typeof(GameObject)))
                 continue;
-            GameObject blank = new GameObject(f.Name);
-            blank.transform.parent = part ? c.transform : beside;
+            string path;
+            FieldPaths.TryGetValue(c.GetType().Name + "." + f.Name, out path);
+            GameObject blank = new GameObject(path == null ? f.Name : path.Substring(path.LastIndexOf('/') + 1));
+            blank.transform.parent = path != null ? Part(c.transform, path.Substring(0, path.LastIndexOf('/') + 1)) : part ? c.transform : beside;
             Component added = part ? blank.AddComponent(t) : null;
             f.SetValue(c, part ? added : t == typeof(Transform) ? (object)blank.transform : blank);
             if (added != null && t.Assembly == typeof(Prefab).Assembly)
                 Wire(added, blank.transform);
         }
+    }
+
+    /// <summary>
+    /// The fields whose objects 001 finds by a path below the component's object (GameObject.Find,
+    /// Utility.GetGameObjectWithNameLink, Transform.Find), by the component's class and the field.
+    /// </summary>
+    private static readonly Dictionary<string, string> FieldPaths = new Dictionary<string, string>
+    {
+        { "PlayerInfoPaneController.HeadSprite", "TopLeftAnchor/PlayerInfoPane/HeadSprite" },
+        { "PlayerInfoPaneController.ActivityGroup", "TopRightAnchor/ActivityGroup" },
+        { "PlayerInfoPaneController.newBieBtn", "TopRightAnchor/ActivityGroup/4_NewBieButton" },
+        { "CopyLeaveEvent.remainPetLbl", "Remainder/RemainPetCountLbl" },
+        { "CopyLeaveEvent.leaveBtn", "LeaveBtn" },
+        { "PetChosePanel.contentPanel", "Panel/UIGrid" },
+    };
+
+    /// <summary>
+    /// The object at a path of names below parent, as a prefab holds it: each part not there yet is
+    /// made blank.
+    /// </summary>
+    public static Transform Part(Transform parent, string path)
+    {
+        foreach (string name in path.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
+        {
+            Transform child = null;
+            foreach (Transform t in parent)
+                child = child ?? (t.name == name ? t : null);
+            if (child == null)
+            {
+                child = new GameObject(name).transform;
+                child.parent = parent;
+            }
+            parent = child;
+        }
+        return parent;
     }
 
     /// <summary>

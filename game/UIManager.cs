@@ -9,18 +9,31 @@ public class UIManager
     public static readonly UIManager Instance = new UIManager();
 
     /// <summary>
-    /// The main UI, made on first use with the screens it holds.
+    /// The main UI, named as 001's guides find it, and the grid of its function buttons at the top
+    /// right.
+    /// </summary>
+    private const string MainUIName = "MainUIObject";
+    private const string FuncBtnGrid = "TopRightAnchor/TopRightFuncBtnGrid";
+
+    /// <summary>
+    /// The main UI, made on first use with the screens it holds: the mission tracker, the player's
+    /// pane (its head's click opens the player's own window) and buffs, and the function buttons'
+    /// grid with the auto-battle button.
     /// </summary>
     public GameObject GetMainUIObj()
     {
-        GameObject main = Window("MainUI");
+        GameObject main = Window(MainUIName);
         if (main == null)
         {
-            main = new GameObject("MainUI");
+            main = new GameObject(MainUIName);
             main.transform.parent = LayerManager.Instance.getUILayer().transform;
             MissionGuidePanel(main);
-            ResourcePoolManager.AddPrefabComponent(main, typeof(PlayerInfoPaneController), main.transform);
+            PlayerInfoPaneController pane = (PlayerInfoPaneController)ResourcePoolManager.AddPrefabComponent(main, typeof(PlayerInfoPaneController), main.transform);
+            UIButtonMessage head = pane.HeadSprite.gameObject.AddComponent<UIButtonMessage>();
+            head.target = main;
+            head.functionName = "OnPlayerInfoBtn";
             ResourcePoolManager.AddPrefabComponent(main, typeof(PlayerUIBuffControl), main.transform);
+            ResourcePoolManager.Part(main.transform, FuncBtnGrid + "/runButton").parent.gameObject.AddComponent<UIGrid>();
         }
         return main;
     }
@@ -31,21 +44,20 @@ public class UIManager
     }
 
     /// <summary>
-    /// Opens a module's window, spawned from its prefab, named after the module; the window the
-    /// module already has is closed first. The caller gets its screen from the window.
+    /// Opens a module's window, the copy of its prefab (named after the module), so named
+    /// "&lt;module&gt;(Clone)"; the window the module already has is closed first. The caller gets its
+    /// screen from the window.
     /// </summary>
     public GameObject OpenModule(string moduleName)
     {
         CloseModule(moduleName);
         GameObject prefab = ResourcePoolManager.Instance.SpawnUIPrefab("Prefabs/Module/" + moduleName) as GameObject;
-        GameObject window = NGUITools.AddChild(LayerManager.Instance.getUILayer(), prefab);
-        window.name = moduleName;
-        return window;
+        return NGUITools.AddChild(LayerManager.Instance.getUILayer(), prefab);
     }
 
     public void CloseModule(string moduleName)
     {
-        GameObject window = Window(moduleName);
+        GameObject window = Window(moduleName + "(Clone)");
         if (window != null)
             NGUITools.Destroy(window);
     }
@@ -85,13 +97,13 @@ public class UIManager
     /// </summary>
     public void ResetTopRightFuncGrid()
     {
-        GetMainUIObj().GetComponent<UIGrid>().repositionNow = true;
+        GetMainUIObj().transform.Find(FuncBtnGrid).GetComponent<UIGrid>().repositionNow = true;
     }
 
     /// <summary>
-    /// Shows the main UI's auto-battle button once the player's grade allows it. This main UI
-    /// holds no auto-battle button (it is the dungeon overlay's, CopyLeaveEvent), so there is
-    /// nothing to show.
+    /// Shows the main UI's auto-battle button once the player's grade allows it. No grade opens
+    /// the auto-battle function in this code (FunctionPermissionConst has none), so the button
+    /// stays shown.
     /// </summary>
     public void UpdateAutoHangUpFunctionPermission(bool showTip)
     {

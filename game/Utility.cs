@@ -34,7 +34,7 @@ public static class Utility
 
     /// <summary>
     /// The object at link, a path of child names, under the shown object of that name; null where
-    /// there is none. The guides name the main UI "MainUIObject".
+    /// there is none. The main UI ("MainUIObject") is found while it is hidden too.
     /// </summary>
     public static GameObject GetGameObjectWithNameLink(string name, string link)
     {

@@ -9,10 +9,10 @@ using Xunit;
 [Collection("engine")]
 public class CharmQuizGuildJobTests : HostTests
 {
-    const string Charm = "UIRoot/UILayer/CharmModule";
-    const string Present = "UIRoot/UILayer/PresentModule";
-    const string Quiz = "UIRoot/UILayer/QuestionModule";
-    const string Gate = "UIRoot/UILayer/GuildBattleGateOptModule";
+    const string Charm = "UIRoot/UILayer/CharmModule(Clone)";
+    const string Present = "UIRoot/UILayer/PresentModule(Clone)";
+    const string Quiz = "UIRoot/UILayer/QuestionModule(Clone)";
+    const string Gate = "UIRoot/UILayer/GuildBattleGateOptModule(Clone)";
 
     [Fact]
     public void CharmRankingPagesThePlayersByCharmAndMarksThePlayersOwnRow()
@@ -45,7 +45,7 @@ public class CharmQuizGuildJobTests : HostTests
 
         Run("send " + Present + " OnDonateBtn", "step");
         Assert.Equal("送给柳清风9朵玫瑰，你们的友谊天长地久", Text("UIRoot/UILayer/Tip"));
-        Assert.Null(UIManager.Instance.Window("PresentModule"));
+        Assert.Null(UIManager.Instance.Window("PresentModule(Clone)"));
         Assert.Equal(86, PacketModel.Instance.getPropNumByID(2010));
         Assert.Equal(269, host.server.state.players.Find(p => p.id == "10002").charm);
     }
@@ -80,18 +80,18 @@ public class CharmQuizGuildJobTests : HostTests
 
         Run("call ProxyGuildModule OpenGuildBattleRank", "step");
         Assert.Equal(new[] { "白虎堂", "玄武会", "青龙帮", "朱雀门" },
-            Enumerable.Range(0, 4).Select(i => Text("UIRoot/UILayer/GuildBattleRankModule/rankGroup/" + i + "/nameLbl")));
+            Enumerable.Range(0, 4).Select(i => Text("UIRoot/UILayer/GuildBattleRankModule(Clone)/rankGroup/" + i + "/nameLbl")));
     }
 
     [Fact]
     public void AnEffectPlaysAtItsPlaceForItsTimeAndCallsBackWhenDestroyed()
     {
-        Run("call ProxyPlayEffectModule PlayEff Common/Eff_game/eff_up done UIRoot/UILayer/MainUI true 1.5 1");
-        Assert.NotNull(host.Find("UIRoot/UILayer/MainUI/eff_up(Clone)"));
+        Run("call ProxyPlayEffectModule PlayEff Common/Eff_game/eff_up done UIRoot/UILayer/MainUIObject true 1.5 1");
+        Assert.NotNull(host.Find("UIRoot/UILayer/MainUIObject/eff_up(Clone)"));
         Assert.Equal(string.Empty, Run("step 30"));
         Assert.Equal("done", Run("step").Trim());
-        Assert.DoesNotContain("eff_up", host.Run("show UIRoot/UILayer/MainUI"));
-        Assert.Null(UIManager.Instance.Window("PlayEffectModule"));
+        Assert.DoesNotContain("eff_up", host.Run("show UIRoot/UILayer/MainUIObject"));
+        Assert.Null(UIManager.Instance.Window("PlayEffectModule(Clone)"));
 
         // A path effect waits, moves to its end, and lasts half a second more.
         Run("call ProxyPlayEffectModule PlayRandomPathEff Common/Eff_game/eff_fly flown 0,0,0 100,50,0 2 1 2 5", "step 61");

@@ -7,9 +7,9 @@ using Xunit;
 [Collection("engine")]
 public class CharmQuizGuildRuleTests : HostTests
 {
-    const string Present = "UIRoot/UILayer/PresentModule";
-    const string Quiz = "UIRoot/UILayer/QuestionModule";
-    const string Gate = "UIRoot/UILayer/GuildBattleGateOptModule";
+    const string Present = "UIRoot/UILayer/PresentModule(Clone)";
+    const string Quiz = "UIRoot/UILayer/QuestionModule(Clone)";
+    const string Gate = "UIRoot/UILayer/GuildBattleGateOptModule(Clone)";
 
     /// <summary>
     /// The text of the latest tip.
@@ -41,7 +41,7 @@ public class CharmQuizGuildRuleTests : HostTests
         // 99 with 95 in the pack: refused without gold, and nothing is sent.
         Run("send " + Present + " OnDonateBtn", "step");
         Assert.Equal("物品不足,不能赠送", Tip());
-        Assert.Null(UIManager.Instance.Window("PresentModule"));
+        Assert.Null(UIManager.Instance.Window("PresentModule(Clone)"));
         Assert.Equal(95, host.server.state.pack[0].count);
 
         // With gold the four flowers that the pack lacks cost four gold.
@@ -55,7 +55,7 @@ public class CharmQuizGuildRuleTests : HostTests
         Run("call ProxyFriendInfoModuel OpenPresent player.id=10003,player.nickname=苏明月", "step", "click " + Present + "/checkbox2",
             "click " + Present + "/goldCheckbox", "send " + Present + " OnDonateBtn", "step 2");
         Assert.Equal("元宝不足", Tip());
-        Assert.NotNull(UIManager.Instance.Window("PresentModule"));
+        Assert.NotNull(UIManager.Instance.Window("PresentModule(Clone)"));
     }
 
     [Fact]
@@ -68,10 +68,10 @@ public class CharmQuizGuildRuleTests : HostTests
         Assert.Equal("一年有几个季节？", Text(Quiz + "/QuestionLabel"));
         Run("send " + Quiz + " OnCAnswer", "step");
         Assert.Equal("本次答题结束", Tip());
-        Assert.Null(UIManager.Instance.Window("QuestionModule"));
+        Assert.Null(UIManager.Instance.Window("QuestionModule(Clone)"));
         // Opened again with its right answers done, it closes at once.
         Run("call ProxyQuestionModule Open 1", "step");
-        Assert.Null(UIManager.Instance.Window("QuestionModule"));
+        Assert.Null(UIManager.Instance.Window("QuestionModule(Clone)"));
 
         // Type 2 asks a question answered right again and starts again on a wrong answer; its
         // third answer ends it short of its right answers.
@@ -80,7 +80,7 @@ public class CharmQuizGuildRuleTests : HostTests
         Run("send " + Quiz + " OnAAnswer", "step");
         Assert.Equal("正确题数: 0", Text(Quiz + "/RightTotalLabel"));
         Run("send " + Quiz + " OnDAnswer", "step");
-        Assert.Null(UIManager.Instance.Window("QuestionModule"));
+        Assert.Null(UIManager.Instance.Window("QuestionModule(Clone)"));
         Assert.Equal(new[] { 201 }, host.server.state.questions[1].rightQuestionIds);
     }
 

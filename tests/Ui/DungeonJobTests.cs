@@ -10,8 +10,8 @@ using Xunit;
 [Collection("engine")]
 public class DungeonJobTests : HostTests
 {
-    const string Daily = "UIRoot/UILayer/SingleDailyMissionContent";
-    const string Copy = "UIRoot/UILayer/CopyModule";
+    const string Daily = "UIRoot/UILayer/SingleDailyMissionContent(Clone)";
+    const string Copy = "UIRoot/UILayer/CopyModule(Clone)";
     const string Bosses = "UIRoot/UILayer/TabBossListController";
 
     /// <summary>
@@ -39,7 +39,7 @@ public class DungeonJobTests : HostTests
 
         Run("send " + Daily + "/itemTable/0 OnMoveToBtn", "step");
         Assert.Equal("城郊", Scene());
-        Assert.Null(UIManager.Instance.Window("SingleDailyMissionContent"));
+        Assert.Null(UIManager.Instance.Window("SingleDailyMissionContent(Clone)"));
     }
 
     [Fact]

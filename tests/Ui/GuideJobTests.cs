@@ -10,7 +10,7 @@ using Xunit;
 [Collection("engine")]
 public class GuideJobTests : HostTests
 {
-    const string Main = "UIRoot/UILayer/MainUI";
+    const string Main = "UIRoot/UILayer/MainUIObject";
     const string Icons = "UIRoot/UILayer/GuideUIAnchor";
     const string Window = "UIRoot/UILayer/ConfirmWindow";
     const string Tip = "/GuideTip(Clone)/tipLabelGO/tipLabel";
@@ -90,9 +90,45 @@ public class GuideJobTests : HostTests
         Assert.Equal("10004", host.server.state.opponentId);
         Assert.Empty(host.server.state.invites);
 
-        // Unanswered, the icon goes when the invitation's time is up.
-        Run("push ChallengeInvite 10008 2", "step 41");
+        // Unanswered, an icon goes when its invitation's time is up, a spar's as a challenge's.
+        Run("push ChallengeInvite 10008 2", "push PvpInvite 10002 2", "step");
+        Assert.Equal(2, host.Find(Icons).transform.childCount);
+        Run("step 41");
         Assert.Equal(0, host.Find(Icons).transform.childCount);
+    }
+
+    [Fact]
+    public void GodAltarGuideLeadsFromTheHeadThroughTheMainModuleAndTheAltarToTheMaterials()
+    {
+        const string Head = Main + "/TopLeftAnchor/PlayerInfoPane/HeadSprite";
+        const string Tabs = "UIRoot/UILayer/NewMainModulePrefab(Clone)/TabViewContainer/";
+        const string Altar = "UIRoot/UILayer/GodAltarPrefab(Clone)/";
+        const string Cell = "UIRoot/UILayer/GodChosePanel(Clone)/Panel/UIGrid/PetTextureCellPrefab(Clone)";
+        Run("call GuideManager Instance.ActiveGuideGodAltarModule", "step");
+        Assert.Equal("【灵神枢】功能已开启", Pointed(Head));
+
+        // Each click opens what the next step points into: the head the main module, the god's
+        // slot the god chooser.
+        Run("click " + Head, "step");
+        Assert.Equal("点击进入洞府", Pointed(Tabs + "TabBarGroup/Dongfu"));
+        Run("click " + Tabs + "TabBarGroup/Dongfu", "step");
+        Assert.Equal("灵神枢，可使神灵进阶", Pointed(Tabs + "ContentLocator/DongfuContainer(Clone)/qlt_button"));
+        Run("call ProxyGodAltarModule Open", "step 12");
+        Assert.Equal("选择要进阶的神灵", Pointed(Altar + "liftGroup/godBgSprite"));
+        Run("click " + Altar + "liftGroup/godBgSprite", "step");
+        Assert.Equal("点击选择", Pointed(Cell));
+        Run("click " + Cell, "step");
+        Assert.Equal("选择消耗的材料", Pointed(Altar + "rightGroup"));
+        Assert.Empty(Steps());
+    }
+
+    [Fact]
+    public void FindMonsterGuidePointsAtTheCountOfTheOverlayInItsDungeon()
+    {
+        const string Count = "UIRoot/UILayer/TopRightCopy/Remainder/RemainPetCountLbl";
+        Run("push AddExp 1750", "call ProxyCopyModule Open 10723401", "step", "send UIRoot/UILayer/CopyModule(Clone) ClickChallengeBtn", "step 30");
+        Assert.Equal("1", Text(Count));
+        Assert.Equal("点击这里寻找妖灵", Pointed(Count));
     }
 
     [Fact]
@@ -116,7 +152,7 @@ public class GuideJobTests : HostTests
 
         // Kept once its window is open, the step points at the window and ends.
         Run("call ProxyChallengeModule Open", "call GuideManager Instance.KeepChallengeGuide", "step 11");
-        Assert.Equal("挑战对手赢取奖励", Pointed("UIRoot/UILayer/ChallengeModule"));
+        Assert.Equal("挑战对手赢取奖励", Pointed("UIRoot/UILayer/ChallengeModule(Clone)"));
         Assert.Empty(Steps());
     }
 
@@ -124,8 +160,8 @@ public class GuideJobTests : HostTests
     public void DungeonOverlayRunsAutoBattleAndLeavesBackToTheWorld()
     {
         const string Overlay = "UIRoot/UILayer/TopRightCopy";
-        Run("call ProxyCopyModule Open 1010", "step", "send UIRoot/UILayer/CopyModule ClickChallengeBtn", "step 2");
-        Assert.Equal("2", Text(Overlay + "/remainPetLbl"));
+        Run("call ProxyCopyModule Open 1010", "step", "send UIRoot/UILayer/CopyModule(Clone) ClickChallengeBtn", "step 2");
+        Assert.Equal("2", Text(Overlay + "/Remainder/RemainPetCountLbl"));
         Run("click " + Overlay + "/runBtn");
         Assert.True(PlayerModel.Instance.IsAutoHangUp());
         Assert.Equal("autoHangUpStop", host.Find(Overlay + "/runBtnSprite").GetComponent<UISprite>().spriteName);
@@ -140,8 +176,8 @@ public class GuideJobTests : HostTests
         Assert.Equal(1010, host.server.state.keepCopyId);
 
         // Passed, the dungeon is left at once, and its run button is refused.
-        Run("call ProxyCopyModule Open 1010", "step", "send UIRoot/UILayer/CopyModule ClickChallengeBtn", "step 2", "push CopyPassed");
-        Assert.Equal("[f8c460]已通关[-]", Text(Overlay + "/remainPetLbl"));
+        Run("call ProxyCopyModule Open 1010", "step", "send UIRoot/UILayer/CopyModule(Clone) ClickChallengeBtn", "step 2", "push CopyPassed");
+        Assert.Equal("[f8c460]已通关[-]", Text(Overlay + "/Remainder/RemainPetCountLbl"));
         Run("click " + Overlay + "/runBtn");
         Assert.Equal("该副本已通关", Text("UIRoot/UILayer/Tip"));
         Run("send " + Overlay + " ClickLeaveBtn", "step");

@@ -8,7 +8,7 @@ using Xunit;
 [Collection("engine")]
 public class HudJobTests : HostTests
 {
-    const string Main = "UIRoot/UILayer/MainUI";
+    const string Main = "UIRoot/UILayer/MainUIObject";
     const string Table = Main + "/Table";
     const string Window = "UIRoot/UILayer/ConfirmWindow";
 
@@ -37,12 +37,12 @@ public class HudJobTests : HostTests
         Assert.Equal("26", Text(Main + "/playerLvLbl"));
         Assert.Equal("40/120", Text(Main + "/PointLabel"));
 
-        Run("send " + Main + " OpenSingleDailyView", "step", "send UIRoot/UILayer/SingleDailyMissionContent/itemTable/0 OnMoveToBtn", "step");
+        Run("send " + Main + " OpenSingleDailyView", "step", "send UIRoot/UILayer/SingleDailyMissionContent(Clone)/itemTable/0 OnMoveToBtn", "step");
         Assert.Equal("城郊", Text(Main + "/ScenesName"));
         Run("send " + Main + " onScenesName", "send " + Main + " OnShowVip", "send " + Main + " OnClickAddSilver");
-        Assert.NotNull(UIManager.Instance.Window("MapAndScenesModule"));
-        Assert.NotNull(UIManager.Instance.Window("VipModule"));
-        Assert.NotNull(UIManager.Instance.Window("ShopModule"));
+        Assert.NotNull(UIManager.Instance.Window("MapAndScenesModule(Clone)"));
+        Assert.NotNull(UIManager.Instance.Window("VipModule(Clone)"));
+        Assert.NotNull(UIManager.Instance.Window("ShopModule(Clone)"));
     }
 
     [Fact]

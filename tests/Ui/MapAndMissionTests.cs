@@ -11,10 +11,10 @@ using Xunit;
 [Collection("engine")]
 public class MapAndMissionTests : HostTests
 {
-    const string Map = "UIRoot/UILayer/MapAndScenesModule";
+    const string Map = "UIRoot/UILayer/MapAndScenesModule(Clone)";
     const string Scenes = Map + "/WorldMapPanel/sceneTable";
     const string Npcs = Map + "/CurrScenesPanel/npcTable";
-    const string Tracker = "UIRoot/UILayer/MainUI/MissionGuidePanel";
+    const string Tracker = "UIRoot/UILayer/MainUIObject/MissionGuidePanel";
 
     string[] Texts(string path)
     {
@@ -79,7 +79,7 @@ public class MapAndMissionTests : HostTests
         Assert.Equal("长安城外，常有妖物出没。", Text("UIRoot/UILayer/ConfirmWindow/ContentLbl"));
         Run("click UIRoot/UILayer/ConfirmWindow/OkBtn", "step");
         Assert.Equal("城郊", Scene());
-        Assert.Null(UIManager.Instance.Window("MapAndScenesModule"));
+        Assert.Null(UIManager.Instance.Window("MapAndScenesModule(Clone)"));
         Assert.Equal(1, host.server.state.areaMap.transimitTimes);
     }
 
@@ -102,7 +102,7 @@ public class MapAndMissionTests : HostTests
             System.Console.SetOut(console);
         }
         Assert.DoesNotContain("error", log.ToString());
-        Assert.Null(UIManager.Instance.Window("MapAndScenesModule"));
+        Assert.Null(UIManager.Instance.Window("MapAndScenesModule(Clone)"));
         Assert.Equal(1f, FromHeroTo("掌门"), 2);
     }
 

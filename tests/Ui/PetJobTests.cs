@@ -9,16 +9,16 @@ using Xunit;
 [Collection("engine")]
 public class PetJobTests : HostTests
 {
-    const string Altar = "UIRoot/UILayer/GodAltarModule";
-    const string Chose = "UIRoot/UILayer/PetChoseModule";
-    const string Materials = "UIRoot/UILayer/MaterialChoseModule";
+    const string Altar = "UIRoot/UILayer/GodAltarPrefab(Clone)";
+    const string Chose = "UIRoot/UILayer/GodChosePanel(Clone)";
+    const string Materials = "UIRoot/UILayer/MaterialChoseModule(Clone)";
 
     /// <summary>
     /// Opens the altar and chooses the pet at that place of the pet list's first page.
     /// </summary>
     void ChooseGod(int index)
     {
-        Run("call ProxyGodAltarModule Open", "step", "send " + Altar + " OnGodSelect", "click " + Chose + "/contentPanel/" + index);
+        Run("call ProxyGodAltarModule Open", "step", "send " + Altar + " OnGodSelect", "click " + Chose + "/Panel/UIGrid/" + index);
     }
 
     string MaterialCell(int index)
@@ -56,7 +56,7 @@ public class PetJobTests : HostTests
         // Six materials cost more silver than is left: the shop opens instead of a request.
         Run("send " + Altar + " OnAutoAllBtn", "send " + Altar + " OnDevourBtn", "step");
         Assert.Equal("消耗铜贝:7200", Text(Altar + "/costLabel"));
-        Assert.NotNull(UIManager.Instance.Window("ShopModule"));
+        Assert.NotNull(UIManager.Instance.Window("ShopModule(Clone)"));
         Assert.Equal(8, host.server.state.pets.Count);
     }
 
@@ -78,7 +78,7 @@ public class PetJobTests : HostTests
 
         Run("send " + Altar + " OnShowHelp", "send " + Altar + " OnClose");
         Assert.Equal("神坛", Text("UIRoot/UILayer/ConfirmWindow/TitleLbl"));
-        Assert.Null(UIManager.Instance.Window("GodAltarModule"));
+        Assert.Null(UIManager.Instance.Window("GodAltarPrefab(Clone)"));
     }
 
     [Fact]
@@ -88,16 +88,16 @@ public class PetJobTests : HostTests
         Assert.Equal("1/2", Text(Chose + "/pageLabel"));
         Run("send " + Chose + " OnRhsBtn", "send " + Chose + " OnRhsBtn");
         Assert.Equal("2/2", Text(Chose + "/pageLabel"));
-        Assert.Equal("[ffffff]石猴[-][ffffff] Lv1[-]", Text(Chose + "/contentPanel/0/nameLbl"));
-        Assert.Equal(string.Empty, Text(Chose + "/contentPanel/2/nameLbl"));
+        Assert.Equal("[ffffff]石猴[-][ffffff] Lv1[-]", Text(Chose + "/Panel/UIGrid/0/nameLbl"));
+        Assert.Equal(string.Empty, Text(Chose + "/Panel/UIGrid/2/nameLbl"));
         // A short drag is no swipe; a swipe to the right goes back a page.
         Run("drag " + Chose + "/bottomSwipeHandler 10 0");
         Assert.Equal("2/2", Text(Chose + "/pageLabel"));
         Run("drag " + Chose + "/bottomSwipeHandler 40 0");
         Assert.Equal("1/2", Text(Chose + "/pageLabel"));
-        Assert.True(host.Find(Chose + "/contentPanel/0/currentSprite").activeSelf);
-        Assert.Contains("picked id=p1,", Run("click " + Chose + "/contentPanel/0"));
-        Assert.Null(UIManager.Instance.Window("PetChoseModule"));
+        Assert.True(host.Find(Chose + "/Panel/UIGrid/0/currentSprite").activeSelf);
+        Assert.Contains("picked id=p1,", Run("click " + Chose + "/Panel/UIGrid/0"));
+        Assert.Null(UIManager.Instance.Window("GodChosePanel(Clone)"));
 
         // An advance takes three materials of the pet's rank, and no pet that wears equipment.
         ChooseGod(1);
