@@ -68,8 +68,9 @@ public class ResourcePoolManager
     /// <summary>
     /// Puts the component on go as a prefab holds it: each public field of a Component, GameObject
     /// or Transform type gets a blank object named after the field (a part, a child of go; a
-    /// GameObject or Transform, under beside), or at the path below go where 001 finds it by one
-    /// (FieldPaths), and a game component made so gets its own fields too; then go wakes.
+    /// GameObject or Transform, under beside), or the object at its path below go (FieldPaths),
+    /// and a game component made so gets its own fields too; a list of parts gets as many blanks
+    /// as the code indexes (ListCounts), below go or at the list's path; then go wakes.
     /// </summary>
     public static Component AddPrefabComponent(GameObject go, Type type, Transform beside)
     {
@@ -87,12 +88,22 @@ public class ResourcePoolManager
         {
             Type t = f.FieldType;
             bool part = typeof(Component).IsAssignableFrom(t) && t != typeof(Transform);
+            string key = c.GetType().Name + "." + f.Name;
+            string path;
+            FieldPaths.TryGetValue(key, out path);
+            int count;
+            if (f.GetValue(c) == null && ListCounts.TryGetValue(key, out count))
+            {
+                System.Collections.IList list = (System.Collections.IList)Activator.CreateInstance(t);
+                for (int i = 0; i < count; i++)
+                    list.Add(Part(c.transform, path + "/" + f.Name + i).gameObject.AddComponent(t.GetGenericArguments()[0]));
+                f.SetValue(c, list);
+            }
             if (f.GetValue(c) != null || !(part || t == typeof(Transform) || t == typeof(GameObject)))
                 continue;
-            string path;
-            FieldPaths.TryGetValue(c.GetType().Name + "." + f.Name, out path);
-            GameObject blank = new GameObject(path == null ? f.Name : path.Substring(path.LastIndexOf('/') + 1));
-            blank.transform.parent = path != null ? Part(c.transform, path.Substring(0, path.LastIndexOf('/') + 1)) : part ? c.transform : beside;
+            GameObject blank = path != null ? Part(c.transform, path).gameObject : new GameObject(f.Name);
+            if (path == null)
+                blank.transform.parent = part ? c.transform : beside;
             Component added = part ? blank.AddComponent(t) : null;
             f.SetValue(c, part ? added : t == typeof(Transform) ? (object)blank.transform : blank);
             if (added != null && t.Assembly == typeof(Prefab).Assembly)
@@ -101,8 +112,10 @@ public class ResourcePoolManager
     }
 
     /// <summary>
-    /// The fields whose objects 001 finds by a path below the component's object (GameObject.Find,
-    /// Utility.GetGameObjectWithNameLink, Transform.Find), by the component's class and the field.
+    /// The fields whose objects stand at a path below the component's object, by the component's
+    /// class and the field: where 001 finds them by it (GameObject.Find,
+    /// Utility.GetGameObjectWithNameLink, Transform.Find), or lays out their parent; an empty path
+    /// is the component's own object.
     /// </summary>
     private static readonly Dictionary<string, string> FieldPaths = new Dictionary<string, string>
     {
@@ -112,6 +125,19 @@ public class ResourcePoolManager
         { "CopyLeaveEvent.remainPetLbl", "Remainder/RemainPetCountLbl" },
         { "CopyLeaveEvent.leaveBtn", "LeaveBtn" },
         { "PetChosePanel.contentPanel", "Panel/UIGrid" },
+        { "PlayerInfoPaneController.escortContainer", "EscortTreasureTable/escortContainer" },
+        { "PlayerInfoPaneController._treasureController", "EscortTreasureTable/_treasureController" },
+        { "MissionGuideController.showHideTween", "" },
+        { "PetMixTextureCell.godGroup", "godGroup" },
+        { "PetMixTextureCell.godStarList", "godGroup" },
+    };
+
+    /// <summary>
+    /// The list fields of parts that a prefab fills, with as many blanks as the code indexes.
+    /// </summary>
+    private static readonly Dictionary<string, int> ListCounts = new Dictionary<string, int>
+    {
+        { "PetMixTextureCell.godStarList", 3 },
     };
 
     /// <summary>

@@ -4,7 +4,8 @@ using UnityEngine;
 /// <summary>
 /// Turns a drag over its object into a swipe: when the press is let go after moving sideways more
 /// than _minDistance (and more than up or down), in a direction of _validDirections, it tells
-/// onSwipe and, where set, sends _methodName to _target, with the direction.
+/// onSwipe and, where set, sends _methodName to _target, with the direction. A drag judges the
+/// click by its distance, as MyTabBar's does, so that a swipe over a cell does not click it.
 /// </summary>
 public class SwipeEventHandler : MonoBehaviour
 {
@@ -43,5 +44,6 @@ public class SwipeEventHandler : MonoBehaviour
     void OnDrag(Vector2 delta)
     {
         mDrag += delta;
+        UICamera.currentTouch.clickNotification = UICamera.ClickNotification.BasedOnDelta;
     }
 }

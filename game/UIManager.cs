@@ -75,8 +75,8 @@ public class UIManager
 
     /// <summary>
     /// The mission tracker, a part of the main UI, as its prefab holds it: shown, with its button
-    /// to hide it, its missions in a column, its tween (still until clicked) moving it away to the
-    /// left and telling it when it stops.
+    /// to hide it, its missions in a column sorted by their names, its tween (still until clicked,
+    /// on the tracker itself) moving it away to the left and telling it when it stops.
     /// </summary>
     private static void MissionGuidePanel(GameObject main)
     {
@@ -85,6 +85,7 @@ public class UIManager
         tracker.name = "MissionGuidePanel";
         tracker.btnOpen.SetActive(false);
         tracker.missionTable.columns = 1;
+        tracker.missionTable.sorted = true;
         tracker.showHideTween.enabled = false;
         tracker.showHideTween.to = new Vector3(-300f, 0f, 0f);
         tracker.showHideTween.eventReceiver = tracker.gameObject;

@@ -1,5 +1,6 @@
 // Stand-in for NGUI's UITable: places its active children one after another, columns to a row (0: one
-// row), each as large as the widgets it holds plus padding.
+// row), each as large as the widgets it holds plus padding; sorted, in the order of their names.
+using System.Collections.Generic;
 using UnityEngine;
 
 public class UITable : MonoBehaviour
@@ -7,6 +8,7 @@ public class UITable : MonoBehaviour
     public int columns;
     public Vector2 padding;
     public bool repositionNow;
+    public bool sorted;
 
     void Start()
     {
@@ -23,15 +25,20 @@ public class UITable : MonoBehaviour
     }
 
     /// <summary>
-    /// Each child's box top-left goes to the next cell; a row is as high as its highest child.
+    /// Each child's box top-left goes to the next cell; a row is as high as its highest child. The
+    /// children keep their places among the object's children.
     /// </summary>
     public void Reposition()
     {
         float x = 0f, y = 0f, rowHeight = 0f;
         int column = 0;
-        for (int i = 0; i < transform.childCount; i++)
+        List<Transform> children = new List<Transform>();
+        foreach (Transform child in transform)
+            children.Add(child);
+        if (sorted)
+            children.Sort((a, b) => string.CompareOrdinal(a.name, b.name));
+        foreach (Transform child in children)
         {
-            Transform child = transform.GetChild(i);
             if (!child.gameObject.activeSelf)
                 continue;
             Bounds b = NGUIMath.CalculateRelativeWidgetBounds(child);

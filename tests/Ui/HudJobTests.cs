@@ -87,16 +87,19 @@ public class HudJobTests : HostTests
     [Fact]
     public void EscortShowsItsNpcAndStoppingAsksFirst()
     {
-        Run("push StartEscort 3002", "step");
-        Assert.Equal("城门守卫", Text(Main + "/escortContainer/NpcCell"));
+        // The escort container is laid out in its own table, so the pane's other parts stay.
+        UnityEngine.Vector3 name = host.Find(Main + "/PlayerName").transform.localPosition;
+        Run("push StartEscort 3002", "step 3");
+        Assert.Equal(name, host.Find(Main + "/PlayerName").transform.localPosition);
+        Assert.Equal("城门守卫", Text(Main + "/EscortTreasureTable/escortContainer/NpcCell"));
         Assert.Equal("9m", Text(Table + "/4/remainLbl"));
 
-        Run("send " + Main + "/escortContainer OnStopBtn");
+        Run("send " + Main + "/EscortTreasureTable/escortContainer OnStopBtn");
         Assert.Equal("是否在此交付押镖?", Text(Window + "/ContentLbl"));
         Run("click " + Window + "/OkBtn", "step");
         Assert.Equal("获得银两袋x2", Tip());
         Assert.Null(host.server.state.escort);
-        Assert.False(host.Find(Main + "/escortContainer").activeSelf);
+        Assert.False(host.Find(Main + "/EscortTreasureTable/escortContainer").activeSelf);
         Assert.False(MissionGuidePathFinder.Instance.InEscortMark);
     }
 
@@ -129,7 +132,7 @@ public class HudJobTests : HostTests
         Assert.Equal("1s", Text(Table + "/1/remainLbl"));
         Run("step");
         Assert.Equal(3, host.Find(Table).transform.childCount);
-        Run("push StartEscort 3001", "step", "send " + Main + "/escortContainer OnStopBtn", "click " + Window + "/OkBtn", "step");
+        Run("push StartEscort 3001", "step", "send " + Main + "/EscortTreasureTable/escortContainer OnStopBtn", "click " + Window + "/OkBtn", "step");
         Assert.Equal("尚未到达押镖目的地", Tip());
     }
 

@@ -117,6 +117,9 @@ public class MapAndMissionTests : HostTests
         Run("click " + Tracker + "/missionTable/1", "step");
         Assert.Equal("城郊", Scene());
         Assert.Equal("0_1_4_2001", host.Find(Tracker + "/missionTable/1").name);
+        // The table sorts its rows by name, so the guided mission is listed first.
+        float Y(int row) => host.Find(Tracker + "/missionTable/" + row).transform.localPosition.y;
+        Assert.True(Y(1) > Y(0) && Y(1) > Y(2));
         Run("step 60");
         Assert.Equal(1f, FromHeroTo("副本使者"), 2);
 
@@ -130,11 +133,12 @@ public class MapAndMissionTests : HostTests
         Assert.Equal("长安城", Scene());
         Assert.Equal(1f, FromHeroTo("悬赏使者"), 2);
 
+        // The tween moves the tracker, with its titles and rows.
         Run("send " + Tracker + " OnClickHide", "step 25");
-        Assert.Equal(-300f, host.Find(Tracker + "/showHideTween").transform.localPosition.x);
+        Assert.Equal(-300f, host.Find(Tracker).transform.localPosition.x);
         Assert.True(host.Find(Tracker + "/btnOpen").activeSelf);
         Run("send " + Tracker + " OnClickOpen", "step");
-        Assert.Equal(0f, host.Find(Tracker + "/showHideTween").transform.localPosition.x);
+        Assert.Equal(0f, host.Find(Tracker).transform.localPosition.x);
         Assert.True(host.Find(Tracker + "/btnHide").activeSelf);
         Assert.False(host.Find(Tracker + "/btnOpen").activeSelf);
     }

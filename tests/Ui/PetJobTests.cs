@@ -90,10 +90,11 @@ public class PetJobTests : HostTests
         Assert.Equal("2/2", Text(Chose + "/pageLabel"));
         Assert.Equal("[ffffff]石猴[-][ffffff] Lv1[-]", Text(Chose + "/Panel/UIGrid/0/nameLbl"));
         Assert.Equal(string.Empty, Text(Chose + "/Panel/UIGrid/2/nameLbl"));
-        // A short drag is no swipe; a swipe to the right goes back a page.
+        // A short drag is no swipe; a swipe to the right goes back a page, over a cell too, which
+        // it does not click.
         Run("drag " + Chose + "/bottomSwipeHandler 10 0");
         Assert.Equal("2/2", Text(Chose + "/pageLabel"));
-        Run("drag " + Chose + "/bottomSwipeHandler 40 0");
+        Assert.DoesNotContain("picked", Run("drag " + Chose + "/Panel/UIGrid/1 40 0"));
         Assert.Equal("1/2", Text(Chose + "/pageLabel"));
         Assert.True(host.Find(Chose + "/Panel/UIGrid/0/currentSprite").activeSelf);
         Assert.Contains("picked id=p1,", Run("click " + Chose + "/Panel/UIGrid/0"));
@@ -117,7 +118,7 @@ public class PetJobTests : HostTests
     public void MixGivesTheCandidatesAndTheMixCellShowsAPetWithItsMarks()
     {
         string candidates = Run("call PetMixRule mix petId=4101,raceId=1,level=1,grade=5,degree=20 petId=4202,raceId=2,level=2,grade=6,degree=25");
-        Assert.Equal(new[] { "九尾狐", "朱雀", "石猴" }, candidates.Trim().Split('\n').Select(c => c.Split(',')[1].Substring(5)));
+        Assert.Equal(new[] { "九尾狐", "青鸾", "石猴" }, candidates.Trim().Split('\n').Select(c => c.Split(',')[1].Substring(5)));
 
         const string Cell = "UIRoot/UILayer/PetMixTextureCell";
         Run("open PetMixTextureCell UIRoot/UILayer", "call " + Cell + " SetPetMixCell id=p8,petId=4202,name=白鹤,level=2,grade=6,intimate=8 false picked shown");
@@ -134,6 +135,11 @@ public class PetJobTests : HostTests
         Assert.True(host.Find("UIRoot/UILayer/newSprite").activeSelf);
         Assert.False(host.Find(Cell + "/battleLineSprite").activeSelf);
         Assert.False(host.Find("UIRoot/UILayer/loveGroup").activeSelf);
+
+        // A god shows its cultivation's stars instead of its level.
+        Run("call " + Cell + " SetPetMixCell id=p7,petId=4203,name=朱雀,level=3,grade=4,variety=1,cultivationId=1 false picked shown");
+        Assert.Equal("GodStar", host.Find(Cell + "/godGroup/godStarList0").GetComponent<UISprite>().spriteName);
+        Assert.False(host.Find(Cell + "/godGroup/godStarList1").activeSelf);
     }
 
     [Fact]

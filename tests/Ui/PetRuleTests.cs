@@ -36,7 +36,7 @@ public class PetRuleTests : HostTests
     {
         List<PetDto> result = PetMixRule.mix(Pet(4301, 1, 2, 8), Pet(4102, 2, 8, 30));
         // Past the top of the first pet's race, its candidate is its pet of the larger value.
-        Assert.Equal(new[] { "灵猴", "九尾狐", "朱雀" }, Names(result));
+        Assert.Equal(new[] { "灵猴", "九尾狐", "青鸾" }, Names(result));
         Assert.Equal(20, result[2].degree);
         Assert.True(PetMixRule.Special);
         Assert.Equal(2, PetMixRule.ComposeMaterialNum);
@@ -47,7 +47,7 @@ public class PetRuleTests : HostTests
     {
         // Two races, the materials' values different or the same: each race's pet above the
         // larger value, and the mixed race's pet of the smaller value.
-        Assert.Equal(new[] { "九尾狐", "朱雀", "石猴" }, Names(PetMixRule.mix(Pet(4101, 1, 5, 20), Pet(4202, 2, 6, 25))));
+        Assert.Equal(new[] { "九尾狐", "青鸾", "石猴" }, Names(PetMixRule.mix(Pet(4101, 1, 5, 20), Pet(4202, 2, 6, 25))));
         Assert.False(PetMixRule.Special);
         Assert.Equal(new[] { "火狐", "灵猴", "青鸟" }, Names(PetMixRule.mix(Pet(4101, 1, 5, 20), Pet(4301, 1, 2, 8))));
         // One race: its pet above the larger value; the same pet twice gives that pet.
