@@ -59,14 +59,14 @@ public partial class GameServer
 
     /// <summary>
     /// An event that no request of the client causes: the player gains experience (from a
-    /// battle), rising a grade each time it reaches the grade's need.
+    /// battle), rising a grade each time it reaches the grade's need, up to the data's last grade.
     /// </summary>
     public void AddExp(int exp)
     {
         XYPlayerDto player = state.player;
         int oldGrade = player.grade;
         player.exp += exp;
-        for (ExpGrade grade = player.expGrade; grade != null && player.exp >= grade.needExp; grade = player.expGrade)
+        for (ExpGrade grade = player.expGrade; DataCache.getDtoByCls<ExpGrade>(grade.id + 1) != null && player.exp >= grade.needExp; grade = player.expGrade)
         {
             player.exp -= grade.needExp;
             player.grade++;

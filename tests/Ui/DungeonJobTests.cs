@@ -66,6 +66,16 @@ public class DungeonJobTests : HostTests
     }
 
     [Fact]
+    public void GradingPast27OpensTheHardDungeon()
+    {
+        Run("push AddExp 7550", "call ProxyCopyModule Open 1010", "step", "send " + Copy + " ClickHardBtn", "send " + Copy + " ClickChallengeBtn", "step");
+        Assert.Equal("30", Text("UIRoot/UILayer/MainUIObject/playerLvLbl"));
+        Assert.Equal("10/160", Text("UIRoot/UILayer/MainUIObject/PointLabel"));
+        Assert.Equal("妖狐洞", Scene());
+        Assert.Equal(2, host.server.state.keepChallengeType);
+    }
+
+    [Fact]
     public void RefusedChallengeShowsTheServersMessage()
     {
         Run("call ProxyCopyModule Open 1020", "step", "send " + Copy + " ClickChallengeBtn", "step");
