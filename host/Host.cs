@@ -68,12 +68,21 @@ namespace XY.Host
             ServiceRequestAction.requestServer(FriendService.friendList(), string.Empty, e => FriendModel.Instance.SetFriends((com.obrevel.xy.modules.friend.dto.PlayerFriendDto)e));
             ServiceRequestAction.requestServer(PacketService.packet(), string.Empty, e => PacketModel.Instance.UpdatePack((cn.gecko.player.msg.PackItemNotify)e));
             new GameObject("GuideManager").transform.parent = LayerManager.Instance.getUICamera().transform;
-            Engine.Step(root);
+            Step();
             GuideManager.Instance.Setup();
             UIManager.Instance.ShowMainUI();
-            Engine.Step(root);
+            Step();
             WorldManager.Instance.EnterWorld();
+            Step();
+        }
+
+        /// <summary>
+        /// Runs a frame, after which the server counts its game time.
+        /// </summary>
+        private void Step()
+        {
             Engine.Step(root);
+            server.Count();
         }
 
         private static bool BlankPart(Type type)
@@ -126,7 +135,7 @@ namespace XY.Host
             else if (command == "step")
             {
                 for (int i = a.Count > 1 ? int.Parse(a[1]) : 1; i > 0; i--)
-                    Engine.Step(root);
+                    Step();
             }
             else if (command == "show")
                 Show(a.Count > 1 ? Find(a[1]).transform : root.transform, 0, 0);

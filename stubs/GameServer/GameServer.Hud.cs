@@ -111,7 +111,7 @@ public partial class GameServer
     }
 
     /// <summary>
-    /// Takes a buff away and tells the player, with the time it had left.
+    /// Takes a buff away and tells the player, with the time it had left (0 at its end).
     /// </summary>
     private void EndBuff(PlayerBuffNotify buff)
     {
@@ -161,13 +161,15 @@ public partial class GameServer
     }
 
     /// <summary>
-    /// Receives goods: they go, and their stamina is added.
+    /// Receives goods within their time: they go, and their stamina is added.
     /// </summary>
     private GeneralResponse ReceiveGoods(string id)
     {
         PlayerGoodsDto goods = state.goods.Find(g => g.id == id);
         if (goods == null)
             return Error("物品不存在");
+        if (goods.remainTime == 0)
+            return Error("物品已过期");
         state.goods.Remove(goods);
         state.player.wealth.point += DataCache.getDtoByCls<Goods>(goods.goodsId).point;
         Push(state.player.wealth);

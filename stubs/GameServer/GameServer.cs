@@ -195,9 +195,40 @@ public partial class GameServer
     }
 
     /// <summary>
+    /// Counts the state's times down by a frame of game time; the program calls it after each
+    /// frame. A field boss whose time is up is alive; a buff whose time is up is taken away (the
+    /// escort's with the escort); goods whose time is up can no longer be received.
+    /// </summary>
+    public void Count()
+    {
+        long frame = (long)Math.Round(UnityEngine.Engine.deltaTime * 1000);
+        foreach (SceneBossDto boss in state.sceneBosses)
+        {
+            boss.refreshTimeRemain = Math.Max(0, boss.refreshTimeRemain - frame);
+            if (boss.refreshTimeRemain == 0)
+                boss.status = AliveBoss;
+        }
+        foreach (PlayerGoodsDto goods in state.goods)
+            goods.remainTime = Math.Max(0, goods.remainTime - frame);
+        foreach (PlayerBuffNotify buff in state.player.buffs.ToArray())
+        {
+            buff.remainTime = Math.Max(0, buff.remainTime - frame);
+            if (buff.remainTime == 0 && buff.buffId == PlayerBuffNotify.ESCORT)
+                EndEscort();
+            else if (buff.remainTime == 0)
+                EndBuff(buff);
+        }
+    }
+
+    /// <summary>
     /// A dungeon's own scene has the dungeon's id and this type.
     /// </summary>
     private const int DungeonSceneType = 3;
+
+    /// <summary>
+    /// A field boss of this status is alive.
+    /// </summary>
+    private const int AliveBoss = 1;
 
     private GeneralResponse BuyPoint()
     {

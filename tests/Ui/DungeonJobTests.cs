@@ -89,7 +89,7 @@ public class DungeonJobTests : HostTests
     {
         Run("open TabBossListController UIRoot/UILayer", "step 2");
         Assert.Equal(new[] { "白骨精", "九头虫", "牛魔王" }, Enumerable.Range(0, 3).Select(i => Text(Bosses + "/bossItemTable/" + i + "/nameLbl")));
-        Assert.Equal("06:40", Text(Bosses + "/bossItemTable/2/timeLbl"));
+        Assert.Equal("06:39", Text(Bosses + "/bossItemTable/2/timeLbl"));
         Assert.Equal(3, Shown(Bosses + "/rewardItemTable"));
 
         Run("click " + Bosses + "/bossItemTable/2");
@@ -99,5 +99,13 @@ public class DungeonJobTests : HostTests
         // Under half of its refresh time left, the killer is not named.
         Run("click " + Bosses + "/bossItemTable/1");
         Assert.Equal(string.Empty, Text(Bosses + "/killerName"));
+    }
+
+    [Fact]
+    public void BossIsAliveOnceItsTimeIsUp()
+    {
+        Run("step 2000", "open TabBossListController UIRoot/UILayer", "step 2");
+        Assert.Equal("九头虫", Text(Bosses + "/bossItemTable/0/nameLbl"));
+        Assert.Equal("已刷新", Text(Bosses + "/bossItemTable/0/timeLbl"));
     }
 }

@@ -101,6 +101,23 @@ public class HudJobTests : HostTests
     }
 
     [Fact]
+    public void EscortEndsAtItsTimeWithTheTip()
+    {
+        Run("push StartEscort 3002", "step 12000");
+        Assert.Equal("押镖时间到，请重新押镖", Tip());
+        Assert.Null(host.server.state.escort);
+        Assert.False(host.Find(Main + "/escortContainer").activeSelf);
+    }
+
+    [Fact]
+    public void GoodsPastTheirTimeAreRefused()
+    {
+        Run("push GiveGoods 1 2000", "step 40", "click " + Table + "/PointBuffItem(Clone)", "step");
+        Assert.Equal("物品已过期", Tip());
+        Assert.Equal("20/110", Text(Main + "/PointLabel"));
+    }
+
+    [Fact]
     public void BuffKindsGoToTheirPlaces()
     {
         // 1002 cannot be given up: its click only shows its text.
@@ -124,8 +141,9 @@ public class HudJobTests : HostTests
     [Fact]
     public void CountdownsEndAtZero()
     {
-        // A buff's icon goes at its end; a delivery before the escort's NPC is refused.
-        Run("step 898");
+        // A buff's icon goes once the server ends it (the client counts from two frames after the
+        // login); a delivery before the escort's NPC is refused.
+        Run("step 896");
         Assert.Equal("1s", Text(Table + "/1/remainLbl"));
         Run("step");
         Assert.Equal(3, host.Find(Table).transform.childCount);
