@@ -228,9 +228,12 @@ namespace XY.Host
 
         /// <summary>
         /// What owns a member named on a target: an object and then its components, or a class.
+        /// The server stand-in owns none: its state is changed by its requests and events only.
         /// </summary>
         private static IEnumerable<object> Owners(object target)
         {
+            if (target is GameServer)
+                throw new ArgumentException("no member of the server");
             GameObject go = target as GameObject;
             return go != null ? new object[] { go }.Concat(go.GetComponents<Component>()) : new[] { target };
         }

@@ -170,4 +170,11 @@ public class HudJobTests : HostTests
         Run("call " + Main + " ReceivePayFinish", "step");
         Assert.True(host.Find(Main + "/paywelfare/circleSprite").activeSelf);
     }
+
+    [Fact]
+    public void HostReachesNoMemberOfTheServer()
+    {
+        Assert.Equal("error: no member of the server\n", host.Run("set ServiceRequestAction connection.Target.state.player.deposit 300"));
+        Assert.Equal(0, host.server.state.player.deposit);
+    }
 }
