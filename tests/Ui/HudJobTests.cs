@@ -104,6 +104,23 @@ public class HudJobTests : HostTests
     }
 
     [Fact]
+    public void EscortEndsAtItsTimeWithTheTip()
+    {
+        Run("push StartEscort 3002", "step 12000");
+        Assert.Equal("押镖时间到，请重新押镖", Tip());
+        Assert.Null(host.server.state.escort);
+        Assert.False(host.Find(Main + "/escortContainer").activeSelf);
+    }
+
+    [Fact]
+    public void GoodsPastTheirTimeAreRefused()
+    {
+        Run("push GiveGoods 1 2000", "step 40", "click " + Table + "/PointBuffItem(Clone)", "step");
+        Assert.Equal("物品已过期", Tip());
+        Assert.Equal("20/110", Text(Main + "/PointLabel"));
+    }
+
+    [Fact]
     public void BuffKindsGoToTheirPlaces()
     {
         // 1002 cannot be given up: its click only shows its text.
@@ -127,8 +144,9 @@ public class HudJobTests : HostTests
     [Fact]
     public void CountdownsEndAtZero()
     {
-        // A buff's icon goes at its end; a delivery before the escort's NPC is refused.
-        Run("step 898");
+        // A buff's icon goes once the server ends it (the client counts from two frames after the
+        // login); a delivery before the escort's NPC is refused.
+        Run("step 896");
         Assert.Equal("1s", Text(Table + "/1/remainLbl"));
         Run("step");
         Assert.Equal(3, host.Find(Table).transform.childCount);
@@ -154,5 +172,12 @@ public class HudJobTests : HostTests
         host.server.state.player.deposit = 300;
         Run("call " + Main + " ReceivePayFinish", "step");
         Assert.True(host.Find(Main + "/paywelfare/circleSprite").activeSelf);
+    }
+
+    [Fact]
+    public void HostReachesNoMemberOfTheServer()
+    {
+        Assert.Equal("error: no member of the server\n", host.Run("set ServiceRequestAction connection.Target.state.player.deposit 300"));
+        Assert.Equal(0, host.server.state.player.deposit);
     }
 }
