@@ -109,7 +109,7 @@ public class HudJobTests : HostTests
         Run("push StartEscort 3002", "step 12000");
         Assert.Equal("押镖时间到，请重新押镖", Tip());
         Assert.Null(host.server.state.escort);
-        Assert.False(host.Find(Main + "/escortContainer").activeSelf);
+        Assert.False(host.Find(Main + "/EscortTreasureTable/escortContainer").activeSelf);
     }
 
     [Fact]
