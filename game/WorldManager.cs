@@ -96,8 +96,8 @@ public class WorldManager
 
     /// <summary>
     /// The dungeon's overlay (CopyLeaveEvent) under the UI layer: made on entering a dungeon's
-    /// scene, told each of its scenes, and gone on entering another scene. In the dungeons where
-    /// the player is guided to find the monsters, it tries that guide until it is shown.
+    /// scene, told each of its scenes, and gone on entering another scene. On entering a scene of the
+    /// dungeons where the player is guided to find the monsters, it tries that guide until it is shown.
     /// </summary>
     private static void ShowCopyOverlay(SceneDto sceneDto)
     {
@@ -115,9 +115,9 @@ public class WorldManager
                 new GameObject("Panel").transform.parent = prefab.transform;
             overlay = NGUITools.AddChild(LayerManager.Instance.getUILayer(), prefab);
             overlay.name = CopyOverlayName;
-            if (sceneDto.id >= FindMonsterGuideFirst && sceneDto.id <= FindMonsterGuideLast)
-                overlay.GetComponent<CopyLeaveEvent>().InvokeRepeating("GuideFindMonster", 1f, 1f);
         }
+        if (sceneDto.id >= FindMonsterGuideFirst && sceneDto.id <= FindMonsterGuideLast)
+            overlay.GetComponent<CopyLeaveEvent>().InvokeRepeating("GuideFindMonster", 1f, 1f);
         overlay.GetComponent<CopyLeaveEvent>().SetPetCount(sceneDto);
     }
 

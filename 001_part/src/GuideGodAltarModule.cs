@@ -35,7 +35,7 @@ public class GuideGodAltarModule : BaseGuideAction {
 	    PointToGameObject.Instance.PointTo(gameObjectWithNameLink, this.OnGodButtonClick, OnGuidePause, null, I18nMessagesManager.gettext("选择要进阶的神灵"), 0f, 0f, false, false, GuideTipDirection.Auto, 0f, 60);
     }
     private void OnGodButtonClick() {
-	    UnityEngine.GameObject gameObjectWithNameLink = Utility.GetGameObjectWithNameLink("GodChosePanel(Clone)", "Panel/UIGrid/PetTextureCellPrefab(Clone)");
+	    UnityEngine.GameObject gameObjectWithNameLink = Utility.GetGameObjectWithNameLink("GodChosePanel(Clone)", "Panel/UIGrid").transform.GetChild(0).gameObject;
 	    PointToGameObject.Instance.PointTo(gameObjectWithNameLink, OnSelectGod, OnGuidePause, null, I18nMessagesManager.gettext("点击选择"), 0f, 0f, false, false, GuideTipDirection.Auto, 0f, 60);
     }
     private void OnSelectGod() {

@@ -103,7 +103,7 @@ public class GuideJobTests : HostTests
         const string Head = Main + "/TopLeftAnchor/PlayerInfoPane/HeadSprite";
         const string Tabs = "UIRoot/UILayer/NewMainModulePrefab(Clone)/TabViewContainer/";
         const string Altar = "UIRoot/UILayer/GodAltarPrefab(Clone)/";
-        const string Cell = "UIRoot/UILayer/GodChosePanel(Clone)/Panel/UIGrid/PetTextureCellPrefab(Clone)";
+        const string Cell = "UIRoot/UILayer/GodChosePanel(Clone)/Panel/UIGrid/PetTextureCellPrefab_4102";
         Run("call GuideManager Instance.ActiveGuideGodAltarModule", "step");
         Assert.Equal("【灵神枢】功能已开启", Pointed(Head));
 
@@ -119,14 +119,17 @@ public class GuideJobTests : HostTests
         Assert.Equal("点击选择", Pointed(Cell));
         Run("click " + Cell, "step");
         Assert.Equal("选择消耗的材料", Pointed(Altar + "rightGroup"));
+        Assert.Equal("[5cd880]火狐[-][ffffff]Lv8[-]", Text(Altar + "tiplbl"));
         Assert.Empty(Steps());
     }
 
     [Fact]
-    public void FindMonsterGuidePointsAtTheCountOfTheOverlayInItsDungeon()
+    public void FindMonsterGuidePointsAtTheCountOfTheOverlayInItsDungeonEnteredFromAnother()
     {
         const string Count = "UIRoot/UILayer/TopRightCopy/Remainder/RemainPetCountLbl";
-        Run("push AddExp 1750", "call ProxyCopyModule Open 10723401", "step", "send UIRoot/UILayer/CopyModule(Clone) ClickChallengeBtn", "step 30");
+        const string Copy = "UIRoot/UILayer/CopyModule(Clone)";
+        Run("push AddExp 1750", "call ProxyCopyModule Open 1010", "step", "send " + Copy + " ClickChallengeBtn", "step");
+        Run("call ProxyCopyModule Open 10723401", "step", "send " + Copy + " ClickChallengeBtn", "step", "click UIRoot/UILayer/ConfirmWindow/OkBtn", "step 30");
         Assert.Equal("1", Text(Count));
         Assert.Equal("点击这里寻找妖灵", Pointed(Count));
     }
