@@ -312,7 +312,7 @@ public class CopyController : MonoBehaviour
         com.obrevel.xy.modules.scene.dto.SceneDto sceneDto = e as com.obrevel.xy.modules.scene.dto.SceneDto;
         ProxyCopyModule.Close();
         CopyModel.Instance.MyCopyDto = playerCopyDto;
-        CopyModel.Instance.MyChoseCopyType = challengeType;
+        CopyModel.Instance.MyChoseCopyType = playerCopyDto.keepCopyId == playerCopyDto.copyId ? playerCopyDto.challengeType : challengeType;
         // CopyModel must hold the dto and difficulty before the scene loads, since the dungeon
         // screen reads them when it opens.
         WorldManager.Instance.EnterWithSceneDto(sceneDto, -1);

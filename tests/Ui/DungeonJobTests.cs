@@ -73,6 +73,10 @@ public class DungeonJobTests : HostTests
         Assert.Equal("10/160", Text("UIRoot/UILayer/MainUIObject/PointLabel"));
         Assert.Equal("妖狐洞", Scene());
         Assert.Equal(2, host.server.state.keepChallengeType);
+
+        // The kept dungeon goes on as hard, though the screen opens on normal.
+        Run("call ProxyCopyModule Open 1010", "step", "send " + Copy + " ClickChallengeBtn", "step");
+        Assert.Equal(2, CopyModel.Instance.MyChoseCopyType);
     }
 
     [Fact]
