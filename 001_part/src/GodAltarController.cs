@@ -69,8 +69,8 @@ public class GodAltarController : MonoBehaviour
     private List<PetTextureCell> _materialCells;
     private GameObject _petCellPrefab;
     /// <summary>
-    /// Silver cost of the current level-up selection. Only the level-up path sets it, so an advance
-    /// keeps whatever value the last level-up preview left here.
+    /// Silver cost of the current level-up selection. An advance sets it to zero, since advancing
+    /// costs no silver.
     /// </summary>
     private int _cost = 0;
 
@@ -266,6 +266,7 @@ public class GodAltarController : MonoBehaviour
             return;
         }
 		if(_canAdvanceUp){
+			_cost = 0;
 			costLabel.text = I18nMessagesManager.gettext("消耗铜贝:") + "0";
 			handleUpgrade(dto);
 		}else if(_canLevelUp){

@@ -63,7 +63,9 @@ public class PetJobTests : HostTests
     [Fact]
     public void AltarAdvanceTakesThreeMaterialsOfThePetsRankToTheNextRank()
     {
-        ChooseGod(1);
+        // A level-up's cost left from another pet, more than the silver, does not stop the advance.
+        ChooseGod(0);
+        Run("send " + Altar + " OnAutoAllBtn", "send " + Altar + " OnGodSelect", "click " + Chose + "/Panel/UIGrid/1");
         Run("send " + Altar + " OnAutoAllBtn");
         Assert.Equal("开始进阶", Text(Altar + "/devourBtnLabel"));
         Assert.Equal("材料: 3/3", Text(Altar + "/materialLabel"));
