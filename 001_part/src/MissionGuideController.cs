@@ -91,6 +91,11 @@ public class MissionGuideController : UnityEngine.MonoBehaviour
         showMissionCellList.Clear();
         missionTable.repositionNow = true;
 
+        if (MissionManager.Instance.GetMinssionModel() == null)
+        {
+            return;
+        }
+
         List<PlayerMissionDto> tShowMissionDto = null;
         if (_acceptedMissionShow)
         {
