@@ -483,8 +483,8 @@ public class MyTabBar : MonoBehaviour {
         {
             BoxCollider col = NGUITools.AddWidgetCollider(object_);
             Vector3 ext = col.extents;
-            ext.x = _unitWidth;
-            ext.y = _unitHeight;
+            ext.x = _unitWidth / 2.0f;
+            ext.y = _unitHeight / 2.0f;
             col.extents = ext;
         }
         mSeparateTypeDict.Add(type_, object_);
