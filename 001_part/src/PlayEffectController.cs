@@ -118,12 +118,13 @@ public class PlayEffectController : MonoBehaviour
                     _EffectTime.loopCount = 1;
                 }
 
-                // The tween time comes from EffectTime, so the move ends when the effect is
-                // destroyed, whether the duration is the prefab's or the default 1 second.
-                iTween.MoveTo(effect, iTween.Hash("x", end.x, "y", end.y, "z", end.z, "time", _EffectTime.time, "islocal", false));
-
                 _EffectTime.OnEffectDestroy += close;
             }
+
+            // The tween time comes from EffectTime, so the move ends when the effect is
+            // destroyed, whether the duration is the prefab's or the default 1 second.
+            EffectTime moveTime = effect.GetComponentInChildren<EffectTime>();
+            iTween.MoveTo(effect, iTween.Hash("x", end.x, "y", end.y, "z", end.z, "time", moveTime != null ? moveTime.time : 1f, "islocal", false));
 
             // 播放场景音效
             AppUtils.PlayEffectSound(effName);
@@ -175,12 +176,12 @@ public class PlayEffectController : MonoBehaviour
                     _EffectTime.loopCount = 1;
                 }
                 
-                Vector3[] path = AppUtils.GenerateRandomPath(begin, end, pCount, pointDeviation);
-                
-                iTween.MoveTo(effect, iTween.Hash("path", path, "time", effTime, "delay", delayTime, "easetype", iTween.EaseType.easeInOutCubic, "looptype", iTween.LoopType.none, "islocal", false));
-
                 _EffectTime.OnEffectDestroy += close;
             }
+
+            Vector3[] path = AppUtils.GenerateRandomPath(begin, end, pCount, pointDeviation);
+            
+            iTween.MoveTo(effect, iTween.Hash("path", path, "time", effTime, "delay", delayTime, "easetype", iTween.EaseType.easeInOutCubic, "looptype", iTween.LoopType.none, "islocal", false));
             
             // 播放场景音效
             AppUtils.PlayEffectSound(effName);
