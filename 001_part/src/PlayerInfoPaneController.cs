@@ -416,7 +416,11 @@ public class PlayerInfoPaneController : MonoBehaviour
         PointSlider.fillAmount = (float)notify.point/(float)maxPoint;
 		
 		// The pact cap is the daily recover limit from static config plus the VIP pact bonus.
-		int maxPact = AppUtils.GetStaticConfigValue(StaticConfigExType.HERO_PACT_MAX_RECOVER_ONE_DAY) + PlayerModel.Instance.GetVip().vip.pact;
+		int maxPact = AppUtils.GetStaticConfigValue(StaticConfigExType.HERO_PACT_MAX_RECOVER_ONE_DAY);
+		if(PlayerModel.Instance.GetVip() != null && PlayerModel.Instance.GetVip().vip != null)
+		{
+			maxPact += PlayerModel.Instance.GetVip().vip.pact;
+		}
         PactLabel.text = notify.pact + "/" + maxPact;
         PactSlider.fillAmount = (float)notify.pact / (float)maxPact;
     }
@@ -505,6 +509,7 @@ public class PlayerInfoPaneController : MonoBehaviour
 			if(vo.payWelfares[i].stat==0)
 			{
 				paywelfare.SetCircleActive(true);
+				break;
 			}
 			else
 			{
@@ -601,11 +606,19 @@ public class PlayerInfoPaneController : MonoBehaviour
             ActivityGroup.Reposition();
 		// Recomputes the stamina and pact bars with the new VIP bonus, because the caps depend on
 		// VIP level and no wealth notify comes with a VIP change.
-		int maxPoint = PlayerModel.Instance.GetPlayer().expGrade.maxPoint + PlayerModel.Instance.GetVip().vip.appendPlayerPoint;
+		int maxPoint = PlayerModel.Instance.GetPlayer().expGrade.maxPoint;
+		if(PlayerModel.Instance.GetVip() != null && PlayerModel.Instance.GetVip().vip != null)
+		{
+			maxPoint += PlayerModel.Instance.GetVip().vip.appendPlayerPoint;
+		}
         PointLabel.text = PlayerModel.Instance.GetWealth().point.ToString() + "/" + maxPoint;
         PointSlider.fillAmount = (float)PlayerModel.Instance.GetWealth().point / (float)maxPoint;
 		
-		int maxPact = AppUtils.GetStaticConfigValue(StaticConfigExType.HERO_PACT_MAX_RECOVER_ONE_DAY) + dto.vip.pact;
+		int maxPact = AppUtils.GetStaticConfigValue(StaticConfigExType.HERO_PACT_MAX_RECOVER_ONE_DAY);
+		if(dto != null && dto.vip != null)
+		{
+			maxPact += dto.vip.pact;
+		}
         PactLabel.text = PlayerModel.Instance.GetWealth().pact +"/" + maxPact;
         PactSlider.fillAmount = (float)PlayerModel.Instance.GetWealth().pact / (float)maxPact;
     }

@@ -169,6 +169,10 @@ public class HudJobTests : HostTests
     public void RechargeWelfareWearsItsCircleOnceTheRechargesReachIt()
     {
         Assert.False(host.Find(Main + "/paywelfare/circleSprite").activeSelf);
+        // The first recharge welfare is reached, the last not yet.
+        host.server.state.player.deposit = 60;
+        Run("call " + Main + " ReceivePayFinish", "step");
+        Assert.True(host.Find(Main + "/paywelfare/circleSprite").activeSelf);
         host.server.state.player.deposit = 300;
         Run("call " + Main + " ReceivePayFinish", "step");
         Assert.True(host.Find(Main + "/paywelfare/circleSprite").activeSelf);
