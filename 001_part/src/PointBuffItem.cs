@@ -138,6 +138,12 @@ public class PointBuffItem : MonoBehaviour
 
     void OnDestroy()
     {
+        CoolDownManager.Instance.CancelCoolDown(buffName);
+        if (_effectGO != null)
+        {
+            ResourcePoolManager.Instance.Despawn(_effectGO, ResourcePoolManager.PoolType.DESTROY_NO_REFERENCE);
+            _effectGO = null;
+        }
     }
 
     /// <summary>
