@@ -70,12 +70,15 @@ public class TabBossListController : MonoBehaviour
 		{
 			return;
 		}
-		// Assumes the success payload is a DataList. Null entries are kept in the list and skipped
-		// when items are built.
+		// Assumes the success payload is a DataList. Null entries are skipped before they reach
+		// the list.
 		DataList bossList = e as DataList;
 		List<SceneBossDto> showList = new List<SceneBossDto>();
 		for( int i = 0; i < bossList.items.Count; i++ ){
 			SceneBossDto sceneBossDto = bossList.items[i] as SceneBossDto;
+			if( sceneBossDto == null ){
+				continue;
+			}
 
 			showList.Add(sceneBossDto);
 			// Sorting inside the loop re-sorts after every Add. The final order matches one sort
