@@ -59,6 +59,7 @@ public class TabCopyInfoController : BaseTabContentView {
 		}
 		// Every fresh server result resets the tab to normal mode.
 		isHardState = false;
+		needUpdateRewards = true;
 		SetHardState( isHardState );
 		UpdateCopyList();
 	}

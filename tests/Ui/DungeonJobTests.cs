@@ -36,6 +36,9 @@ public class DungeonJobTests : HostTests
         Assert.Equal(6, Shown(Daily + "/rewardTable"));
         Run("click " + Daily + "/rewardTable/4");
         Assert.Equal("灵兽蛋", Text(Daily + "/copyTipController/nameLbl"));
+        // A new answer from the server puts the tab back to normal and its rewards with it.
+        Run("call " + Daily + " InitView daily", "step");
+        Assert.Equal(3, Shown(Daily + "/rewardTable"));
 
         Run("send " + Daily + "/itemTable/0 OnMoveToBtn", "step");
         Assert.Equal("城郊", Scene());
