@@ -57,7 +57,7 @@ public static class AppUtils
     /// </summary>
     public static bool CheckNeedBuyPowerPoint(int count)
     {
-        if (PlayerModel.Instance.GetPlayer().boughtPointTime + count > PlayerModel.Instance.GetVip().vip.buyPointTime)
+        if (PlayerModel.Instance.GetVip() == null || PlayerModel.Instance.GetVip().vip == null || PlayerModel.Instance.GetPlayer().boughtPointTime + count > PlayerModel.Instance.GetVip().vip.buyPointTime)
         {
             TipManager.AddRedTip(I18nMessagesManager.gettext("今日购买体力次数已用完"));
             return false;

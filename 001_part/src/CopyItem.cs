@@ -113,7 +113,7 @@ public class CopyItem : MonoBehaviour {
 	
 	//副本次数是否可以够买
 	private bool IsCanBuyCopyChallengeTime(){
-		bool needShowAddBtn = dto.buyVipChannengeTime < PlayerModel.Instance.GetVip().vip.buyCopyChallengeTime ? true : false;
+		bool needShowAddBtn = PlayerModel.Instance.GetVip() != null && PlayerModel.Instance.GetVip().vip != null && dto.buyVipChannengeTime < PlayerModel.Instance.GetVip().vip.buyCopyChallengeTime ? true : false;
 		return needShowAddBtn;
 	}
 	

@@ -77,7 +77,7 @@ public class SceneButtonCell : MonoBehaviour
                                     // When VIP free teleports are used up, the silver cost from
                                     // config 1434 must pass. Without VIP free teleports, no silver
                                     // check is made here.
-                                    if (PlayerModel.Instance.GetVip().vip.freeTransmitTimes > 0)
+                                    if (PlayerModel.Instance.GetVip() != null && PlayerModel.Instance.GetVip().vip != null && PlayerModel.Instance.GetVip().vip.freeTransmitTimes > 0)
                                     {
                                         // For example, 5 free teleports with 5 used gives 0, so
                                         // silver is required.
