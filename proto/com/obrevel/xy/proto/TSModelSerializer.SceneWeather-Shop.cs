@@ -9,41 +9,41 @@ namespace com.obrevel.xy.proto
 		/// strings are skipped, so a record with id 0, no name and time 0 encodes to nothing but
 		/// its extension data. These field numbers must match the ones in Read below.
 		/// </summary>
-		private static void Write(SceneWeather a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(SceneWeather instance, global::ProtoBuf.ProtoWriter dest)
 		{
 			// Only the exact type is accepted. A subclass could carry members this writer cannot
 			// encode, so it throws rather than drop them silently.
-			if (a.GetType() != typeof(SceneWeather))
+			if (instance.GetType() != typeof(SceneWeather))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SceneWeather), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SceneWeather), instance.GetType());
 			}
-			int num = a.id;
+			int num = instance.id;
 			if (num != 0)
 			{
 				// The header byte is (field << 3) | wire type. Field 1 as a varint gives 0x08, and
 				// field 3 gives 0x18.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				// Negative values are still varints and take ten bytes each, so -1 costs ten bytes
 				// plus the header.
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
-			string text = a.name;
+			string text = instance.name;
 			if (text != null && text != "")
 			{
 				// A string header for field 2 is (2 << 3) | 2 = 0x12, followed by the UTF-8 byte
 				// length and the bytes.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-				global::ProtoBuf.ProtoWriter.WriteString(text, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
 			}
-			long num2 = a.time;
+			long num2 = instance.time;
 			if (num2 != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
 			}
 			// Extension data goes after the known fields. Unknown fields captured by Read are
 			// emitted again, so they survive a read-write round trip.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		/// <summary>
 		/// Merges into the given instance, or creates one on the first field. If a scalar field
@@ -119,56 +119,56 @@ namespace com.obrevel.xy.proto
 			}
 			return instance;
 		}
-		private static void Write(SceneWeatherNotify a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(SceneWeatherNotify instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(SceneWeatherNotify))
+			if (instance.GetType() != typeof(SceneWeatherNotify))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SceneWeatherNotify), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SceneWeatherNotify), instance.GetType());
 			}
-			int num = a.weatherId;
+			int num = instance.weatherId;
 			if (num != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
-			int num2 = a.sceneId;
+			int num2 = instance.sceneId;
 			if (num2 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 			}
 			// Each element becomes its own length-delimited field-3 entry, in list order. A null
 			// list writes the same bytes as an empty one.
-			global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> list = a.addNpcStates;
+			global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> list = instance.addNpcStates;
 			if (list != null)
 			{
 				global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> list2 = list;
 				for (int i = 0; i < list2.Count; i++)
 				{
 					GameObjectTypedMessage gameObjectTypedMessage = list2[i];
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 					// StartSubItem and EndSubItem must pair for every element. The token marks
 					// where the length prefix goes, and EndSubItem fills it in once the element's
 					// size is known.
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(gameObjectTypedMessage, b);
-					Write(gameObjectTypedMessage, b);
-					global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(gameObjectTypedMessage, dest);
+					Write(gameObjectTypedMessage, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			// The ids are written unpacked, with one header per value, so three ids cost three
 			// header bytes. Read accepts both this form and the packed one.
-			global::System.Collections.Generic.List<int> list3 = a.removeNpcStates;
+			global::System.Collections.Generic.List<int> list3 = instance.removeNpcStates;
 			if (list3 != null)
 			{
 				global::System.Collections.Generic.List<int> list4 = list3;
 				for (int i = 0; i < list4.Count; i++)
 				{
 					int num3 = list4[i];
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-					global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 				}
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static SceneWeatherNotify Read(SceneWeatherNotify instance, global::ProtoBuf.ProtoReader reader)
 		{
@@ -287,39 +287,39 @@ namespace com.obrevel.xy.proto
 			}
 			return instance;
 		}
-		private static void Write(SceneWeatherPercent a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(SceneWeatherPercent instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(SceneWeatherPercent))
+			if (instance.GetType() != typeof(SceneWeatherPercent))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SceneWeatherPercent), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SceneWeatherPercent), instance.GetType());
 			}
-			int num = a.id;
+			int num = instance.id;
 			if (num != 0)
 			{
 				// Field 1 is a varint, header 0x08.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
-			string text = a.description;
+			string text = instance.description;
 			if (text != null && text != "")
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-				global::ProtoBuf.ProtoWriter.WriteString(text, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
 			}
 			// Percent values are written unpacked, one header (0x18) per value, in list order.
 			// Order is kept on the wire, and duplicates are written as they stand.
-			global::System.Collections.Generic.List<int> list = a.percent;
+			global::System.Collections.Generic.List<int> list = instance.percent;
 			if (list != null)
 			{
 				global::System.Collections.Generic.List<int> list2 = list;
 				for (int i = 0; i < list2.Count; i++)
 				{
 					int num2 = list2[i];
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-					global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 				}
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static SceneWeatherPercent Read(SceneWeatherPercent instance, global::ProtoBuf.ProtoReader reader)
 		{
@@ -407,32 +407,32 @@ namespace com.obrevel.xy.proto
 			}
 			return instance;
 		}
-		private static void Write(Score a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(Score instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(Score))
+			if (instance.GetType() != typeof(Score))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Score), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Score), instance.GetType());
 			}
-			int num = a.id;
+			int num = instance.id;
 			if (num != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			// Item config ids are repeated and unpacked, so an empty list and a null list both
 			// write nothing.
-			global::System.Collections.Generic.List<int> list = a.itemConfigId;
+			global::System.Collections.Generic.List<int> list = instance.itemConfigId;
 			if (list != null)
 			{
 				global::System.Collections.Generic.List<int> list2 = list;
 				for (int i = 0; i < list2.Count; i++)
 				{
 					int num2 = list2[i];
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-					global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 				}
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static Score Read(Score instance, global::ProtoBuf.ProtoReader reader)
 		{
@@ -504,48 +504,48 @@ namespace com.obrevel.xy.proto
 			}
 			return instance;
 		}
-		private static void Write(SeatPlayerInfoDto a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(SeatPlayerInfoDto instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(SeatPlayerInfoDto))
+			if (instance.GetType() != typeof(SeatPlayerInfoDto))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SeatPlayerInfoDto), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SeatPlayerInfoDto), instance.GetType());
 			}
 			// The nested message is written only when present. A present but empty GeneralResponse
 			// still writes header 0x0A and a zero length.
-			GeneralResponse generalResponse = a.parentSeatPlayerInfoDto;
+			GeneralResponse generalResponse = instance.parentSeatPlayerInfoDto;
 			if (generalResponse != null)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(generalResponse, b);
-				Write(generalResponse, b);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(generalResponse, dest);
+				Write(generalResponse, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			string text = a.playerId;
+			string text = instance.playerId;
 			if (text != null && text != "")
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-				global::ProtoBuf.ProtoWriter.WriteString(text, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
 			}
-			string text2 = a.guildId;
+			string text2 = instance.guildId;
 			if (text2 != null && text2 != "")
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-				global::ProtoBuf.ProtoWriter.WriteString(text2, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(text2, dest);
 			}
 			// Unlike the single strings above, list entries are written without an empty check. An
 			// empty entry goes out as length 0, so positions in the list are kept.
-			global::System.Collections.Generic.List<string> list = a.allianceGuildIds;
+			global::System.Collections.Generic.List<string> list = instance.allianceGuildIds;
 			if (list != null)
 			{
 				global::System.Collections.Generic.List<string> list2 = list;
 				for (int i = 0; i < list2.Count; i++)
 				{
 					string text3 = list2[i];
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-					global::ProtoBuf.ProtoWriter.WriteString(text3, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.ProtoWriter.WriteString(text3, dest);
 				}
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static SeatPlayerInfoDto Read(SeatPlayerInfoDto instance, global::ProtoBuf.ProtoReader reader)
 		{
@@ -646,46 +646,46 @@ namespace com.obrevel.xy.proto
 			}
 			return instance;
 		}
-		private static void Write(Section a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(Section instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(Section))
+			if (instance.GetType() != typeof(Section))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Section), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Section), instance.GetType());
 			}
-			int num = a.id;
+			int num = instance.id;
 			if (num != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
-			string text = a.name;
+			string text = instance.name;
 			if (text != null && text != "")
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-				global::ProtoBuf.ProtoWriter.WriteString(text, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
 			}
 			// Here itemConfigId is a single value, not the list that Score carries under the same
 			// name.
-			int num2 = a.itemConfigId;
+			int num2 = instance.itemConfigId;
 			if (num2 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 			}
-			int num3 = a.grade;
+			int num3 = instance.grade;
 			if (num3 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 			}
 			// The flag is written only when true. On read, false and absent look the same.
-			bool flag = a.all;
+			bool flag = instance.all;
 			if (flag)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static Section Read(Section instance, global::ProtoBuf.ProtoReader reader)
 		{
@@ -776,21 +776,21 @@ namespace com.obrevel.xy.proto
 			}
 			return instance;
 		}
-		private static void Write(ServerTimeDto a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(ServerTimeDto instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(ServerTimeDto))
+			if (instance.GetType() != typeof(ServerTimeDto))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerTimeDto), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerTimeDto), instance.GetType());
 			}
 			// A time of 0 is not written, so it cannot be told apart from a message with no time
 			// field.
-			long num = a.time;
+			long num = instance.time;
 			if (num != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt64(num, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static ServerTimeDto Read(ServerTimeDto instance, global::ProtoBuf.ProtoReader reader)
 		{
@@ -825,68 +825,68 @@ namespace com.obrevel.xy.proto
 			}
 			return instance;
 		}
-		private static void Write(Shop a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(Shop instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(Shop))
+			if (instance.GetType() != typeof(Shop))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Shop), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Shop), instance.GetType());
 			}
-			int num = a.id;
+			int num = instance.id;
 			if (num != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
-			string text = a.name;
+			string text = instance.name;
 			if (text != null && text != "")
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-				global::ProtoBuf.ProtoWriter.WriteString(text, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
 			}
-			string text2 = a.description;
+			string text2 = instance.description;
 			if (text2 != null && text2 != "")
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-				global::ProtoBuf.ProtoWriter.WriteString(text2, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(text2, dest);
 			}
 			// Fields 4 to 7 all share the same rule: a zero value is left out of the output.
-			int num2 = a.expandCurrencyId;
+			int num2 = instance.expandCurrencyId;
 			if (num2 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 			}
-			int num3 = a.itemCountLimit;
+			int num3 = instance.itemCountLimit;
 			if (num3 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 			}
-			int num4 = a.refreshPeriod;
+			int num4 = instance.refreshPeriod;
 			if (num4 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 			}
-			int num5 = a.refreshGold;
+			int num5 = instance.refreshGold;
 			if (num5 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num5, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
 			}
 			// Related shop ids are written unpacked under header 0x40, one per value.
-			global::System.Collections.Generic.List<int> list = a.relationShopId;
+			global::System.Collections.Generic.List<int> list = instance.relationShopId;
 			if (list != null)
 			{
 				global::System.Collections.Generic.List<int> list2 = list;
 				for (int i = 0; i < list2.Count; i++)
 				{
 					int num6 = list2[i];
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
-					global::ProtoBuf.ProtoWriter.WriteInt32(num6, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
 				}
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static Shop Read(Shop instance, global::ProtoBuf.ProtoReader reader)
 		{

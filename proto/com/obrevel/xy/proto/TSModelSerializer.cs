@@ -12,183 +12,183 @@ namespace com.obrevel.xy.proto {
         /// field at its default writes only its retained unknown fields. A zero written here is
         /// never seen by Read, so the reader keeps whatever the target already held for that field.
         /// </summary>
-        static private void Write(Copy a, ProtoWriter b) {
-            int d;
+        static private void Write(Copy instance, ProtoWriter dest) {
+            int number;
             List<int> list;
-            string c;
+            string text;
             // Only the exact Copy type is accepted. A derived type would have fields this method
             // does not know how to write, so it is rejected instead of being silently truncated.
-            if(a.GetType() != typeof(Copy)) {
-                ThrowUnexpectedSubtype(typeof(Copy), (a).GetType());
+            if(instance.GetType() != typeof(Copy)) {
+                ThrowUnexpectedSubtype(typeof(Copy), instance.GetType());
             }
             // Int32 values go out as plain varints, not zigzag. A value of 5 takes one byte, but
             // any negative value, for example -1, takes ten bytes.
-            d = (a).id;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.id;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
-            c = (a).name;
+            text = instance.name;
             // Both null and "" are skipped, so the two cannot be told apart after a round trip.
-            if(c != null && c != "") {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                ProtoWriter.WriteString(c, b);
+            if(text != null && text != "") {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                ProtoWriter.WriteString(text, dest);
             }
-            c = (a).description;
-            if(c != null && c != "") {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                ProtoWriter.WriteString(c, b);
+            text = instance.description;
+            if(text != null && text != "") {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                ProtoWriter.WriteString(text, dest);
             }
-            d = (a).minGrade;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.minGrade;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
-            d = (a).maxCount;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.maxCount;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
             // Repeated ints are written unpacked, with one header and one varint per element. Read
             // accepts this form and the packed form. A null list and an empty list both write
             // nothing.
-            list = (a).easy;
+            list = instance.easy;
             if(list != null) {
                 // list
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(val, b);
+                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(val, dest);
                 }
             }
-            list = (a).hard;
+            list = instance.hard;
             if(list != null) {
                 // list
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(val, b);
+                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(val, dest);
                 }
             }
-            d = (a).exitSceneId;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.exitSceneId;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
             // The float test uses ==, so -0f is treated as zero and skipped, while NaN compares
             // unequal to 0f and is written.
-            float num3 = (a).x;
+            float num3 = instance.x;
             if(num3 != 0f) {
                 // Floats use Fixed32, always four bytes. Read takes them back with ReadSingle, so
                 // the wire type and the reader must change together.
-                ProtoWriter.WriteFieldHeader(11, WireType.Fixed32, b);
-                ProtoWriter.WriteSingle(num3, b);
+                ProtoWriter.WriteFieldHeader(11, WireType.Fixed32, dest);
+                ProtoWriter.WriteSingle(num3, dest);
             }
-            float num4 = (a).y;
+            float num4 = instance.y;
             if(num4 != 0f) {
-                ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, b);
-                ProtoWriter.WriteSingle(num4, b);
+                ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, dest);
+                ProtoWriter.WriteSingle(num4, dest);
             }
-            float num5 = (a).radius;
+            float num5 = instance.radius;
             if(num5 != 0f) {
-                ProtoWriter.WriteFieldHeader(13, WireType.Fixed32, b);
-                ProtoWriter.WriteSingle(num5, b);
+                ProtoWriter.WriteFieldHeader(13, WireType.Fixed32, dest);
+                ProtoWriter.WriteSingle(num5, dest);
             }
-            list = (a).easyTeleport;
+            list = instance.easyTeleport;
             if(list != null) {
                 // list
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(val, b);
+                    ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(val, dest);
                 }
             }
-            list = (a).hardTeleport;
+            list = instance.hardTeleport;
             if(list != null) {
                 // list
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(val, b);
+                    ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(val, dest);
                 }
             }
-            list = (a).passPets;
+            list = instance.passPets;
             if(list != null) {
                 // list
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(val, b);
+                    ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(val, dest);
                 }
             }
-            d = (a).toSceneId;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.toSceneId;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
-            d = (a).easyFallGroupId;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(18, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.easyFallGroupId;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
-            d = (a).hardFallGroupId;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(19, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.hardFallGroupId;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
-            list = (a).easyItemIdShowcase;
+            list = instance.easyItemIdShowcase;
             if(list != null) {
                 // list
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(val, b);
+                    ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(val, dest);
                 }
             }
-            list = (a).hardItemIdShowcase;
+            list = instance.hardItemIdShowcase;
             if(list != null) {
                 // list
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(23, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(val, b);
+                    ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(val, dest);
                 }
             }
-            d = (a).minHardGrade;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(24, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.minHardGrade;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
-            list = (a).hardPassPets;
+            list = instance.hardPassPets;
             if(list != null) {
                 // list
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(25, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(val, b);
+                    ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(val, dest);
                 }
             }
-            d = (a).easyPoint;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(26, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.easyPoint;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
-            d = (a).hardPoint;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(27, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.hardPoint;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
             // Unknown fields captured by Read are written back after all known fields. This lets
             // data from a newer schema pass through unchanged.
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
         }
         /// <summary>
         /// Reads a Copy from the current message, merging into a when it is non-null. Each field
@@ -196,491 +196,491 @@ namespace com.obrevel.xy.proto {
         /// created only when the first field arrives, or after the loop, so the result is never
         /// null, even for an empty message.
         /// </summary>
-        static private Copy Read(Copy a, ProtoReader b) {
+        static private Copy Read(Copy instance, ProtoReader source) {
             int fieldNumber;
             List<int> list;
             string s;
             // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the
             // loop.
-            while((fieldNumber = b.ReadFieldHeader()) > 0) {
+            while((fieldNumber = source.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     // Field numbers with no case here, including 6, 7, 20 and 21, are kept as
                     // extension data so Write can emit them again.
                     default:
-                        if (a == null) {
+                        if (instance == null) {
                             // new
                             Copy an = new Copy();
                             // NoteObject registers the new instance with the reader before any of
                             // its fields are read, so the reader's object tracking sees it.
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
                         // default
-                        b.AppendExtensionData((IExtensible)a);
+                        source.AppendExtensionData((IExtensible)instance);
                         break;
                     case 1:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).id = b.ReadInt32();
+                        instance.id = source.ReadInt32();
                         break;
                     case 2:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
                         // A null from ReadString leaves the existing name in place. An empty
                         // string on the wire does overwrite it with "".
-                        s = b.ReadString();
+                        s = source.ReadString();
                         if(s != null) {
-                            (a).name = s;
+                            instance.name = s;
                         }
                         break;
                     case 3:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        s = b.ReadString();
+                        s = source.ReadString();
                         if(s != null) {
-                            (a).description = s;
+                            instance.description = s;
                         }
                         break;
                     case 4:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).minGrade = b.ReadInt32();
+                        instance.minGrade = source.ReadInt32();
                         break;
                     case 5:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).maxCount = b.ReadInt32();
+                        instance.maxCount = source.ReadInt32();
                         break;
                     case 8:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
                         // When the object already holds a list, decoded values are appended to it,
                         // not replacing it. Reading twice into the same object therefore doubles
                         // the entries.
-                        list = (a).easy;
+                        list = instance.easy;
                         if(list == null) {
                             // new
                             list = new List<int>();
                         }
                         // A length-delimited wire type means a packed run. Any other wire type
                         // means one unpacked element per header.
-                        if(b.WireType != WireType.String) {
+                        if(source.WireType != WireType.String) {
                             // The field number is captured so that TryReadFieldHeader consumes
                             // only further headers for this same field. A header for another field
                             // is left for the outer loop.
-                            fieldNumber = b.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
-                            } while(b.TryReadFieldHeader(fieldNumber));
+                                list.Add(source.ReadInt32());
+                            } while(source.TryReadFieldHeader(fieldNumber));
                         } else {
                             // The packed run is read until the sub-item's length is used up.
                             // EndSubItem then checks that the reader finished exactly at its end.
-                            SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
+                            SubItemToken sub = ProtoReader.StartSubItem(source);
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
+                                list.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(sub, b);
+                            ProtoReader.EndSubItem(sub, source);
                         }
                         break;
                     case 9:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        list = (a).hard;
+                        list = instance.hard;
                         if(list == null) {
                             // new
                             list = new List<int>();
                         }
-                        if(b.WireType != WireType.String) {
-                            fieldNumber = b.FieldNumber;
+                        if(source.WireType != WireType.String) {
+                            fieldNumber = source.FieldNumber;
                             do {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
-                            } while(b.TryReadFieldHeader(fieldNumber));
+                                list.Add(source.ReadInt32());
+                            } while(source.TryReadFieldHeader(fieldNumber));
                         } else {
-                            SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
+                            SubItemToken sub = ProtoReader.StartSubItem(source);
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
+                                list.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(sub, b);
+                            ProtoReader.EndSubItem(sub, source);
                         }
                         break;
                     case 10:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).exitSceneId = b.ReadInt32();
+                        instance.exitSceneId = source.ReadInt32();
                         break;
                     case 11:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).x = b.ReadSingle();
+                        instance.x = source.ReadSingle();
                         break;
                     case 12:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).y = b.ReadSingle();
+                        instance.y = source.ReadSingle();
                         break;
                     case 13:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).radius = b.ReadSingle();
+                        instance.radius = source.ReadSingle();
                         break;
                     case 14:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        list = (a).easyTeleport;
+                        list = instance.easyTeleport;
                         if(list == null) {
                             // new
                             list = new List<int>();
                         }
-                        if(b.WireType != WireType.String) {
-                            fieldNumber = b.FieldNumber;
+                        if(source.WireType != WireType.String) {
+                            fieldNumber = source.FieldNumber;
                             do {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
-                            } while(b.TryReadFieldHeader(fieldNumber));
+                                list.Add(source.ReadInt32());
+                            } while(source.TryReadFieldHeader(fieldNumber));
                         } else {
-                            SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
+                            SubItemToken sub = ProtoReader.StartSubItem(source);
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
+                                list.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(sub, b);
+                            ProtoReader.EndSubItem(sub, source);
                         }
                         break;
                     case 15:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        list = (a).hardTeleport;
+                        list = instance.hardTeleport;
                         if(list == null) {
                             // new
                             list = new List<int>();
                         }
-                        if(b.WireType != WireType.String) {
-                            fieldNumber = b.FieldNumber;
+                        if(source.WireType != WireType.String) {
+                            fieldNumber = source.FieldNumber;
                             do {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
-                            } while(b.TryReadFieldHeader(fieldNumber));
+                                list.Add(source.ReadInt32());
+                            } while(source.TryReadFieldHeader(fieldNumber));
                         } else {
-                            SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
+                            SubItemToken sub = ProtoReader.StartSubItem(source);
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
+                                list.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(sub, b);
+                            ProtoReader.EndSubItem(sub, source);
                         }
                         break;
                     case 16:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        list = (a).passPets;
+                        list = instance.passPets;
                         if(list == null) {
                             // new
                             list = new List<int>();
                         }
-                        if(b.WireType != WireType.String) {
-                            fieldNumber = b.FieldNumber;
+                        if(source.WireType != WireType.String) {
+                            fieldNumber = source.FieldNumber;
                             do {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
-                            } while(b.TryReadFieldHeader(fieldNumber));
+                                list.Add(source.ReadInt32());
+                            } while(source.TryReadFieldHeader(fieldNumber));
                         } else {
-                            SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
+                            SubItemToken sub = ProtoReader.StartSubItem(source);
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
+                                list.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(sub, b);
+                            ProtoReader.EndSubItem(sub, source);
                         }
                         break;
                     case 17:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).toSceneId = b.ReadInt32();
+                        instance.toSceneId = source.ReadInt32();
                         break;
                     case 18:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).easyFallGroupId = b.ReadInt32();
+                        instance.easyFallGroupId = source.ReadInt32();
                         break;
                     case 19:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).hardFallGroupId = b.ReadInt32();
+                        instance.hardFallGroupId = source.ReadInt32();
                         break;
                     case 22:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        list = (a).easyItemIdShowcase;
+                        list = instance.easyItemIdShowcase;
                         if(list == null) {
                             // new
                             list = new List<int>();
                         }
-                        if(b.WireType != WireType.String) {
-                            fieldNumber = b.FieldNumber;
+                        if(source.WireType != WireType.String) {
+                            fieldNumber = source.FieldNumber;
                             do {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
-                            } while(b.TryReadFieldHeader(fieldNumber));
+                                list.Add(source.ReadInt32());
+                            } while(source.TryReadFieldHeader(fieldNumber));
                         } else {
-                            SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
+                            SubItemToken sub = ProtoReader.StartSubItem(source);
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
+                                list.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(sub, b);
+                            ProtoReader.EndSubItem(sub, source);
                         }
                         break;
                     case 23:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        list = (a).hardItemIdShowcase;
+                        list = instance.hardItemIdShowcase;
                         if(list == null) {
                             // new
                             list = new List<int>();
                         }
-                        if(b.WireType != WireType.String) {
-                            fieldNumber = b.FieldNumber;
+                        if(source.WireType != WireType.String) {
+                            fieldNumber = source.FieldNumber;
                             do {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
-                            } while(b.TryReadFieldHeader(fieldNumber));
+                                list.Add(source.ReadInt32());
+                            } while(source.TryReadFieldHeader(fieldNumber));
                         } else {
-                            SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
+                            SubItemToken sub = ProtoReader.StartSubItem(source);
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
+                                list.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(sub, b);
+                            ProtoReader.EndSubItem(sub, source);
                         }
                         break;
                     case 24:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).minHardGrade = b.ReadInt32();
+                        instance.minHardGrade = source.ReadInt32();
                         break;
                     case 25:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        list = (a).hardPassPets;
+                        list = instance.hardPassPets;
                         if(list == null) {
                             // new
                             list = new List<int>();
                         }
-                        if(b.WireType != WireType.String) {
-                            fieldNumber = b.FieldNumber;
+                        if(source.WireType != WireType.String) {
+                            fieldNumber = source.FieldNumber;
                             do {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
-                            } while(b.TryReadFieldHeader(fieldNumber));
+                                list.Add(source.ReadInt32());
+                            } while(source.TryReadFieldHeader(fieldNumber));
                         } else {
-                            SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
+                            SubItemToken sub = ProtoReader.StartSubItem(source);
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
+                                list.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(sub, b);
+                            ProtoReader.EndSubItem(sub, source);
                         }
                         break;
                     case 26:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).easyPoint = b.ReadInt32();
+                        instance.easyPoint = source.ReadInt32();
                         break;
                     case 27:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Copy an = new Copy();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).hardPoint = b.ReadInt32();
+                        instance.hardPoint = source.ReadInt32();
                         break;
                 }
             }
             // An empty message still yields a registered Copy, so callers never get null back.
-            if(a == null) {
+            if(instance == null) {
                 // new
                 Copy an = new Copy();
-                ProtoReader.NoteObject(an, b);
-                a = an;
+                ProtoReader.NoteObject(an, source);
+                instance = an;
             }
-            return a;
+            return instance;
         }
 
         /// <summary>
         /// Writes the items as repeated sub-messages under field 1, one length-prefixed block per
         /// element, in list order.
         /// </summary>
-        static private void Write(CopyPassNotify a, ProtoWriter b) {
-            if(a.GetType() != typeof(CopyPassNotify)) {
-                ThrowUnexpectedSubtype(typeof(CopyPassNotify), (a).GetType());
+        static private void Write(CopyPassNotify instance, ProtoWriter dest) {
+            if(instance.GetType() != typeof(CopyPassNotify)) {
+                ThrowUnexpectedSubtype(typeof(CopyPassNotify), instance.GetType());
             }
-            List<ItemDto> list = (a).items;
+            List<ItemDto> list = instance.items;
             if(list != null) {
                 // obj
                 var list2 = list;
                 foreach(ItemDto child in list2) {
-                    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     // StartSubItem and EndSubItem bracket the child so its length prefix covers
                     // exactly what the nested Write emits.
-                    SubItemToken sub = ProtoWriter.StartSubItem(child, b);
-                    TSModelSerializer.Write(child, b);
-                    ProtoWriter.EndSubItem(sub, b);
+                    SubItemToken sub = ProtoWriter.StartSubItem(child, dest);
+                    TSModelSerializer.Write(child, dest);
+                    ProtoWriter.EndSubItem(sub, dest);
                 }
             }
             // Retained unknown fields follow the items.
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
         }
         /// <summary>
         /// Reads a CopyPassNotify. Each field-1 occurrence is one ItemDto, and consecutive
         /// occurrences are read in a single pass. Unknown fields are kept as extension data.
         /// </summary>
-        static private CopyPassNotify Read(CopyPassNotify a, ProtoReader b) {
+        static private CopyPassNotify Read(CopyPassNotify instance, ProtoReader source) {
             int fieldNumber;
             List<ItemDto> list;
-            while((fieldNumber = b.ReadFieldHeader()) > 0) {
+            while((fieldNumber = source.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     default:
-                        if (a == null) {
+                        if (instance == null) {
                             // new
                             CopyPassNotify an = new CopyPassNotify();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
                         // default
-                        b.AppendExtensionData((IExtensible)a);
+                        source.AppendExtensionData((IExtensible)instance);
                         break;
                     case 1:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             CopyPassNotify an = new CopyPassNotify();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
                         // Items decoded here are appended to a list the object already holds, so
                         // merging adds to the existing items.
-                        list = (a).items;
+                        list = instance.items;
                         if(list == null) {
                             // new
                             list = new List<ItemDto>();
                         }
                         // Items are always treated as length-prefixed sub-messages. There is no
                         // packed form for message types.
-                        fieldNumber = b.FieldNumber;
+                        fieldNumber = source.FieldNumber;
                         do {
                             // list
                             List<ItemDto> list2 = list;
-                            SubItemToken sub = ProtoReader.StartSubItem(b);
+                            SubItemToken sub = ProtoReader.StartSubItem(source);
                             // Passing null makes the ItemDto reader create a fresh instance for
                             // every element, so elements never share state.
-                            ItemDto deepChild = TSModelSerializer.Read((ItemDto)null, b);
-                            ProtoReader.EndSubItem(sub, b);
+                            ItemDto deepChild = TSModelSerializer.Read((ItemDto)null, source);
+                            ProtoReader.EndSubItem(sub, source);
                             // child
                             list2.Add(deepChild);
-                        } while(b.TryReadFieldHeader(fieldNumber));
+                        } while(source.TryReadFieldHeader(fieldNumber));
                         break;
                 }
             }
             // An empty message still yields a registered instance, never null.
-            if(a == null) {
+            if(instance == null) {
                 // new
                 CopyPassNotify an = new CopyPassNotify();
-                ProtoReader.NoteObject(an, b);
-                a = an;
+                ProtoReader.NoteObject(an, source);
+                instance = an;
             }
-            return a;
+            return instance;
         }
 
         /// <summary>
@@ -688,263 +688,263 @@ namespace com.obrevel.xy.proto {
         /// empty lists are omitted. The three lists are written independently as unpacked runs
         /// under fields 5, 6 and 7.
         /// </summary>
-        static private void Write(Cornucopia a, ProtoWriter b) {
-            int d;
+        static private void Write(Cornucopia instance, ProtoWriter dest) {
+            int number;
             List<int> list;
-            if(a.GetType() != typeof(Cornucopia)) {
-                ThrowUnexpectedSubtype(typeof(Cornucopia), (a).GetType());
+            if(instance.GetType() != typeof(Cornucopia)) {
+                ThrowUnexpectedSubtype(typeof(Cornucopia), instance.GetType());
             }
-            d = (a).id;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.id;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
-            d = (a).putGold;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.putGold;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
-            d = (a).rate;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.rate;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
-            d = (a).extraGold;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.extraGold;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
             // Element order within each list is preserved on the wire. Nothing here keeps the
             // lists the same length.
-            list = (a).days;
+            list = instance.days;
             if(list != null) {
                 // list
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(val, b);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(val, dest);
                 }
             }
-            list = (a).takeGold;
+            list = instance.takeGold;
             if(list != null) {
                 // list
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(val, b);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(val, dest);
                 }
             }
-            list = (a).daysID;
+            list = instance.daysID;
             if(list != null) {
                 // list
                 var list2 = list;
                 foreach(int val in list2) {
                     // 整型数组
-                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(val, b);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(val, dest);
                 }
             }
             // Unknown fields retained from an earlier read are written last.
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
         }
         /// <summary>
         /// Reads a Cornucopia, merging into a when non-null and creating it on the first field
         /// otherwise. Each of fields 5 to 7 accepts both packed and unpacked runs.
         /// </summary>
-        static private Cornucopia Read(Cornucopia a, ProtoReader b) {
+        static private Cornucopia Read(Cornucopia instance, ProtoReader source) {
             int fieldNumber;
             List<int> list;
-            while((fieldNumber = b.ReadFieldHeader()) > 0) {
+            while((fieldNumber = source.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     default:
-                        if (a == null) {
+                        if (instance == null) {
                             // new
                             Cornucopia an = new Cornucopia();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
                         // default
-                        b.AppendExtensionData((IExtensible)a);
+                        source.AppendExtensionData((IExtensible)instance);
                         break;
                     case 1:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Cornucopia an = new Cornucopia();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).id = b.ReadInt32();
+                        instance.id = source.ReadInt32();
                         break;
                     case 2:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Cornucopia an = new Cornucopia();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).putGold = b.ReadInt32();
+                        instance.putGold = source.ReadInt32();
                         break;
                     case 3:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Cornucopia an = new Cornucopia();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).rate = b.ReadInt32();
+                        instance.rate = source.ReadInt32();
                         break;
                     case 4:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Cornucopia an = new Cornucopia();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        (a).extraGold = b.ReadInt32();
+                        instance.extraGold = source.ReadInt32();
                         break;
                     case 5:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Cornucopia an = new Cornucopia();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
                         // Values are appended to an existing days list instead of replacing it.
-                        list = (a).days;
+                        list = instance.days;
                         if(list == null) {
                             // new
                             list = new List<int>();
                         }
-                        if(b.WireType != WireType.String) {
-                            fieldNumber = b.FieldNumber;
+                        if(source.WireType != WireType.String) {
+                            fieldNumber = source.FieldNumber;
                             do {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
-                            } while(b.TryReadFieldHeader(fieldNumber));
+                                list.Add(source.ReadInt32());
+                            } while(source.TryReadFieldHeader(fieldNumber));
                         } else {
-                            SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
+                            SubItemToken sub = ProtoReader.StartSubItem(source);
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
+                                list.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(sub, b);
+                            ProtoReader.EndSubItem(sub, source);
                         }
                         break;
                     case 6:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Cornucopia an = new Cornucopia();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        list = (a).takeGold;
+                        list = instance.takeGold;
                         if(list == null) {
                             // new
                             list = new List<int>();
                         }
-                        if(b.WireType != WireType.String) {
-                            fieldNumber = b.FieldNumber;
+                        if(source.WireType != WireType.String) {
+                            fieldNumber = source.FieldNumber;
                             do {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
-                            } while(b.TryReadFieldHeader(fieldNumber));
+                                list.Add(source.ReadInt32());
+                            } while(source.TryReadFieldHeader(fieldNumber));
                         } else {
-                            SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
+                            SubItemToken sub = ProtoReader.StartSubItem(source);
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
+                                list.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(sub, b);
+                            ProtoReader.EndSubItem(sub, source);
                         }
                         break;
                     case 7:
-                        if(a == null) {
+                        if(instance == null) {
                             // new
                             Cornucopia an = new Cornucopia();
-                            ProtoReader.NoteObject(an, b);
-                            a = an;
+                            ProtoReader.NoteObject(an, source);
+                            instance = an;
                         }
-                        list = (a).daysID;
+                        list = instance.daysID;
                         if(list == null) {
                             // new
                             list = new List<int>();
                         }
-                        if(b.WireType != WireType.String) {
-                            fieldNumber = b.FieldNumber;
+                        if(source.WireType != WireType.String) {
+                            fieldNumber = source.FieldNumber;
                             do {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
-                            } while(b.TryReadFieldHeader(fieldNumber));
+                                list.Add(source.ReadInt32());
+                            } while(source.TryReadFieldHeader(fieldNumber));
                         } else {
-                            SubItemToken sub = ProtoReader.StartSubItem(b);
-                            while(ProtoReader.HasSubValue(WireType.Variant, b)) {
+                            SubItemToken sub = ProtoReader.StartSubItem(source);
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                                 // 整型数组
-                                list.Add(b.ReadInt32());
+                                list.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(sub, b);
+                            ProtoReader.EndSubItem(sub, source);
                         }
                         break;
                 }
             }
             // An empty message still returns a registered instance.
-            if(a == null) {
+            if(instance == null) {
                 // new
                 Cornucopia an = new Cornucopia();
-                ProtoReader.NoteObject(an, b);
-                a = an;
+                ProtoReader.NoteObject(an, source);
+                instance = an;
             }
-            return a;
+            return instance;
         }
 
         /// <summary>
         /// Writes a CrossLobby. Field 1 is a nested GeneralResponse sub-message, and the remaining
         /// ints and the bool are skipped when they hold their default value.
         /// </summary>
-        static private void Write(CrossLobby a, ProtoWriter b) {
-            int d;
-            if(a.GetType() != typeof(CrossLobby)) {
-                ThrowUnexpectedSubtype(typeof(CrossLobby), (a).GetType());
+        static private void Write(CrossLobby instance, ProtoWriter dest) {
+            int number;
+            if(instance.GetType() != typeof(CrossLobby)) {
+                ThrowUnexpectedSubtype(typeof(CrossLobby), instance.GetType());
             }
             // A null parent writes no field 1 at all. When the parent is present, it is written as
             // a length-prefixed sub-message through the GeneralResponse writer.
-            GeneralResponse obj = (a).parentCrossLobby;
+            GeneralResponse obj = instance.parentCrossLobby;
             if(obj != null) {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                SubItemToken sub = ProtoWriter.StartSubItem(obj, b);
-                TSModelSerializer.Write(obj, b);
-                ProtoWriter.EndSubItem(sub, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                SubItemToken sub = ProtoWriter.StartSubItem(obj, dest);
+                TSModelSerializer.Write(obj, dest);
+                ProtoWriter.EndSubItem(sub, dest);
             }
-            d = (a).stairId;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.stairId;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
-            d = (a).localRank;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.localRank;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
-            d = (a).joinCount;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.joinCount;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
-            d = (a).score;
-            if(d != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-                ProtoWriter.WriteInt32(d, b);
+            number = instance.score;
+            if(number != 0) {
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(number, dest);
             }
             // A false flag is skipped like any other default, so it is written only when true, as
             // varint 1.
-            bool flag = (a).crossStatus;
+            bool flag = instance.crossStatus;
             if(flag) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-                ProtoWriter.WriteBoolean(flag, b);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+                ProtoWriter.WriteBoolean(flag, dest);
             }
             // Retained unknown fields follow the known ones.
-            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+            ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
         }
     }
 }
