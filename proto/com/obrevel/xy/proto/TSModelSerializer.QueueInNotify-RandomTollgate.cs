@@ -592,7 +592,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                     break;
                 case 7:
                     if(obj==null) { obj = new com.obrevel.xy.proto.RandomTollgate(); ProtoReader.NoteObject(obj, source); }
-                    var toldsTollgateRandomMonsterId = obj.tollgateRandomMonsterId ?? new System.Collections.Generic.List<int>();
+                    var monsterIds = obj.tollgateRandomMonsterId ?? new System.Collections.Generic.List<int>();
                     // Repeated ints may arrive packed (wire type String: one length prefix, then
                     // varints) or unpacked (one header per value). Both must be accepted. For
                     // [1,2], packed is 3A 02 01 02 and unpacked is 38 01 38 02.
@@ -603,7 +603,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         // packed run of zero length adds nothing.
                         while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
-                            toldsTollgateRandomMonsterId.Add(source.ReadInt32());
+                            monsterIds.Add(source.ReadInt32());
                         }
                         ProtoReader.EndSubItem(token, source);
                     }
@@ -614,7 +614,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         var fieldNumber = source.FieldNumber;
                         do
                         {
-                            toldsTollgateRandomMonsterId.Add(source.ReadInt32());
+                            monsterIds.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     break;
