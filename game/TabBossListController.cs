@@ -88,10 +88,6 @@ public class TabBossListController : MonoBehaviour
 
 		for( int j = 0; j < showList.Count; j++ ){
 			SceneBossDto bossDto = showList[j];
-			//是否存在
-			if( bossDto == null ){
-				continue;
-			}
 			//实例化boss item
 			GameObject obj = NGUITools.AddChild( bossItemTable.gameObject , bossListItemPrefab );
 			if( obj == null ) return;
